@@ -1,0 +1,110 @@
+namespace FREngine
+{
+    using System;
+    using System.Runtime.InteropServices;
+    using System.Collections;
+
+    internal sealed partial class DIImageDocumentEvents_EventProvider : DIImageDocumentEvents_Event, IDisposable
+    {
+        private UCOMIConnectionPointContainer m_ConnectionPointContainer;
+        
+        private ArrayList m_aEventSinkHelpers;
+        
+        private UCOMIConnectionPoint m_ConnectionPoint;
+
+
+        /// <summary>
+        /// Finds the DIImageDocumentEvents connection point by the GUID below and starts an empty
+        /// sink list. Runs on the first add and after the last sink is removed.
+        /// </summary>
+        private void Init()
+        {
+			UCOMIConnectionPoint tub;
+			Guid g;
+
+			tub = null;
+			g = new Guid(new byte[] {
+							61,
+							16,
+							0,
+							144,
+							0,
+							0,
+							86,
+							16,
+							151,
+							110,
+							0,
+							128,
+							72,
+							213,
+							58,
+							227 });
+			m_ConnectionPointContainer.FindConnectionPoint(ref g, out tub);
+			m_ConnectionPoint = (UCOMIConnectionPoint) tub;
+			m_aEventSinkHelpers = new ArrayList();
+			return;
+        }
+
+        /// <summary>
+        /// Each call advises its own sink under the lock, so a handler added twice fires twice.
+        /// </summary>
+        public void add_TransformationMade(DIImageDocumentEvents_TransformationMadeEventHandler eventHandler)
+        {
+			lock(this)
+			{
+				if(m_ConnectionPoint == null)
+					Init();
+
+				DIImageDocumentEvents_SinkHelper helper = new DIImageDocumentEvents_SinkHelper();
+
+				int dwCookie;
+				m_ConnectionPoint.Advise(helper, out dwCookie);
+				helper.m_dwCookie = dwCookie;
+				helper.m_TransformationMadeDelegate = eventHandler;
+				m_aEventSinkHelpers.Add(helper);
+			}
+        }
+
+        /// <summary>
+        /// Drops the first sink whose delegate equals the handler. limit is counted before removal,
+        /// so 1 means none remain: the connection point is released and the fields nulled, and the
+        /// next add calls Init.
+        /// </summary>
+        public void remove_TransformationMade(DIImageDocumentEvents_TransformationMadeEventHandler eventHandler)
+        {
+			lock(this)
+			{
+				int limit = m_aEventSinkHelpers.Count;
+				for(int index = 0;index < limit;index++)
+				{
+					DIImageDocumentEvents_SinkHelper helper = (DIImageDocumentEvents_SinkHelper) m_aEventSinkHelpers[index];
+					if((helper.m_TransformationMadeDelegate != null) && helper.m_TransformationMadeDelegate.Equals(eventHandler))
+					{
+						m_aEventSinkHelpers.RemoveAt(index);
+						m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+						if(limit == 1)
+						{
+							Marshal.ReleaseComObject(m_ConnectionPoint);
+							m_ConnectionPoint = null;
+							m_aEventSinkHelpers = null;
+						}
+						break;
+					}
+				}
+			}
+        }
+        
+
+        public DIImageDocumentEvents_EventProvider(object container)
+        {
+            m_ConnectionPointContainer = (UCOMIConnectionPointContainer) container;
+        }
+
+        public void Dispose()
+        {
+            Finalize();
+            GC.SuppressFinalize(this);
+        }
+    }
+}

@@ -1,0 +1,10 @@
+namespace FREngine
+{
+    using System.Runtime.InteropServices;
+
+    /// <summary>
+    /// Hidden from COM; no arguments.
+    /// </summary>
+    [ComVisible(false)]
+    public delegate void DIScanManagerEvents_ScanStoppedEventHandler();
+}
