@@ -43,6 +43,46 @@ namespace FineReaderVisualComponents
       m_aEventSinkHelpers = new ArrayList ();
     }
     /// <summary>
+    /// Unadvises every sink still in the list and releases the connection point. Each step is
+    /// guarded, so one that fails does not stop the rest of the teardown.
+    /// </summary>
+    public void Finalize()
+    {
+      System.Threading.Monitor.Enter(this);
+      try
+      {
+        if (this.m_ConnectionPoint != null)
+        {
+          if (this.m_aEventSinkHelpers != null)
+          {
+            foreach (DITextEditorEvents_SinkHelper sinkHelper in this.m_aEventSinkHelpers)
+            {
+              try
+              {
+                this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+              }
+              catch (System.Exception)
+              {
+              }
+            }
+          }
+          try
+          {
+            System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
+          }
+          catch (System.Exception)
+          {
+          }
+          this.m_ConnectionPoint = null;
+          this.m_aEventSinkHelpers = null;
+        }
+      }
+      finally
+      {
+        System.Threading.Monitor.Exit(this);
+      }
+    }
+    /// <summary>
     /// Runs the cleanup in Finalize first. Suppressing finalization afterwards keeps the garbage
     /// collector from running the same cleanup a second time.
     /// </summary>
@@ -56,667 +96,712 @@ namespace FineReaderVisualComponents
     /// <summary>
     /// Event OnMouseButtonDown
     /// </summary> 
-    public void add_OnMouseButtonDown (DITextEditorEvents_OnMouseButtonDownEventHandler handler)
+    public event DITextEditorEvents_OnMouseButtonDownEventHandler OnMouseButtonDown
     {
-      // All add and remove methods lock the same object because every event shares one connection
-      // point and one sink list. Without it, two first adds could both call Init and lose a sink.
-      lock (this) {
-        // Null both before any handler exists and after the last one was removed. Remove resets
-        // it, so Init reconnects.
-        if (m_ConnectionPoint == null) {
-          Init();
+      add
+      {
+        // All add and remove methods lock the same object because every event shares one connection
+        // point and one sink list. Without it, two first adds could both call Init and lose a sink.
+        lock (this) {
+          // Null both before any handler exists and after the last one was removed. Remove resets
+          // it, so Init reconnects.
+          if (m_ConnectionPoint == null) {
+            Init();
+          }
+          // Each handler gets its own sink and its own Advise cookie. One sink therefore carries
+          // exactly one delegate, and every other delegate field stays null.
+          DITextEditorEvents_SinkHelper tmpSinkHelper = new DITextEditorEvents_SinkHelper ();
+          int tmpCookie;
+          m_ConnectionPoint.Advise (tmpSinkHelper, out tmpCookie);
+          // The cookie is the only way to Unadvise this sink later, so it is kept on the sink
+          // itself.
+          tmpSinkHelper.m_dwCookie = tmpCookie;
+          tmpSinkHelper.m_OnMouseButtonDownDelegate = value;
+          m_aEventSinkHelpers.Add (tmpSinkHelper);
         }
-        // Each handler gets its own sink and its own Advise cookie. One sink therefore carries
-        // exactly one delegate, and every other delegate field stays null.
-        DITextEditorEvents_SinkHelper tmpSinkHelper = new DITextEditorEvents_SinkHelper ();
-        int tmpCookie;
-        m_ConnectionPoint.Advise (tmpSinkHelper, out tmpCookie);
-        // The cookie is the only way to Unadvise this sink later, so it is kept on the sink
-        // itself.
-        tmpSinkHelper.m_dwCookie = tmpCookie;
-        tmpSinkHelper.m_OnMouseButtonDownDelegate = handler;
-        m_aEventSinkHelpers.Add (tmpSinkHelper);
       }
-    }
-    public void remove_OnMouseButtonDown (DITextEditorEvents_OnMouseButtonDownEventHandler handler)
-    {
-      lock (this) {
-        // Null when nothing was ever added or after the last removal. Removing a handler then does
-        // nothing.
-        if (m_aEventSinkHelpers == null)
-          return;
-        // The count is taken before the loop. This is safe only because the loop stops at the
-        // first removal.
-        int tmpCount = m_aEventSinkHelpers.Count;
-        for (int i = 0; i < tmpCount; i++) {
-          DITextEditorEvents_SinkHelper tmpSinkHelper = (DITextEditorEvents_SinkHelper)m_aEventSinkHelpers[i];
-          // Sinks created for other events leave this field null, so they are skipped rather than
-          // compared.
-          if (tmpSinkHelper.m_OnMouseButtonDownDelegate != null)
-            if (tmpSinkHelper.m_OnMouseButtonDownDelegate.Equals (handler))
-            {
-              // Only the first matching sink is removed. A handler added twice needs two removals,
-              // and each removal drops one Advise.
-              m_aEventSinkHelpers.RemoveAt (i);
-              m_ConnectionPoint.Unadvise (tmpSinkHelper.m_dwCookie);
-              // tmpCount is the size before removal, so 1 means the list is now empty. The
-              // connection point is then released and both fields are nulled, so the next add goes
-              // through Init again.
-              if (tmpCount == 1)
+      remove
+      {
+        lock (this) {
+          // Null when nothing was ever added or after the last removal. Removing a handler then does
+          // nothing.
+          if (m_aEventSinkHelpers == null)
+            return;
+          // The count is taken before the loop. This is safe only because the loop stops at the
+          // first removal.
+          int tmpCount = m_aEventSinkHelpers.Count;
+          for (int i = 0; i < tmpCount; i++) {
+            DITextEditorEvents_SinkHelper tmpSinkHelper = (DITextEditorEvents_SinkHelper)m_aEventSinkHelpers[i];
+            // Sinks created for other events leave this field null, so they are skipped rather than
+            // compared.
+            if (tmpSinkHelper.m_OnMouseButtonDownDelegate != null)
+              if (tmpSinkHelper.m_OnMouseButtonDownDelegate.Equals (value))
               {
-                Marshal.ReleaseComObject (m_ConnectionPoint);
-                m_ConnectionPoint = null;
-                m_aEventSinkHelpers = null;
+                // Only the first matching sink is removed. A handler added twice needs two removals,
+                // and each removal drops one Advise.
+                m_aEventSinkHelpers.RemoveAt (i);
+                m_ConnectionPoint.Unadvise (tmpSinkHelper.m_dwCookie);
+                // tmpCount is the size before removal, so 1 means the list is now empty. The
+                // connection point is then released and both fields are nulled, so the next add goes
+                // through Init again.
+                if (tmpCount == 1)
+                {
+                  Marshal.ReleaseComObject (m_ConnectionPoint);
+                  m_ConnectionPoint = null;
+                  m_aEventSinkHelpers = null;
+                }
+                // Required. After RemoveAt the list is one shorter than tmpCount, so continuing the
+                // loop would index past its end.
+                break;
               }
-              // Required. After RemoveAt the list is one shorter than tmpCount, so continuing the
-              // loop would index past its end.
-              break;
-            }
+          }
         }
       }
     }
     /// <summary>
     /// Event OnMouseButtonUp
     /// </summary> 
-    public void add_OnMouseButtonUp (DITextEditorEvents_OnMouseButtonUpEventHandler handler)
+    public event DITextEditorEvents_OnMouseButtonUpEventHandler OnMouseButtonUp
     {
-      // Same locking as every other event, since all events share the connection point and list.
-      lock (this) {
-        if (m_ConnectionPoint == null) {
-          Init();
+      add
+      {
+        // Same locking as every other event, since all events share the connection point and list.
+        lock (this) {
+          if (m_ConnectionPoint == null) {
+            Init();
+          }
+          // One sink and one cookie per added handler, as for OnMouseButtonDown.
+          DITextEditorEvents_SinkHelper tmpSinkHelper = new DITextEditorEvents_SinkHelper ();
+          int tmpCookie;
+          m_ConnectionPoint.Advise (tmpSinkHelper, out tmpCookie);
+          tmpSinkHelper.m_dwCookie = tmpCookie;
+          tmpSinkHelper.m_OnMouseButtonUpDelegate = value;
+          m_aEventSinkHelpers.Add (tmpSinkHelper);
         }
-        // One sink and one cookie per added handler, as for OnMouseButtonDown.
-        DITextEditorEvents_SinkHelper tmpSinkHelper = new DITextEditorEvents_SinkHelper ();
-        int tmpCookie;
-        m_ConnectionPoint.Advise (tmpSinkHelper, out tmpCookie);
-        tmpSinkHelper.m_dwCookie = tmpCookie;
-        tmpSinkHelper.m_OnMouseButtonUpDelegate = handler;
-        m_aEventSinkHelpers.Add (tmpSinkHelper);
       }
-    }
-    public void remove_OnMouseButtonUp (DITextEditorEvents_OnMouseButtonUpEventHandler handler)
-    {
-      lock (this) {
-        if (m_aEventSinkHelpers == null)
-          return;
-        // Size before removal. The break below keeps the loop within bounds.
-        int tmpCount = m_aEventSinkHelpers.Count;
-        for (int i = 0; i < tmpCount; i++) {
-          DITextEditorEvents_SinkHelper tmpSinkHelper = (DITextEditorEvents_SinkHelper)m_aEventSinkHelpers[i];
-          if (tmpSinkHelper.m_OnMouseButtonUpDelegate != null)
-            if (tmpSinkHelper.m_OnMouseButtonUpDelegate.Equals (handler))
-            {
-              m_aEventSinkHelpers.RemoveAt (i);
-              m_ConnectionPoint.Unadvise (tmpSinkHelper.m_dwCookie);
-              if (tmpCount == 1)
+      remove
+      {
+        lock (this) {
+          if (m_aEventSinkHelpers == null)
+            return;
+          // Size before removal. The break below keeps the loop within bounds.
+          int tmpCount = m_aEventSinkHelpers.Count;
+          for (int i = 0; i < tmpCount; i++) {
+            DITextEditorEvents_SinkHelper tmpSinkHelper = (DITextEditorEvents_SinkHelper)m_aEventSinkHelpers[i];
+            if (tmpSinkHelper.m_OnMouseButtonUpDelegate != null)
+              if (tmpSinkHelper.m_OnMouseButtonUpDelegate.Equals (value))
               {
-                Marshal.ReleaseComObject (m_ConnectionPoint);
-                m_ConnectionPoint = null;
-                m_aEventSinkHelpers = null;
+                m_aEventSinkHelpers.RemoveAt (i);
+                m_ConnectionPoint.Unadvise (tmpSinkHelper.m_dwCookie);
+                if (tmpCount == 1)
+                {
+                  Marshal.ReleaseComObject (m_ConnectionPoint);
+                  m_ConnectionPoint = null;
+                  m_aEventSinkHelpers = null;
+                }
+                break;
               }
-              break;
-            }
+          }
         }
       }
     }
     /// <summary>
     /// Event OnMouseDoubleClick
     /// </summary> 
-    public void add_OnMouseDoubleClick (DITextEditorEvents_OnMouseDoubleClickEventHandler handler)
+    public event DITextEditorEvents_OnMouseDoubleClickEventHandler OnMouseDoubleClick
     {
-      // Shares the lock, connection point and sink list with the other events.
-      lock (this) {
-        if (m_ConnectionPoint == null) {
-          Init();
+      add
+      {
+        // Shares the lock, connection point and sink list with the other events.
+        lock (this) {
+          if (m_ConnectionPoint == null) {
+            Init();
+          }
+          DITextEditorEvents_SinkHelper tmpSinkHelper = new DITextEditorEvents_SinkHelper ();
+          int tmpCookie;
+          m_ConnectionPoint.Advise (tmpSinkHelper, out tmpCookie);
+          tmpSinkHelper.m_dwCookie = tmpCookie;
+          tmpSinkHelper.m_OnMouseDoubleClickDelegate = value;
+          m_aEventSinkHelpers.Add (tmpSinkHelper);
         }
-        DITextEditorEvents_SinkHelper tmpSinkHelper = new DITextEditorEvents_SinkHelper ();
-        int tmpCookie;
-        m_ConnectionPoint.Advise (tmpSinkHelper, out tmpCookie);
-        tmpSinkHelper.m_dwCookie = tmpCookie;
-        tmpSinkHelper.m_OnMouseDoubleClickDelegate = handler;
-        m_aEventSinkHelpers.Add (tmpSinkHelper);
       }
-    }
-    public void remove_OnMouseDoubleClick (DITextEditorEvents_OnMouseDoubleClickEventHandler handler)
-    {
-      lock (this) {
-        if (m_aEventSinkHelpers == null)
-          return;
-        int tmpCount = m_aEventSinkHelpers.Count;
-        for (int i = 0; i < tmpCount; i++) {
-          DITextEditorEvents_SinkHelper tmpSinkHelper = (DITextEditorEvents_SinkHelper)m_aEventSinkHelpers[i];
-          if (tmpSinkHelper.m_OnMouseDoubleClickDelegate != null)
-            if (tmpSinkHelper.m_OnMouseDoubleClickDelegate.Equals (handler))
-            {
-              m_aEventSinkHelpers.RemoveAt (i);
-              m_ConnectionPoint.Unadvise (tmpSinkHelper.m_dwCookie);
-              // Last sink gone, so the connection point is released and the fields are reset.
-              if (tmpCount == 1)
+      remove
+      {
+        lock (this) {
+          if (m_aEventSinkHelpers == null)
+            return;
+          int tmpCount = m_aEventSinkHelpers.Count;
+          for (int i = 0; i < tmpCount; i++) {
+            DITextEditorEvents_SinkHelper tmpSinkHelper = (DITextEditorEvents_SinkHelper)m_aEventSinkHelpers[i];
+            if (tmpSinkHelper.m_OnMouseDoubleClickDelegate != null)
+              if (tmpSinkHelper.m_OnMouseDoubleClickDelegate.Equals (value))
               {
-                Marshal.ReleaseComObject (m_ConnectionPoint);
-                m_ConnectionPoint = null;
-                m_aEventSinkHelpers = null;
+                m_aEventSinkHelpers.RemoveAt (i);
+                m_ConnectionPoint.Unadvise (tmpSinkHelper.m_dwCookie);
+                // Last sink gone, so the connection point is released and the fields are reset.
+                if (tmpCount == 1)
+                {
+                  Marshal.ReleaseComObject (m_ConnectionPoint);
+                  m_ConnectionPoint = null;
+                  m_aEventSinkHelpers = null;
+                }
+                break;
               }
-              break;
-            }
+          }
         }
       }
     }
     /// <summary>
     /// Event OnMouseMove
     /// </summary> 
-    public void add_OnMouseMove (DITextEditorEvents_OnMouseMoveEventHandler handler)
+    public event DITextEditorEvents_OnMouseMoveEventHandler OnMouseMove
     {
-      // Mouse moves add and remove like every other event, with one Advise per added handler.
-      lock (this) {
-        if (m_ConnectionPoint == null) {
-          Init();
+      add
+      {
+        // Mouse moves add and remove like every other event, with one Advise per added handler.
+        lock (this) {
+          if (m_ConnectionPoint == null) {
+            Init();
+          }
+          DITextEditorEvents_SinkHelper tmpSinkHelper = new DITextEditorEvents_SinkHelper ();
+          int tmpCookie;
+          m_ConnectionPoint.Advise (tmpSinkHelper, out tmpCookie);
+          tmpSinkHelper.m_dwCookie = tmpCookie;
+          tmpSinkHelper.m_OnMouseMoveDelegate = value;
+          m_aEventSinkHelpers.Add (tmpSinkHelper);
         }
-        DITextEditorEvents_SinkHelper tmpSinkHelper = new DITextEditorEvents_SinkHelper ();
-        int tmpCookie;
-        m_ConnectionPoint.Advise (tmpSinkHelper, out tmpCookie);
-        tmpSinkHelper.m_dwCookie = tmpCookie;
-        tmpSinkHelper.m_OnMouseMoveDelegate = handler;
-        m_aEventSinkHelpers.Add (tmpSinkHelper);
       }
-    }
-    public void remove_OnMouseMove (DITextEditorEvents_OnMouseMoveEventHandler handler)
-    {
-      lock (this) {
-        if (m_aEventSinkHelpers == null)
-          return;
-        int tmpCount = m_aEventSinkHelpers.Count;
-        for (int i = 0; i < tmpCount; i++) {
-          DITextEditorEvents_SinkHelper tmpSinkHelper = (DITextEditorEvents_SinkHelper)m_aEventSinkHelpers[i];
-          if (tmpSinkHelper.m_OnMouseMoveDelegate != null)
-            if (tmpSinkHelper.m_OnMouseMoveDelegate.Equals (handler))
-            {
-              m_aEventSinkHelpers.RemoveAt (i);
-              m_ConnectionPoint.Unadvise (tmpSinkHelper.m_dwCookie);
-              // Count 1 before removal means no sinks remain.
-              if (tmpCount == 1)
+      remove
+      {
+        lock (this) {
+          if (m_aEventSinkHelpers == null)
+            return;
+          int tmpCount = m_aEventSinkHelpers.Count;
+          for (int i = 0; i < tmpCount; i++) {
+            DITextEditorEvents_SinkHelper tmpSinkHelper = (DITextEditorEvents_SinkHelper)m_aEventSinkHelpers[i];
+            if (tmpSinkHelper.m_OnMouseMoveDelegate != null)
+              if (tmpSinkHelper.m_OnMouseMoveDelegate.Equals (value))
               {
-                Marshal.ReleaseComObject (m_ConnectionPoint);
-                m_ConnectionPoint = null;
-                m_aEventSinkHelpers = null;
+                m_aEventSinkHelpers.RemoveAt (i);
+                m_ConnectionPoint.Unadvise (tmpSinkHelper.m_dwCookie);
+                // Count 1 before removal means no sinks remain.
+                if (tmpCount == 1)
+                {
+                  Marshal.ReleaseComObject (m_ConnectionPoint);
+                  m_ConnectionPoint = null;
+                  m_aEventSinkHelpers = null;
+                }
+                break;
               }
-              break;
-            }
+          }
         }
       }
     }
     /// <summary>
     /// Event OnMouseWheel
     /// </summary> 
-    public void add_OnMouseWheel (DITextEditorEvents_OnMouseWheelEventHandler handler)
+    public event DITextEditorEvents_OnMouseWheelEventHandler OnMouseWheel
     {
-      // Shares the lock with all other add and remove methods.
-      lock (this) {
-        if (m_ConnectionPoint == null) {
-          Init();
+      add
+      {
+        // Shares the lock with all other add and remove methods.
+        lock (this) {
+          if (m_ConnectionPoint == null) {
+            Init();
+          }
+          DITextEditorEvents_SinkHelper tmpSinkHelper = new DITextEditorEvents_SinkHelper ();
+          int tmpCookie;
+          m_ConnectionPoint.Advise (tmpSinkHelper, out tmpCookie);
+          tmpSinkHelper.m_dwCookie = tmpCookie;
+          tmpSinkHelper.m_OnMouseWheelDelegate = value;
+          m_aEventSinkHelpers.Add (tmpSinkHelper);
         }
-        DITextEditorEvents_SinkHelper tmpSinkHelper = new DITextEditorEvents_SinkHelper ();
-        int tmpCookie;
-        m_ConnectionPoint.Advise (tmpSinkHelper, out tmpCookie);
-        tmpSinkHelper.m_dwCookie = tmpCookie;
-        tmpSinkHelper.m_OnMouseWheelDelegate = handler;
-        m_aEventSinkHelpers.Add (tmpSinkHelper);
       }
-    }
-    public void remove_OnMouseWheel (DITextEditorEvents_OnMouseWheelEventHandler handler)
-    {
-      lock (this) {
-        if (m_aEventSinkHelpers == null)
-          return;
-        int tmpCount = m_aEventSinkHelpers.Count;
-        for (int i = 0; i < tmpCount; i++) {
-          DITextEditorEvents_SinkHelper tmpSinkHelper = (DITextEditorEvents_SinkHelper)m_aEventSinkHelpers[i];
-          if (tmpSinkHelper.m_OnMouseWheelDelegate != null)
-            if (tmpSinkHelper.m_OnMouseWheelDelegate.Equals (handler))
-            {
-              m_aEventSinkHelpers.RemoveAt (i);
-              m_ConnectionPoint.Unadvise (tmpSinkHelper.m_dwCookie);
-              // Last sink removed, so the connection point is released and a later add reconnects.
-              if (tmpCount == 1)
+      remove
+      {
+        lock (this) {
+          if (m_aEventSinkHelpers == null)
+            return;
+          int tmpCount = m_aEventSinkHelpers.Count;
+          for (int i = 0; i < tmpCount; i++) {
+            DITextEditorEvents_SinkHelper tmpSinkHelper = (DITextEditorEvents_SinkHelper)m_aEventSinkHelpers[i];
+            if (tmpSinkHelper.m_OnMouseWheelDelegate != null)
+              if (tmpSinkHelper.m_OnMouseWheelDelegate.Equals (value))
               {
-                Marshal.ReleaseComObject (m_ConnectionPoint);
-                m_ConnectionPoint = null;
-                m_aEventSinkHelpers = null;
+                m_aEventSinkHelpers.RemoveAt (i);
+                m_ConnectionPoint.Unadvise (tmpSinkHelper.m_dwCookie);
+                // Last sink removed, so the connection point is released and a later add reconnects.
+                if (tmpCount == 1)
+                {
+                  Marshal.ReleaseComObject (m_ConnectionPoint);
+                  m_ConnectionPoint = null;
+                  m_aEventSinkHelpers = null;
+                }
+                break;
               }
-              break;
-            }
+          }
         }
       }
     }
     /// <summary>
     /// Event OnKeyDown
     /// </summary> 
-    public void add_OnKeyDown (DITextEditorEvents_OnKeyDownEventHandler handler)
+    public event DITextEditorEvents_OnKeyDownEventHandler OnKeyDown
     {
-      // Same pattern: Init on demand, then one sink per handler.
-      lock (this) {
-        if (m_ConnectionPoint == null) {
-          Init();
+      add
+      {
+        // Same pattern: Init on demand, then one sink per handler.
+        lock (this) {
+          if (m_ConnectionPoint == null) {
+            Init();
+          }
+          DITextEditorEvents_SinkHelper tmpSinkHelper = new DITextEditorEvents_SinkHelper ();
+          int tmpCookie;
+          m_ConnectionPoint.Advise (tmpSinkHelper, out tmpCookie);
+          tmpSinkHelper.m_dwCookie = tmpCookie;
+          tmpSinkHelper.m_OnKeyDownDelegate = value;
+          m_aEventSinkHelpers.Add (tmpSinkHelper);
         }
-        DITextEditorEvents_SinkHelper tmpSinkHelper = new DITextEditorEvents_SinkHelper ();
-        int tmpCookie;
-        m_ConnectionPoint.Advise (tmpSinkHelper, out tmpCookie);
-        tmpSinkHelper.m_dwCookie = tmpCookie;
-        tmpSinkHelper.m_OnKeyDownDelegate = handler;
-        m_aEventSinkHelpers.Add (tmpSinkHelper);
       }
-    }
-    public void remove_OnKeyDown (DITextEditorEvents_OnKeyDownEventHandler handler)
-    {
-      lock (this) {
-        if (m_aEventSinkHelpers == null)
-          return;
-        int tmpCount = m_aEventSinkHelpers.Count;
-        for (int i = 0; i < tmpCount; i++) {
-          DITextEditorEvents_SinkHelper tmpSinkHelper = (DITextEditorEvents_SinkHelper)m_aEventSinkHelpers[i];
-          if (tmpSinkHelper.m_OnKeyDownDelegate != null)
-            if (tmpSinkHelper.m_OnKeyDownDelegate.Equals (handler))
-            {
-              m_aEventSinkHelpers.RemoveAt (i);
-              m_ConnectionPoint.Unadvise (tmpSinkHelper.m_dwCookie);
-              // Empty list after this removal, so the connection is released.
-              if (tmpCount == 1)
+      remove
+      {
+        lock (this) {
+          if (m_aEventSinkHelpers == null)
+            return;
+          int tmpCount = m_aEventSinkHelpers.Count;
+          for (int i = 0; i < tmpCount; i++) {
+            DITextEditorEvents_SinkHelper tmpSinkHelper = (DITextEditorEvents_SinkHelper)m_aEventSinkHelpers[i];
+            if (tmpSinkHelper.m_OnKeyDownDelegate != null)
+              if (tmpSinkHelper.m_OnKeyDownDelegate.Equals (value))
               {
-                Marshal.ReleaseComObject (m_ConnectionPoint);
-                m_ConnectionPoint = null;
-                m_aEventSinkHelpers = null;
+                m_aEventSinkHelpers.RemoveAt (i);
+                m_ConnectionPoint.Unadvise (tmpSinkHelper.m_dwCookie);
+                // Empty list after this removal, so the connection is released.
+                if (tmpCount == 1)
+                {
+                  Marshal.ReleaseComObject (m_ConnectionPoint);
+                  m_ConnectionPoint = null;
+                  m_aEventSinkHelpers = null;
+                }
+                break;
               }
-              break;
-            }
+          }
         }
       }
     }
     /// <summary>
     /// Event OnKeyUp
     /// </summary> 
-    public void add_OnKeyUp (DITextEditorEvents_OnKeyUpEventHandler handler)
+    public event DITextEditorEvents_OnKeyUpEventHandler OnKeyUp
     {
-      // Shares the lock and sink list with the other events.
-      lock (this) {
-        if (m_ConnectionPoint == null) {
-          Init();
+      add
+      {
+        // Shares the lock and sink list with the other events.
+        lock (this) {
+          if (m_ConnectionPoint == null) {
+            Init();
+          }
+          DITextEditorEvents_SinkHelper tmpSinkHelper = new DITextEditorEvents_SinkHelper ();
+          int tmpCookie;
+          m_ConnectionPoint.Advise (tmpSinkHelper, out tmpCookie);
+          tmpSinkHelper.m_dwCookie = tmpCookie;
+          tmpSinkHelper.m_OnKeyUpDelegate = value;
+          m_aEventSinkHelpers.Add (tmpSinkHelper);
         }
-        DITextEditorEvents_SinkHelper tmpSinkHelper = new DITextEditorEvents_SinkHelper ();
-        int tmpCookie;
-        m_ConnectionPoint.Advise (tmpSinkHelper, out tmpCookie);
-        tmpSinkHelper.m_dwCookie = tmpCookie;
-        tmpSinkHelper.m_OnKeyUpDelegate = handler;
-        m_aEventSinkHelpers.Add (tmpSinkHelper);
       }
-    }
-    public void remove_OnKeyUp (DITextEditorEvents_OnKeyUpEventHandler handler)
-    {
-      lock (this) {
-        if (m_aEventSinkHelpers == null)
-          return;
-        int tmpCount = m_aEventSinkHelpers.Count;
-        for (int i = 0; i < tmpCount; i++) {
-          DITextEditorEvents_SinkHelper tmpSinkHelper = (DITextEditorEvents_SinkHelper)m_aEventSinkHelpers[i];
-          if (tmpSinkHelper.m_OnKeyUpDelegate != null)
-            if (tmpSinkHelper.m_OnKeyUpDelegate.Equals (handler))
-            {
-              m_aEventSinkHelpers.RemoveAt (i);
-              m_ConnectionPoint.Unadvise (tmpSinkHelper.m_dwCookie);
-              // The list is now empty, so the fields are reset for a later Init.
-              if (tmpCount == 1)
+      remove
+      {
+        lock (this) {
+          if (m_aEventSinkHelpers == null)
+            return;
+          int tmpCount = m_aEventSinkHelpers.Count;
+          for (int i = 0; i < tmpCount; i++) {
+            DITextEditorEvents_SinkHelper tmpSinkHelper = (DITextEditorEvents_SinkHelper)m_aEventSinkHelpers[i];
+            if (tmpSinkHelper.m_OnKeyUpDelegate != null)
+              if (tmpSinkHelper.m_OnKeyUpDelegate.Equals (value))
               {
-                Marshal.ReleaseComObject (m_ConnectionPoint);
-                m_ConnectionPoint = null;
-                m_aEventSinkHelpers = null;
+                m_aEventSinkHelpers.RemoveAt (i);
+                m_ConnectionPoint.Unadvise (tmpSinkHelper.m_dwCookie);
+                // The list is now empty, so the fields are reset for a later Init.
+                if (tmpCount == 1)
+                {
+                  Marshal.ReleaseComObject (m_ConnectionPoint);
+                  m_ConnectionPoint = null;
+                  m_aEventSinkHelpers = null;
+                }
+                break;
               }
-              break;
-            }
+          }
         }
       }
     }
     /// <summary>
     /// Event OnChar
     /// </summary> 
-    public void add_OnChar (DITextEditorEvents_OnCharEventHandler handler)
+    public event DITextEditorEvents_OnCharEventHandler OnChar
     {
-      // One Advise per added character handler.
-      lock (this) {
-        if (m_ConnectionPoint == null) {
-          Init();
+      add
+      {
+        // One Advise per added character handler.
+        lock (this) {
+          if (m_ConnectionPoint == null) {
+            Init();
+          }
+          DITextEditorEvents_SinkHelper tmpSinkHelper = new DITextEditorEvents_SinkHelper ();
+          int tmpCookie;
+          m_ConnectionPoint.Advise (tmpSinkHelper, out tmpCookie);
+          tmpSinkHelper.m_dwCookie = tmpCookie;
+          tmpSinkHelper.m_OnCharDelegate = value;
+          m_aEventSinkHelpers.Add (tmpSinkHelper);
         }
-        DITextEditorEvents_SinkHelper tmpSinkHelper = new DITextEditorEvents_SinkHelper ();
-        int tmpCookie;
-        m_ConnectionPoint.Advise (tmpSinkHelper, out tmpCookie);
-        tmpSinkHelper.m_dwCookie = tmpCookie;
-        tmpSinkHelper.m_OnCharDelegate = handler;
-        m_aEventSinkHelpers.Add (tmpSinkHelper);
       }
-    }
-    public void remove_OnChar (DITextEditorEvents_OnCharEventHandler handler)
-    {
-      lock (this) {
-        if (m_aEventSinkHelpers == null)
-          return;
-        int tmpCount = m_aEventSinkHelpers.Count;
-        for (int i = 0; i < tmpCount; i++) {
-          DITextEditorEvents_SinkHelper tmpSinkHelper = (DITextEditorEvents_SinkHelper)m_aEventSinkHelpers[i];
-          if (tmpSinkHelper.m_OnCharDelegate != null)
-            if (tmpSinkHelper.m_OnCharDelegate.Equals (handler))
-            {
-              m_aEventSinkHelpers.RemoveAt (i);
-              m_ConnectionPoint.Unadvise (tmpSinkHelper.m_dwCookie);
-              // Last sink removed, so the connection point is released.
-              if (tmpCount == 1)
+      remove
+      {
+        lock (this) {
+          if (m_aEventSinkHelpers == null)
+            return;
+          int tmpCount = m_aEventSinkHelpers.Count;
+          for (int i = 0; i < tmpCount; i++) {
+            DITextEditorEvents_SinkHelper tmpSinkHelper = (DITextEditorEvents_SinkHelper)m_aEventSinkHelpers[i];
+            if (tmpSinkHelper.m_OnCharDelegate != null)
+              if (tmpSinkHelper.m_OnCharDelegate.Equals (value))
               {
-                Marshal.ReleaseComObject (m_ConnectionPoint);
-                m_ConnectionPoint = null;
-                m_aEventSinkHelpers = null;
+                m_aEventSinkHelpers.RemoveAt (i);
+                m_ConnectionPoint.Unadvise (tmpSinkHelper.m_dwCookie);
+                // Last sink removed, so the connection point is released.
+                if (tmpCount == 1)
+                {
+                  Marshal.ReleaseComObject (m_ConnectionPoint);
+                  m_ConnectionPoint = null;
+                  m_aEventSinkHelpers = null;
+                }
+                break;
               }
-              break;
-            }
+          }
         }
       }
     }
     /// <summary>
     /// Event OnScroll
     /// </summary> 
-    public void add_OnScroll (DITextEditorEvents_OnScrollEventHandler handler)
+    public event DITextEditorEvents_OnScrollEventHandler OnScroll
     {
-      // Init runs here if no handler of any event is currently attached.
-      lock (this) {
-        if (m_ConnectionPoint == null) {
-          Init();
+      add
+      {
+        // Init runs here if no handler of any event is currently attached.
+        lock (this) {
+          if (m_ConnectionPoint == null) {
+            Init();
+          }
+          DITextEditorEvents_SinkHelper tmpSinkHelper = new DITextEditorEvents_SinkHelper ();
+          int tmpCookie;
+          m_ConnectionPoint.Advise (tmpSinkHelper, out tmpCookie);
+          tmpSinkHelper.m_dwCookie = tmpCookie;
+          tmpSinkHelper.m_OnScrollDelegate = value;
+          m_aEventSinkHelpers.Add (tmpSinkHelper);
         }
-        DITextEditorEvents_SinkHelper tmpSinkHelper = new DITextEditorEvents_SinkHelper ();
-        int tmpCookie;
-        m_ConnectionPoint.Advise (tmpSinkHelper, out tmpCookie);
-        tmpSinkHelper.m_dwCookie = tmpCookie;
-        tmpSinkHelper.m_OnScrollDelegate = handler;
-        m_aEventSinkHelpers.Add (tmpSinkHelper);
       }
-    }
-    public void remove_OnScroll (DITextEditorEvents_OnScrollEventHandler handler)
-    {
-      lock (this) {
-        if (m_aEventSinkHelpers == null)
-          return;
-        int tmpCount = m_aEventSinkHelpers.Count;
-        for (int i = 0; i < tmpCount; i++) {
-          DITextEditorEvents_SinkHelper tmpSinkHelper = (DITextEditorEvents_SinkHelper)m_aEventSinkHelpers[i];
-          if (tmpSinkHelper.m_OnScrollDelegate != null)
-            if (tmpSinkHelper.m_OnScrollDelegate.Equals (handler))
-            {
-              m_aEventSinkHelpers.RemoveAt (i);
-              m_ConnectionPoint.Unadvise (tmpSinkHelper.m_dwCookie);
-              // Count 1 before removal means the list is now empty.
-              if (tmpCount == 1)
+      remove
+      {
+        lock (this) {
+          if (m_aEventSinkHelpers == null)
+            return;
+          int tmpCount = m_aEventSinkHelpers.Count;
+          for (int i = 0; i < tmpCount; i++) {
+            DITextEditorEvents_SinkHelper tmpSinkHelper = (DITextEditorEvents_SinkHelper)m_aEventSinkHelpers[i];
+            if (tmpSinkHelper.m_OnScrollDelegate != null)
+              if (tmpSinkHelper.m_OnScrollDelegate.Equals (value))
               {
-                Marshal.ReleaseComObject (m_ConnectionPoint);
-                m_ConnectionPoint = null;
-                m_aEventSinkHelpers = null;
+                m_aEventSinkHelpers.RemoveAt (i);
+                m_ConnectionPoint.Unadvise (tmpSinkHelper.m_dwCookie);
+                // Count 1 before removal means the list is now empty.
+                if (tmpCount == 1)
+                {
+                  Marshal.ReleaseComObject (m_ConnectionPoint);
+                  m_ConnectionPoint = null;
+                  m_aEventSinkHelpers = null;
+                }
+                break;
               }
-              break;
-            }
+          }
         }
       }
     }
     /// <summary>
     /// Event OnScale
     /// </summary> 
-    public void add_OnScale (DITextEditorEvents_OnScaleEventHandler handler)
+    public event DITextEditorEvents_OnScaleEventHandler OnScale
     {
-      // One sink per added scale handler.
-      lock (this) {
-        if (m_ConnectionPoint == null) {
-          Init();
+      add
+      {
+        // One sink per added scale handler.
+        lock (this) {
+          if (m_ConnectionPoint == null) {
+            Init();
+          }
+          DITextEditorEvents_SinkHelper tmpSinkHelper = new DITextEditorEvents_SinkHelper ();
+          int tmpCookie;
+          m_ConnectionPoint.Advise (tmpSinkHelper, out tmpCookie);
+          tmpSinkHelper.m_dwCookie = tmpCookie;
+          tmpSinkHelper.m_OnScaleDelegate = value;
+          m_aEventSinkHelpers.Add (tmpSinkHelper);
         }
-        DITextEditorEvents_SinkHelper tmpSinkHelper = new DITextEditorEvents_SinkHelper ();
-        int tmpCookie;
-        m_ConnectionPoint.Advise (tmpSinkHelper, out tmpCookie);
-        tmpSinkHelper.m_dwCookie = tmpCookie;
-        tmpSinkHelper.m_OnScaleDelegate = handler;
-        m_aEventSinkHelpers.Add (tmpSinkHelper);
       }
-    }
-    public void remove_OnScale (DITextEditorEvents_OnScaleEventHandler handler)
-    {
-      lock (this) {
-        if (m_aEventSinkHelpers == null)
-          return;
-        int tmpCount = m_aEventSinkHelpers.Count;
-        for (int i = 0; i < tmpCount; i++) {
-          DITextEditorEvents_SinkHelper tmpSinkHelper = (DITextEditorEvents_SinkHelper)m_aEventSinkHelpers[i];
-          if (tmpSinkHelper.m_OnScaleDelegate != null)
-            if (tmpSinkHelper.m_OnScaleDelegate.Equals (handler))
-            {
-              m_aEventSinkHelpers.RemoveAt (i);
-              m_ConnectionPoint.Unadvise (tmpSinkHelper.m_dwCookie);
-              // Last sink gone, so the connection point is released and the fields are reset.
-              if (tmpCount == 1)
+      remove
+      {
+        lock (this) {
+          if (m_aEventSinkHelpers == null)
+            return;
+          int tmpCount = m_aEventSinkHelpers.Count;
+          for (int i = 0; i < tmpCount; i++) {
+            DITextEditorEvents_SinkHelper tmpSinkHelper = (DITextEditorEvents_SinkHelper)m_aEventSinkHelpers[i];
+            if (tmpSinkHelper.m_OnScaleDelegate != null)
+              if (tmpSinkHelper.m_OnScaleDelegate.Equals (value))
               {
-                Marshal.ReleaseComObject (m_ConnectionPoint);
-                m_ConnectionPoint = null;
-                m_aEventSinkHelpers = null;
+                m_aEventSinkHelpers.RemoveAt (i);
+                m_ConnectionPoint.Unadvise (tmpSinkHelper.m_dwCookie);
+                // Last sink gone, so the connection point is released and the fields are reset.
+                if (tmpCount == 1)
+                {
+                  Marshal.ReleaseComObject (m_ConnectionPoint);
+                  m_ConnectionPoint = null;
+                  m_aEventSinkHelpers = null;
+                }
+                break;
               }
-              break;
-            }
+          }
         }
       }
     }
     /// <summary>
     /// Event OnCommand
     /// </summary> 
-    public void add_OnCommand (DITextEditorEvents_OnCommandEventHandler handler)
+    public event DITextEditorEvents_OnCommandEventHandler OnCommand
     {
-      // Same pattern as the other events.
-      lock (this) {
-        if (m_ConnectionPoint == null) {
-          Init();
+      add
+      {
+        // Same pattern as the other events.
+        lock (this) {
+          if (m_ConnectionPoint == null) {
+            Init();
+          }
+          DITextEditorEvents_SinkHelper tmpSinkHelper = new DITextEditorEvents_SinkHelper ();
+          int tmpCookie;
+          m_ConnectionPoint.Advise (tmpSinkHelper, out tmpCookie);
+          tmpSinkHelper.m_dwCookie = tmpCookie;
+          tmpSinkHelper.m_OnCommandDelegate = value;
+          m_aEventSinkHelpers.Add (tmpSinkHelper);
         }
-        DITextEditorEvents_SinkHelper tmpSinkHelper = new DITextEditorEvents_SinkHelper ();
-        int tmpCookie;
-        m_ConnectionPoint.Advise (tmpSinkHelper, out tmpCookie);
-        tmpSinkHelper.m_dwCookie = tmpCookie;
-        tmpSinkHelper.m_OnCommandDelegate = handler;
-        m_aEventSinkHelpers.Add (tmpSinkHelper);
       }
-    }
-    public void remove_OnCommand (DITextEditorEvents_OnCommandEventHandler handler)
-    {
-      lock (this) {
-        if (m_aEventSinkHelpers == null)
-          return;
-        int tmpCount = m_aEventSinkHelpers.Count;
-        for (int i = 0; i < tmpCount; i++) {
-          DITextEditorEvents_SinkHelper tmpSinkHelper = (DITextEditorEvents_SinkHelper)m_aEventSinkHelpers[i];
-          if (tmpSinkHelper.m_OnCommandDelegate != null)
-            if (tmpSinkHelper.m_OnCommandDelegate.Equals (handler))
-            {
-              m_aEventSinkHelpers.RemoveAt (i);
-              m_ConnectionPoint.Unadvise (tmpSinkHelper.m_dwCookie);
-              // No sinks remain, so the connection is released.
-              if (tmpCount == 1)
+      remove
+      {
+        lock (this) {
+          if (m_aEventSinkHelpers == null)
+            return;
+          int tmpCount = m_aEventSinkHelpers.Count;
+          for (int i = 0; i < tmpCount; i++) {
+            DITextEditorEvents_SinkHelper tmpSinkHelper = (DITextEditorEvents_SinkHelper)m_aEventSinkHelpers[i];
+            if (tmpSinkHelper.m_OnCommandDelegate != null)
+              if (tmpSinkHelper.m_OnCommandDelegate.Equals (value))
               {
-                Marshal.ReleaseComObject (m_ConnectionPoint);
-                m_ConnectionPoint = null;
-                m_aEventSinkHelpers = null;
+                m_aEventSinkHelpers.RemoveAt (i);
+                m_ConnectionPoint.Unadvise (tmpSinkHelper.m_dwCookie);
+                // No sinks remain, so the connection is released.
+                if (tmpCount == 1)
+                {
+                  Marshal.ReleaseComObject (m_ConnectionPoint);
+                  m_ConnectionPoint = null;
+                  m_aEventSinkHelpers = null;
+                }
+                break;
               }
-              break;
-            }
+          }
         }
       }
     }
     /// <summary>
     /// Event OnDraw
     /// </summary> 
-    public void add_OnDraw (DITextEditorEvents_OnDrawEventHandler handler)
+    public event DITextEditorEvents_OnDrawEventHandler OnDraw
     {
-      // One sink and cookie per added draw handler.
-      lock (this) {
-        if (m_ConnectionPoint == null) {
-          Init();
+      add
+      {
+        // One sink and cookie per added draw handler.
+        lock (this) {
+          if (m_ConnectionPoint == null) {
+            Init();
+          }
+          DITextEditorEvents_SinkHelper tmpSinkHelper = new DITextEditorEvents_SinkHelper ();
+          int tmpCookie;
+          m_ConnectionPoint.Advise (tmpSinkHelper, out tmpCookie);
+          tmpSinkHelper.m_dwCookie = tmpCookie;
+          tmpSinkHelper.m_OnDrawDelegate = value;
+          m_aEventSinkHelpers.Add (tmpSinkHelper);
         }
-        DITextEditorEvents_SinkHelper tmpSinkHelper = new DITextEditorEvents_SinkHelper ();
-        int tmpCookie;
-        m_ConnectionPoint.Advise (tmpSinkHelper, out tmpCookie);
-        tmpSinkHelper.m_dwCookie = tmpCookie;
-        tmpSinkHelper.m_OnDrawDelegate = handler;
-        m_aEventSinkHelpers.Add (tmpSinkHelper);
       }
-    }
-    public void remove_OnDraw (DITextEditorEvents_OnDrawEventHandler handler)
-    {
-      lock (this) {
-        if (m_aEventSinkHelpers == null)
-          return;
-        int tmpCount = m_aEventSinkHelpers.Count;
-        for (int i = 0; i < tmpCount; i++) {
-          DITextEditorEvents_SinkHelper tmpSinkHelper = (DITextEditorEvents_SinkHelper)m_aEventSinkHelpers[i];
-          if (tmpSinkHelper.m_OnDrawDelegate != null)
-            if (tmpSinkHelper.m_OnDrawDelegate.Equals (handler))
-            {
-              m_aEventSinkHelpers.RemoveAt (i);
-              m_ConnectionPoint.Unadvise (tmpSinkHelper.m_dwCookie);
-              // The list is now empty, so the fields are reset for a later Init.
-              if (tmpCount == 1)
+      remove
+      {
+        lock (this) {
+          if (m_aEventSinkHelpers == null)
+            return;
+          int tmpCount = m_aEventSinkHelpers.Count;
+          for (int i = 0; i < tmpCount; i++) {
+            DITextEditorEvents_SinkHelper tmpSinkHelper = (DITextEditorEvents_SinkHelper)m_aEventSinkHelpers[i];
+            if (tmpSinkHelper.m_OnDrawDelegate != null)
+              if (tmpSinkHelper.m_OnDrawDelegate.Equals (value))
               {
-                Marshal.ReleaseComObject (m_ConnectionPoint);
-                m_ConnectionPoint = null;
-                m_aEventSinkHelpers = null;
+                m_aEventSinkHelpers.RemoveAt (i);
+                m_ConnectionPoint.Unadvise (tmpSinkHelper.m_dwCookie);
+                // The list is now empty, so the fields are reset for a later Init.
+                if (tmpCount == 1)
+                {
+                  Marshal.ReleaseComObject (m_ConnectionPoint);
+                  m_ConnectionPoint = null;
+                  m_aEventSinkHelpers = null;
+                }
+                break;
               }
-              break;
-            }
+          }
         }
       }
     }
     /// <summary>
     /// Event OnTextEditorModeChange
     /// </summary> 
-    public void add_OnTextEditorModeChange (DITextEditorEvents_OnTextEditorModeChangeEventHandler handler)
+    public event DITextEditorEvents_OnTextEditorModeChangeEventHandler OnTextEditorModeChange
     {
-      // Shares the lock and connection point with all events.
-      lock (this) {
-        if (m_ConnectionPoint == null) {
-          Init();
+      add
+      {
+        // Shares the lock and connection point with all events.
+        lock (this) {
+          if (m_ConnectionPoint == null) {
+            Init();
+          }
+          DITextEditorEvents_SinkHelper tmpSinkHelper = new DITextEditorEvents_SinkHelper ();
+          int tmpCookie;
+          m_ConnectionPoint.Advise (tmpSinkHelper, out tmpCookie);
+          tmpSinkHelper.m_dwCookie = tmpCookie;
+          tmpSinkHelper.m_OnTextEditorModeChangeDelegate = value;
+          m_aEventSinkHelpers.Add (tmpSinkHelper);
         }
-        DITextEditorEvents_SinkHelper tmpSinkHelper = new DITextEditorEvents_SinkHelper ();
-        int tmpCookie;
-        m_ConnectionPoint.Advise (tmpSinkHelper, out tmpCookie);
-        tmpSinkHelper.m_dwCookie = tmpCookie;
-        tmpSinkHelper.m_OnTextEditorModeChangeDelegate = handler;
-        m_aEventSinkHelpers.Add (tmpSinkHelper);
       }
-    }
-    public void remove_OnTextEditorModeChange (DITextEditorEvents_OnTextEditorModeChangeEventHandler handler)
-    {
-      lock (this) {
-        if (m_aEventSinkHelpers == null)
-          return;
-        int tmpCount = m_aEventSinkHelpers.Count;
-        for (int i = 0; i < tmpCount; i++) {
-          DITextEditorEvents_SinkHelper tmpSinkHelper = (DITextEditorEvents_SinkHelper)m_aEventSinkHelpers[i];
-          if (tmpSinkHelper.m_OnTextEditorModeChangeDelegate != null)
-            if (tmpSinkHelper.m_OnTextEditorModeChangeDelegate.Equals (handler))
-            {
-              m_aEventSinkHelpers.RemoveAt (i);
-              m_ConnectionPoint.Unadvise (tmpSinkHelper.m_dwCookie);
-              // Last sink removed, so the connection point is released.
-              if (tmpCount == 1)
+      remove
+      {
+        lock (this) {
+          if (m_aEventSinkHelpers == null)
+            return;
+          int tmpCount = m_aEventSinkHelpers.Count;
+          for (int i = 0; i < tmpCount; i++) {
+            DITextEditorEvents_SinkHelper tmpSinkHelper = (DITextEditorEvents_SinkHelper)m_aEventSinkHelpers[i];
+            if (tmpSinkHelper.m_OnTextEditorModeChangeDelegate != null)
+              if (tmpSinkHelper.m_OnTextEditorModeChangeDelegate.Equals (value))
               {
-                Marshal.ReleaseComObject (m_ConnectionPoint);
-                m_ConnectionPoint = null;
-                m_aEventSinkHelpers = null;
+                m_aEventSinkHelpers.RemoveAt (i);
+                m_ConnectionPoint.Unadvise (tmpSinkHelper.m_dwCookie);
+                // Last sink removed, so the connection point is released.
+                if (tmpCount == 1)
+                {
+                  Marshal.ReleaseComObject (m_ConnectionPoint);
+                  m_ConnectionPoint = null;
+                  m_aEventSinkHelpers = null;
+                }
+                break;
               }
-              break;
-            }
+          }
         }
       }
     }
     /// <summary>
     /// Event OnEditorBlockChanged
     /// </summary> 
-    public void add_OnEditorBlockChanged (DITextEditorEvents_OnEditorBlockChangedEventHandler handler)
+    public event DITextEditorEvents_OnEditorBlockChangedEventHandler OnEditorBlockChanged
     {
-      // One Advise per added block handler.
-      lock (this) {
-        if (m_ConnectionPoint == null) {
-          Init();
+      add
+      {
+        // One Advise per added block handler.
+        lock (this) {
+          if (m_ConnectionPoint == null) {
+            Init();
+          }
+          DITextEditorEvents_SinkHelper tmpSinkHelper = new DITextEditorEvents_SinkHelper ();
+          int tmpCookie;
+          m_ConnectionPoint.Advise (tmpSinkHelper, out tmpCookie);
+          tmpSinkHelper.m_dwCookie = tmpCookie;
+          tmpSinkHelper.m_OnEditorBlockChangedDelegate = value;
+          m_aEventSinkHelpers.Add (tmpSinkHelper);
         }
-        DITextEditorEvents_SinkHelper tmpSinkHelper = new DITextEditorEvents_SinkHelper ();
-        int tmpCookie;
-        m_ConnectionPoint.Advise (tmpSinkHelper, out tmpCookie);
-        tmpSinkHelper.m_dwCookie = tmpCookie;
-        tmpSinkHelper.m_OnEditorBlockChangedDelegate = handler;
-        m_aEventSinkHelpers.Add (tmpSinkHelper);
       }
-    }
-    public void remove_OnEditorBlockChanged (DITextEditorEvents_OnEditorBlockChangedEventHandler handler)
-    {
-      lock (this) {
-        if (m_aEventSinkHelpers == null)
-          return;
-        int tmpCount = m_aEventSinkHelpers.Count;
-        for (int i = 0; i < tmpCount; i++) {
-          DITextEditorEvents_SinkHelper tmpSinkHelper = (DITextEditorEvents_SinkHelper)m_aEventSinkHelpers[i];
-          if (tmpSinkHelper.m_OnEditorBlockChangedDelegate != null)
-            if (tmpSinkHelper.m_OnEditorBlockChangedDelegate.Equals (handler))
-            {
-              m_aEventSinkHelpers.RemoveAt (i);
-              m_ConnectionPoint.Unadvise (tmpSinkHelper.m_dwCookie);
-              // No sinks remain, so the next add reconnects through Init.
-              if (tmpCount == 1)
+      remove
+      {
+        lock (this) {
+          if (m_aEventSinkHelpers == null)
+            return;
+          int tmpCount = m_aEventSinkHelpers.Count;
+          for (int i = 0; i < tmpCount; i++) {
+            DITextEditorEvents_SinkHelper tmpSinkHelper = (DITextEditorEvents_SinkHelper)m_aEventSinkHelpers[i];
+            if (tmpSinkHelper.m_OnEditorBlockChangedDelegate != null)
+              if (tmpSinkHelper.m_OnEditorBlockChangedDelegate.Equals (value))
               {
-                Marshal.ReleaseComObject (m_ConnectionPoint);
-                m_ConnectionPoint = null;
-                m_aEventSinkHelpers = null;
+                m_aEventSinkHelpers.RemoveAt (i);
+                m_ConnectionPoint.Unadvise (tmpSinkHelper.m_dwCookie);
+                // No sinks remain, so the next add reconnects through Init.
+                if (tmpCount == 1)
+                {
+                  Marshal.ReleaseComObject (m_ConnectionPoint);
+                  m_ConnectionPoint = null;
+                  m_aEventSinkHelpers = null;
+                }
+                break;
               }
-              break;
-            }
+          }
         }
       }
     }
     /// <summary>
     /// Event OnSymbolSelected
     /// </summary> 
-    public void add_OnSymbolSelected (DITextEditorEvents_OnSymbolSelectedEventHandler handler)
+    public event DITextEditorEvents_OnSymbolSelectedEventHandler OnSymbolSelected
     {
-      // Same pattern: Init on demand, then one sink per handler.
-      lock (this) {
-        if (m_ConnectionPoint == null) {
-          Init();
+      add
+      {
+        // Same pattern: Init on demand, then one sink per handler.
+        lock (this) {
+          if (m_ConnectionPoint == null) {
+            Init();
+          }
+          DITextEditorEvents_SinkHelper tmpSinkHelper = new DITextEditorEvents_SinkHelper ();
+          int tmpCookie;
+          m_ConnectionPoint.Advise (tmpSinkHelper, out tmpCookie);
+          tmpSinkHelper.m_dwCookie = tmpCookie;
+          tmpSinkHelper.m_OnSymbolSelectedDelegate = value;
+          m_aEventSinkHelpers.Add (tmpSinkHelper);
         }
-        DITextEditorEvents_SinkHelper tmpSinkHelper = new DITextEditorEvents_SinkHelper ();
-        int tmpCookie;
-        m_ConnectionPoint.Advise (tmpSinkHelper, out tmpCookie);
-        tmpSinkHelper.m_dwCookie = tmpCookie;
-        tmpSinkHelper.m_OnSymbolSelectedDelegate = handler;
-        m_aEventSinkHelpers.Add (tmpSinkHelper);
       }
-    }
-    public void remove_OnSymbolSelected (DITextEditorEvents_OnSymbolSelectedEventHandler handler)
-    {
-      lock (this) {
-        if (m_aEventSinkHelpers == null)
-          return;
-        int tmpCount = m_aEventSinkHelpers.Count;
-        for (int i = 0; i < tmpCount; i++) {
-          DITextEditorEvents_SinkHelper tmpSinkHelper = (DITextEditorEvents_SinkHelper)m_aEventSinkHelpers[i];
-          if (tmpSinkHelper.m_OnSymbolSelectedDelegate != null)
-            if (tmpSinkHelper.m_OnSymbolSelectedDelegate.Equals (handler))
-            {
-              m_aEventSinkHelpers.RemoveAt (i);
-              m_ConnectionPoint.Unadvise (tmpSinkHelper.m_dwCookie);
-              // Count 1 before removal means the list is empty, so the connection point is
-              // released.
-              if (tmpCount == 1)
+      remove
+      {
+        lock (this) {
+          if (m_aEventSinkHelpers == null)
+            return;
+          int tmpCount = m_aEventSinkHelpers.Count;
+          for (int i = 0; i < tmpCount; i++) {
+            DITextEditorEvents_SinkHelper tmpSinkHelper = (DITextEditorEvents_SinkHelper)m_aEventSinkHelpers[i];
+            if (tmpSinkHelper.m_OnSymbolSelectedDelegate != null)
+              if (tmpSinkHelper.m_OnSymbolSelectedDelegate.Equals (value))
               {
-                Marshal.ReleaseComObject (m_ConnectionPoint);
-                m_ConnectionPoint = null;
-                m_aEventSinkHelpers = null;
+                m_aEventSinkHelpers.RemoveAt (i);
+                m_ConnectionPoint.Unadvise (tmpSinkHelper.m_dwCookie);
+                // Count 1 before removal means the list is empty, so the connection point is
+                // released.
+                if (tmpCount == 1)
+                {
+                  Marshal.ReleaseComObject (m_ConnectionPoint);
+                  m_ConnectionPoint = null;
+                  m_aEventSinkHelpers = null;
+                }
+                // The list has shrunk, so the loop must stop here.
+                break;
               }
-              // The list has shrunk, so the loop must stop here.
-              break;
-            }
+          }
         }
       }
     }

@@ -36,21 +36,21 @@ namespace FineReaderVisualComponents
         /// setting it true asks the editor not to carry out its default handling.
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall)]
-        void OnKeyDown([In] int KeyCode, [In] int Count, [In] int Flags, out bool Cancel);
+        void OnKeyDown([In] int KeyCode, [In] int Count, [In] int Flags, ref bool Cancel);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        void OnKeyUp([In] int KeyCode, [In] int Count, [In] int Flags, out bool Cancel);
+        void OnKeyUp([In] int KeyCode, [In] int Count, [In] int Flags, ref bool Cancel);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        void OnChar([In] int Character, [In] int Count, [In] int Flags, out bool Cancel);
+        void OnChar([In] int Character, [In] int Count, [In] int Flags, ref bool Cancel);
         /// <summary>
         /// Only one of the horizontal and vertical codes is expected to describe the scroll that
         /// happened; Position and Count are passed through unchanged.
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall)]
-        void OnScroll([In] int HorzScrollBarCode, [In] int VertScrollBarCode, [In] int Position, [In] int Count, out bool Cancel);
+        void OnScroll([In] int HorzScrollBarCode, [In] int VertScrollBarCode, [In] int Position, [In] int Count, ref bool Cancel);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        void OnScale([In] int ScaleValue, out bool Cancel);
+        void OnScale([In] int ScaleValue, ref bool Cancel);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        void OnCommand([In][ComAliasName("FineReaderVisualComponents.MenuItemEnum")] MenuItemEnum MenuItem, out bool Cancel);
+        void OnCommand([In][ComAliasName("FineReaderVisualComponents.MenuItemEnum")] MenuItemEnum MenuItem, ref bool Cancel);
         /// <summary>
         /// DCHandle is a 32-bit int, so it carries only the low 32 bits of a device context handle
         /// in a 64-bit process.
@@ -58,7 +58,7 @@ namespace FineReaderVisualComponents
         [MethodImpl(MethodImplOptions.InternalCall)]
         void OnDraw([In] int DCHandle);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        void OnTextEditorModeChange([In][ComAliasName("FineReaderVisualComponents.TextEditorModeEnum")] TextEditorModeEnum EditorMode, out bool Cancel);
+        void OnTextEditorModeChange([In][ComAliasName("FineReaderVisualComponents.TextEditorModeEnum")] TextEditorModeEnum EditorMode, ref bool Cancel);
         [MethodImpl(MethodImplOptions.InternalCall)]
         void OnEditorBlockChanged([In] int blockIndex, [In] int CellIndex);
         /// <summary>

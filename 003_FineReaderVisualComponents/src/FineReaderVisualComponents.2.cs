@@ -39,19 +39,19 @@ namespace FineReaderVisualComponents
 		/// path, because C# requires an out parameter to be set before returning.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		void OnKeyDown([In] int KeyCode, [In] int Count, [In] int Flags, out bool Cancel);
+		void OnKeyDown([In] int KeyCode, [In] int Count, [In] int Flags, ref bool Cancel);
 
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		void OnKeyUp([In] int KeyCode, [In] int Count, [In] int Flags, out bool Cancel);
+		void OnKeyUp([In] int KeyCode, [In] int Count, [In] int Flags, ref bool Cancel);
 
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		void OnChar([In] int Character, [In] int Count, [In] int Flags, out bool Cancel);
+		void OnChar([In] int Character, [In] int Count, [In] int Flags, ref bool Cancel);
 
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		void OnScroll([In] int HorzScrollBarCode, [In] int VertScrollBarCode, [In] int Position, [In] int Count, out bool Cancel);
+		void OnScroll([In] int HorzScrollBarCode, [In] int VertScrollBarCode, [In] int Position, [In] int Count, ref bool Cancel);
 
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		void OnCommand([In][ComAliasName("FineReaderVisualComponents.MenuItemEnum")] MenuItemEnum MenuItem, out bool Cancel);
+		void OnCommand([In][ComAliasName("FineReaderVisualComponents.MenuItemEnum")] MenuItemEnum MenuItem, ref bool Cancel);
 
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		void OnDraw([In] int DCHandle);
@@ -67,7 +67,7 @@ namespace FineReaderVisualComponents
 		void OnActivePageChanged(int Index);
 
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		void OnActivePageChanging([In] int Index, out bool Cancel);
+		void OnActivePageChanging([In] int Index, ref bool Cancel);
 	}
 
 	/// <summary>
@@ -286,26 +286,26 @@ namespace FineReaderVisualComponents
 		void OnMouseWheel([In] int Flags, [In] int ZDelta, [In] int X, [In] int Y);
 
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		void OnKeyDown([In] int KeyCode, [In] int Count, [In] int Flags, out bool Cancel);
+		void OnKeyDown([In] int KeyCode, [In] int Count, [In] int Flags, ref bool Cancel);
 
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		void OnKeyUp([In] int KeyCode, [In] int Count, [In] int Flags, out bool Cancel);
+		void OnKeyUp([In] int KeyCode, [In] int Count, [In] int Flags, ref bool Cancel);
 
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		void OnChar([In] int Character, [In] int Count, [In] int Flags, out bool Cancel);
+		void OnChar([In] int Character, [In] int Count, [In] int Flags, ref bool Cancel);
 
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		void OnScroll([In] int HorzScrollBarCode, [In] int VertScrollBarCode, [In] int Position, [In] int Count, out bool Cancel);
+		void OnScroll([In] int HorzScrollBarCode, [In] int VertScrollBarCode, [In] int Position, [In] int Count, ref bool Cancel);
 
 		/// <summary>
 		/// ScaleValue reports the requested zoom. Setting Cancel to true asks the viewer to refuse
 		/// it.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		void OnScale([In] int ScaleValue, out bool Cancel);
+		void OnScale([In] int ScaleValue, ref bool Cancel);
 
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		void OnCommand([In][ComAliasName("FineReaderVisualComponents.MenuItemEnum")] MenuItemEnum MenuItem, out bool Cancel);
+		void OnCommand([In][ComAliasName("FineReaderVisualComponents.MenuItemEnum")] MenuItemEnum MenuItem, ref bool Cancel);
 
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		void OnDraw([In] int DCHandle);
@@ -318,23 +318,23 @@ namespace FineReaderVisualComponents
 		void OnVisibleDocumentAreaChange([In][MarshalAs(UnmanagedType.Interface)] FREngine.FRRectangle Value);
 
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		void OnRecognizePage(out bool Cancel);
+		void OnRecognizePage(ref bool Cancel);
 
 		/// <summary>
 		/// BlocksIndices is the set of blocks about to be recognized. It is the same collection
 		/// type as the selection accessors use.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		void OnRecognizeBlocks([In][MarshalAs(UnmanagedType.Interface)] FREngine.LongsCollection BlocksIndices, out bool Cancel);
+		void OnRecognizeBlocks([In][MarshalAs(UnmanagedType.Interface)] FREngine.LongsCollection BlocksIndices, ref bool Cancel);
 
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		void OnAnalyzePage(out bool Cancel);
+		void OnAnalyzePage(ref bool Cancel);
 
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		void OnAnalyzeBlock([In] int blockIndex, out bool Cancel);
+		void OnAnalyzeBlock([In] int blockIndex, ref bool Cancel);
 
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		void OnAnalyzeTable([In] int blockIndex, out bool Cancel);
+		void OnAnalyzeTable([In] int blockIndex, ref bool Cancel);
 
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		void OnBlockSelectionChanged([In] int blockIndex, [In] bool Selected);

@@ -108,364 +108,386 @@ namespace FineReaderVisualComponents {
       this.m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)pConPoint;
       m_aEventSinkHelpers = new System.Collections.ArrayList();
     }
-    public void add_OnMouseButtonDown(DITextValidatorEvents_OnMouseButtonDownEventHandler handler) {
-      // All add and remove calls lock this instance, so the list, the connection point and the
-      // lazy setup change together.
-      lock(this) {
-        // The null connection point marks the unsubscribed state, and it is also set back to null
-        // after the last removal.
-        if(m_ConnectionPoint == null) this.Init();
-        DITextValidatorEvents_SinkHelper sinkHelper = new DITextValidatorEvents_SinkHelper();
-        int cookie = 0;
-        // Advise runs before the helper is stored. If Advise throws, the helper is never added to
-        // the list, and the state is the same as before the call.
-        m_ConnectionPoint.Advise(sinkHelper, out cookie);
-        sinkHelper.m_dwCookie = cookie;
-        sinkHelper.m_OnMouseButtonDownDelegate = handler;
-        m_aEventSinkHelpers.Add(sinkHelper);
+    public event DITextValidatorEvents_OnMouseButtonDownEventHandler OnMouseButtonDown {
+      add {
+        // All add and remove calls lock this instance, so the list, the connection point and the
+        // lazy setup change together.
+        lock(this) {
+          // The null connection point marks the unsubscribed state, and it is also set back to null
+          // after the last removal.
+          if(m_ConnectionPoint == null) this.Init();
+          DITextValidatorEvents_SinkHelper sinkHelper = new DITextValidatorEvents_SinkHelper();
+          int cookie = 0;
+          // Advise runs before the helper is stored. If Advise throws, the helper is never added to
+          // the list, and the state is the same as before the call.
+          m_ConnectionPoint.Advise(sinkHelper, out cookie);
+          sinkHelper.m_dwCookie = cookie;
+          sinkHelper.m_OnMouseButtonDownDelegate = value;
+          m_aEventSinkHelpers.Add(sinkHelper);
+        }
       }
-    }
-    public void remove_OnMouseButtonDown(DITextValidatorEvents_OnMouseButtonDownEventHandler handler) {
-      lock(this) {
-        // A null list means nothing is subscribed, either because there has never been an add or
-        // because the last handler was removed. Removal is then a no-op.
-        if(m_aEventSinkHelpers == null) return;
-        int count  = m_aEventSinkHelpers.Count;
-        // The loop bound is the count taken before removal. This only works because the loop
-        // breaks right after RemoveAt.
-        for(int i = 0; i < count; i++) {
-          DITextValidatorEvents_SinkHelper sinkHelper = (DITextValidatorEvents_SinkHelper)m_aEventSinkHelpers[i];
-          // Only the first helper whose delegate equals the handler is removed. A handler added
-          // twice needs two removals. A handler that was never added changes nothing.
-          if((sinkHelper.m_OnMouseButtonDownDelegate != null) && sinkHelper.m_OnMouseButtonDownDelegate.Equals(handler)) {
-            m_aEventSinkHelpers.RemoveAt(i);
-            // The helper leaves the list first, then its cookie is unadvised.
-            m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
-            // count was taken before RemoveAt, so a value of 1 means the list is now empty. The
-            // connection point is released, and both fields return to null so the next add starts
-            // over with Init.
-            if(count == 1) {
-              Marshal.ReleaseComObject(m_ConnectionPoint);
-              m_ConnectionPoint = null;
-              m_aEventSinkHelpers = null;
+      remove {
+        lock(this) {
+          // A null list means nothing is subscribed, either because there has never been an add or
+          // because the last handler was removed. Removal is then a no-op.
+          if(m_aEventSinkHelpers == null) return;
+          int count  = m_aEventSinkHelpers.Count;
+          // The loop bound is the count taken before removal. This only works because the loop
+          // breaks right after RemoveAt.
+          for(int i = 0; i < count; i++) {
+            DITextValidatorEvents_SinkHelper sinkHelper = (DITextValidatorEvents_SinkHelper)m_aEventSinkHelpers[i];
+            // Only the first helper whose delegate equals the handler is removed. A handler added
+            // twice needs two removals. A handler that was never added changes nothing.
+            if((sinkHelper.m_OnMouseButtonDownDelegate != null) && sinkHelper.m_OnMouseButtonDownDelegate.Equals(value)) {
+              m_aEventSinkHelpers.RemoveAt(i);
+              // The helper leaves the list first, then its cookie is unadvised.
+              m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+              // count was taken before RemoveAt, so a value of 1 means the list is now empty. The
+              // connection point is released, and both fields return to null so the next add starts
+              // over with Init.
+              if(count == 1) {
+                Marshal.ReleaseComObject(m_ConnectionPoint);
+                m_ConnectionPoint = null;
+                m_aEventSinkHelpers = null;
+              }
+              break;
             }
-            break;
           }
         }
       }
     }
 
-    public void add_OnMouseButtonUp(DITextValidatorEvents_OnMouseButtonUpEventHandler handler) {
-      lock(this) {
-        if(m_ConnectionPoint == null) this.Init();
-        DITextValidatorEvents_SinkHelper sinkHelper = new DITextValidatorEvents_SinkHelper();
-        int cookie = 0;
-        m_ConnectionPoint.Advise(sinkHelper, out cookie);
-        sinkHelper.m_dwCookie = cookie;
-        sinkHelper.m_OnMouseButtonUpDelegate = handler;
-        m_aEventSinkHelpers.Add(sinkHelper);
+    public event DITextValidatorEvents_OnMouseButtonUpEventHandler OnMouseButtonUp {
+      add {
+        lock(this) {
+          if(m_ConnectionPoint == null) this.Init();
+          DITextValidatorEvents_SinkHelper sinkHelper = new DITextValidatorEvents_SinkHelper();
+          int cookie = 0;
+          m_ConnectionPoint.Advise(sinkHelper, out cookie);
+          sinkHelper.m_dwCookie = cookie;
+          sinkHelper.m_OnMouseButtonUpDelegate = value;
+          m_aEventSinkHelpers.Add(sinkHelper);
+        }
       }
-    }
-    public void remove_OnMouseButtonUp(DITextValidatorEvents_OnMouseButtonUpEventHandler handler) {
-      lock(this) {
-        if(m_aEventSinkHelpers == null) return;
-        int count  = m_aEventSinkHelpers.Count;
-        for(int i = 0; i < count; i++) {
-          DITextValidatorEvents_SinkHelper sinkHelper = (DITextValidatorEvents_SinkHelper)m_aEventSinkHelpers[i];
-          // Same rule as the first removal: the first match only. When the pre-removal count was
-          // 1, the connection point is released and state resets.
-          if((sinkHelper.m_OnMouseButtonUpDelegate != null) && sinkHelper.m_OnMouseButtonUpDelegate.Equals(handler)) {
-            m_aEventSinkHelpers.RemoveAt(i);
-            m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
-            if(count == 1) {
-              Marshal.ReleaseComObject(m_ConnectionPoint);
-              m_ConnectionPoint = null;
-              m_aEventSinkHelpers = null;
+      remove {
+        lock(this) {
+          if(m_aEventSinkHelpers == null) return;
+          int count  = m_aEventSinkHelpers.Count;
+          for(int i = 0; i < count; i++) {
+            DITextValidatorEvents_SinkHelper sinkHelper = (DITextValidatorEvents_SinkHelper)m_aEventSinkHelpers[i];
+            // Same rule as the first removal: the first match only. When the pre-removal count was
+            // 1, the connection point is released and state resets.
+            if((sinkHelper.m_OnMouseButtonUpDelegate != null) && sinkHelper.m_OnMouseButtonUpDelegate.Equals(value)) {
+              m_aEventSinkHelpers.RemoveAt(i);
+              m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+              if(count == 1) {
+                Marshal.ReleaseComObject(m_ConnectionPoint);
+                m_ConnectionPoint = null;
+                m_aEventSinkHelpers = null;
+              }
+              break;
             }
-            break;
           }
         }
       }
     }
 
-    public void add_OnMouseDoubleClick(DITextValidatorEvents_OnMouseDoubleClickEventHandler handler) {
-      lock(this) {
-        if(m_ConnectionPoint == null) this.Init();
-        DITextValidatorEvents_SinkHelper sinkHelper = new DITextValidatorEvents_SinkHelper();
-        int cookie = 0;
-        m_ConnectionPoint.Advise(sinkHelper, out cookie);
-        sinkHelper.m_dwCookie = cookie;
-        sinkHelper.m_OnMouseDoubleClickDelegate = handler;
-        m_aEventSinkHelpers.Add(sinkHelper);
+    public event DITextValidatorEvents_OnMouseDoubleClickEventHandler OnMouseDoubleClick {
+      add {
+        lock(this) {
+          if(m_ConnectionPoint == null) this.Init();
+          DITextValidatorEvents_SinkHelper sinkHelper = new DITextValidatorEvents_SinkHelper();
+          int cookie = 0;
+          m_ConnectionPoint.Advise(sinkHelper, out cookie);
+          sinkHelper.m_dwCookie = cookie;
+          sinkHelper.m_OnMouseDoubleClickDelegate = value;
+          m_aEventSinkHelpers.Add(sinkHelper);
+        }
       }
-    }
-    public void remove_OnMouseDoubleClick(DITextValidatorEvents_OnMouseDoubleClickEventHandler handler) {
-      lock(this) {
-        if(m_aEventSinkHelpers == null) return;
-        int count  = m_aEventSinkHelpers.Count;
-        for(int i = 0; i < count; i++) {
-          DITextValidatorEvents_SinkHelper sinkHelper = (DITextValidatorEvents_SinkHelper)m_aEventSinkHelpers[i];
-          if((sinkHelper.m_OnMouseDoubleClickDelegate != null) && sinkHelper.m_OnMouseDoubleClickDelegate.Equals(handler)) {
-            m_aEventSinkHelpers.RemoveAt(i);
-            m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
-            if(count == 1) {
-              Marshal.ReleaseComObject(m_ConnectionPoint);
-              m_ConnectionPoint = null;
-              m_aEventSinkHelpers = null;
+      remove {
+        lock(this) {
+          if(m_aEventSinkHelpers == null) return;
+          int count  = m_aEventSinkHelpers.Count;
+          for(int i = 0; i < count; i++) {
+            DITextValidatorEvents_SinkHelper sinkHelper = (DITextValidatorEvents_SinkHelper)m_aEventSinkHelpers[i];
+            if((sinkHelper.m_OnMouseDoubleClickDelegate != null) && sinkHelper.m_OnMouseDoubleClickDelegate.Equals(value)) {
+              m_aEventSinkHelpers.RemoveAt(i);
+              m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+              if(count == 1) {
+                Marshal.ReleaseComObject(m_ConnectionPoint);
+                m_ConnectionPoint = null;
+                m_aEventSinkHelpers = null;
+              }
+              break;
             }
-            break;
           }
         }
       }
     }
 
-    public void add_OnMouseMove(DITextValidatorEvents_OnMouseMoveEventHandler handler) {
-      lock(this) {
-        if(m_ConnectionPoint == null) this.Init();
-        DITextValidatorEvents_SinkHelper sinkHelper = new DITextValidatorEvents_SinkHelper();
-        int cookie = 0;
-        m_ConnectionPoint.Advise(sinkHelper, out cookie);
-        sinkHelper.m_dwCookie = cookie;
-        sinkHelper.m_OnMouseMoveDelegate = handler;
-        m_aEventSinkHelpers.Add(sinkHelper);
+    public event DITextValidatorEvents_OnMouseMoveEventHandler OnMouseMove {
+      add {
+        lock(this) {
+          if(m_ConnectionPoint == null) this.Init();
+          DITextValidatorEvents_SinkHelper sinkHelper = new DITextValidatorEvents_SinkHelper();
+          int cookie = 0;
+          m_ConnectionPoint.Advise(sinkHelper, out cookie);
+          sinkHelper.m_dwCookie = cookie;
+          sinkHelper.m_OnMouseMoveDelegate = value;
+          m_aEventSinkHelpers.Add(sinkHelper);
+        }
       }
-    }
-    public void remove_OnMouseMove(DITextValidatorEvents_OnMouseMoveEventHandler handler) {
-      lock(this) {
-        if(m_aEventSinkHelpers == null) return;
-        int count  = m_aEventSinkHelpers.Count;
-        for(int i = 0; i < count; i++) {
-          DITextValidatorEvents_SinkHelper sinkHelper = (DITextValidatorEvents_SinkHelper)m_aEventSinkHelpers[i];
-          if((sinkHelper.m_OnMouseMoveDelegate != null) && sinkHelper.m_OnMouseMoveDelegate.Equals(handler)) {
-            m_aEventSinkHelpers.RemoveAt(i);
-            m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
-            if(count == 1) {
-              Marshal.ReleaseComObject(m_ConnectionPoint);
-              m_ConnectionPoint = null;
-              m_aEventSinkHelpers = null;
+      remove {
+        lock(this) {
+          if(m_aEventSinkHelpers == null) return;
+          int count  = m_aEventSinkHelpers.Count;
+          for(int i = 0; i < count; i++) {
+            DITextValidatorEvents_SinkHelper sinkHelper = (DITextValidatorEvents_SinkHelper)m_aEventSinkHelpers[i];
+            if((sinkHelper.m_OnMouseMoveDelegate != null) && sinkHelper.m_OnMouseMoveDelegate.Equals(value)) {
+              m_aEventSinkHelpers.RemoveAt(i);
+              m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+              if(count == 1) {
+                Marshal.ReleaseComObject(m_ConnectionPoint);
+                m_ConnectionPoint = null;
+                m_aEventSinkHelpers = null;
+              }
+              break;
             }
-            break;
           }
         }
       }
     }
 
-    public void add_OnKeyDown(DITextValidatorEvents_OnKeyDownEventHandler handler) {
-      lock(this) {
-        if(m_ConnectionPoint == null) this.Init();
-        DITextValidatorEvents_SinkHelper sinkHelper = new DITextValidatorEvents_SinkHelper();
-        int cookie = 0;
-        m_ConnectionPoint.Advise(sinkHelper, out cookie);
-        sinkHelper.m_dwCookie = cookie;
-        sinkHelper.m_OnKeyDownDelegate = handler;
-        m_aEventSinkHelpers.Add(sinkHelper);
+    public event DITextValidatorEvents_OnKeyDownEventHandler OnKeyDown {
+      add {
+        lock(this) {
+          if(m_ConnectionPoint == null) this.Init();
+          DITextValidatorEvents_SinkHelper sinkHelper = new DITextValidatorEvents_SinkHelper();
+          int cookie = 0;
+          m_ConnectionPoint.Advise(sinkHelper, out cookie);
+          sinkHelper.m_dwCookie = cookie;
+          sinkHelper.m_OnKeyDownDelegate = value;
+          m_aEventSinkHelpers.Add(sinkHelper);
+        }
       }
-    }
-    public void remove_OnKeyDown(DITextValidatorEvents_OnKeyDownEventHandler handler) {
-      lock(this) {
-        if(m_aEventSinkHelpers == null) return;
-        int count  = m_aEventSinkHelpers.Count;
-        for(int i = 0; i < count; i++) {
-          DITextValidatorEvents_SinkHelper sinkHelper = (DITextValidatorEvents_SinkHelper)m_aEventSinkHelpers[i];
-          // Same pattern for key down. Each handler's subscription is matched by delegate equality
-          // on this event's field only.
-          if((sinkHelper.m_OnKeyDownDelegate != null) && sinkHelper.m_OnKeyDownDelegate.Equals(handler)) {
-            m_aEventSinkHelpers.RemoveAt(i);
-            m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
-            if(count == 1) {
-              Marshal.ReleaseComObject(m_ConnectionPoint);
-              m_ConnectionPoint = null;
-              m_aEventSinkHelpers = null;
+      remove {
+        lock(this) {
+          if(m_aEventSinkHelpers == null) return;
+          int count  = m_aEventSinkHelpers.Count;
+          for(int i = 0; i < count; i++) {
+            DITextValidatorEvents_SinkHelper sinkHelper = (DITextValidatorEvents_SinkHelper)m_aEventSinkHelpers[i];
+            // Same pattern for key down. Each handler's subscription is matched by delegate equality
+            // on this event's field only.
+            if((sinkHelper.m_OnKeyDownDelegate != null) && sinkHelper.m_OnKeyDownDelegate.Equals(value)) {
+              m_aEventSinkHelpers.RemoveAt(i);
+              m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+              if(count == 1) {
+                Marshal.ReleaseComObject(m_ConnectionPoint);
+                m_ConnectionPoint = null;
+                m_aEventSinkHelpers = null;
+              }
+              break;
             }
-            break;
           }
         }
       }
     }
 
-    public void add_OnKeyUp(DITextValidatorEvents_OnKeyUpEventHandler handler) {
-      lock(this) {
-        if(m_ConnectionPoint == null) this.Init();
-        DITextValidatorEvents_SinkHelper sinkHelper = new DITextValidatorEvents_SinkHelper();
-        int cookie = 0;
-        m_ConnectionPoint.Advise(sinkHelper, out cookie);
-        sinkHelper.m_dwCookie = cookie;
-        sinkHelper.m_OnKeyUpDelegate = handler;
-        m_aEventSinkHelpers.Add(sinkHelper);
+    public event DITextValidatorEvents_OnKeyUpEventHandler OnKeyUp {
+      add {
+        lock(this) {
+          if(m_ConnectionPoint == null) this.Init();
+          DITextValidatorEvents_SinkHelper sinkHelper = new DITextValidatorEvents_SinkHelper();
+          int cookie = 0;
+          m_ConnectionPoint.Advise(sinkHelper, out cookie);
+          sinkHelper.m_dwCookie = cookie;
+          sinkHelper.m_OnKeyUpDelegate = value;
+          m_aEventSinkHelpers.Add(sinkHelper);
+        }
       }
-    }
-    public void remove_OnKeyUp(DITextValidatorEvents_OnKeyUpEventHandler handler) {
-      lock(this) {
-        if(m_aEventSinkHelpers == null) return;
-        int count  = m_aEventSinkHelpers.Count;
-        for(int i = 0; i < count; i++) {
-          DITextValidatorEvents_SinkHelper sinkHelper = (DITextValidatorEvents_SinkHelper)m_aEventSinkHelpers[i];
-          if((sinkHelper.m_OnKeyUpDelegate != null) && sinkHelper.m_OnKeyUpDelegate.Equals(handler)) {
-            m_aEventSinkHelpers.RemoveAt(i);
-            m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
-            if(count == 1) {
-              Marshal.ReleaseComObject(m_ConnectionPoint);
-              m_ConnectionPoint = null;
-              m_aEventSinkHelpers = null;
+      remove {
+        lock(this) {
+          if(m_aEventSinkHelpers == null) return;
+          int count  = m_aEventSinkHelpers.Count;
+          for(int i = 0; i < count; i++) {
+            DITextValidatorEvents_SinkHelper sinkHelper = (DITextValidatorEvents_SinkHelper)m_aEventSinkHelpers[i];
+            if((sinkHelper.m_OnKeyUpDelegate != null) && sinkHelper.m_OnKeyUpDelegate.Equals(value)) {
+              m_aEventSinkHelpers.RemoveAt(i);
+              m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+              if(count == 1) {
+                Marshal.ReleaseComObject(m_ConnectionPoint);
+                m_ConnectionPoint = null;
+                m_aEventSinkHelpers = null;
+              }
+              break;
             }
-            break;
           }
         }
       }
     }
 
-    public void add_OnChar(DITextValidatorEvents_OnCharEventHandler handler) {
-      lock(this) {
-        if(m_ConnectionPoint == null) this.Init();
-        DITextValidatorEvents_SinkHelper sinkHelper = new DITextValidatorEvents_SinkHelper();
-        int cookie = 0;
-        m_ConnectionPoint.Advise(sinkHelper, out cookie);
-        sinkHelper.m_dwCookie = cookie;
-        sinkHelper.m_OnCharDelegate = handler;
-        m_aEventSinkHelpers.Add(sinkHelper);
+    public event DITextValidatorEvents_OnCharEventHandler OnChar {
+      add {
+        lock(this) {
+          if(m_ConnectionPoint == null) this.Init();
+          DITextValidatorEvents_SinkHelper sinkHelper = new DITextValidatorEvents_SinkHelper();
+          int cookie = 0;
+          m_ConnectionPoint.Advise(sinkHelper, out cookie);
+          sinkHelper.m_dwCookie = cookie;
+          sinkHelper.m_OnCharDelegate = value;
+          m_aEventSinkHelpers.Add(sinkHelper);
+        }
       }
-    }
-    public void remove_OnChar(DITextValidatorEvents_OnCharEventHandler handler) {
-      lock(this) {
-        if(m_aEventSinkHelpers == null) return;
-        int count  = m_aEventSinkHelpers.Count;
-        for(int i = 0; i < count; i++) {
-          DITextValidatorEvents_SinkHelper sinkHelper = (DITextValidatorEvents_SinkHelper)m_aEventSinkHelpers[i];
-          if((sinkHelper.m_OnCharDelegate != null) && sinkHelper.m_OnCharDelegate.Equals(handler)) {
-            m_aEventSinkHelpers.RemoveAt(i);
-            m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
-            if(count == 1) {
-              Marshal.ReleaseComObject(m_ConnectionPoint);
-              m_ConnectionPoint = null;
-              m_aEventSinkHelpers = null;
+      remove {
+        lock(this) {
+          if(m_aEventSinkHelpers == null) return;
+          int count  = m_aEventSinkHelpers.Count;
+          for(int i = 0; i < count; i++) {
+            DITextValidatorEvents_SinkHelper sinkHelper = (DITextValidatorEvents_SinkHelper)m_aEventSinkHelpers[i];
+            if((sinkHelper.m_OnCharDelegate != null) && sinkHelper.m_OnCharDelegate.Equals(value)) {
+              m_aEventSinkHelpers.RemoveAt(i);
+              m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+              if(count == 1) {
+                Marshal.ReleaseComObject(m_ConnectionPoint);
+                m_ConnectionPoint = null;
+                m_aEventSinkHelpers = null;
+              }
+              break;
             }
-            break;
           }
         }
       }
     }
 
-    public void add_OnSymbolSelected(DITextValidatorEvents_OnSymbolSelectedEventHandler handler) {
-      lock(this) {
-        if(m_ConnectionPoint == null) this.Init();
-        DITextValidatorEvents_SinkHelper sinkHelper = new DITextValidatorEvents_SinkHelper();
-        int cookie = 0;
-        m_ConnectionPoint.Advise(sinkHelper, out cookie);
-        sinkHelper.m_dwCookie = cookie;
-        sinkHelper.m_OnSymbolSelectedDelegate = handler;
-        m_aEventSinkHelpers.Add(sinkHelper);
+    public event DITextValidatorEvents_OnSymbolSelectedEventHandler OnSymbolSelected {
+      add {
+        lock(this) {
+          if(m_ConnectionPoint == null) this.Init();
+          DITextValidatorEvents_SinkHelper sinkHelper = new DITextValidatorEvents_SinkHelper();
+          int cookie = 0;
+          m_ConnectionPoint.Advise(sinkHelper, out cookie);
+          sinkHelper.m_dwCookie = cookie;
+          sinkHelper.m_OnSymbolSelectedDelegate = value;
+          m_aEventSinkHelpers.Add(sinkHelper);
+        }
       }
-    }
-    public void remove_OnSymbolSelected(DITextValidatorEvents_OnSymbolSelectedEventHandler handler) {
-      lock(this) {
-        if(m_aEventSinkHelpers == null) return;
-        int count  = m_aEventSinkHelpers.Count;
-        for(int i = 0; i < count; i++) {
-          DITextValidatorEvents_SinkHelper sinkHelper = (DITextValidatorEvents_SinkHelper)m_aEventSinkHelpers[i];
-          if((sinkHelper.m_OnSymbolSelectedDelegate != null) && sinkHelper.m_OnSymbolSelectedDelegate.Equals(handler)) {
-            m_aEventSinkHelpers.RemoveAt(i);
-            m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
-            if(count == 1) {
-              Marshal.ReleaseComObject(m_ConnectionPoint);
-              m_ConnectionPoint = null;
-              m_aEventSinkHelpers = null;
+      remove {
+        lock(this) {
+          if(m_aEventSinkHelpers == null) return;
+          int count  = m_aEventSinkHelpers.Count;
+          for(int i = 0; i < count; i++) {
+            DITextValidatorEvents_SinkHelper sinkHelper = (DITextValidatorEvents_SinkHelper)m_aEventSinkHelpers[i];
+            if((sinkHelper.m_OnSymbolSelectedDelegate != null) && sinkHelper.m_OnSymbolSelectedDelegate.Equals(value)) {
+              m_aEventSinkHelpers.RemoveAt(i);
+              m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+              if(count == 1) {
+                Marshal.ReleaseComObject(m_ConnectionPoint);
+                m_ConnectionPoint = null;
+                m_aEventSinkHelpers = null;
+              }
+              break;
             }
-            break;
           }
         }
       }
     }
 
-    public void add_OnSelectionChanged(DITextValidatorEvents_OnSelectionChangedEventHandler handler) {
-      lock(this) {
-        if(m_ConnectionPoint == null) this.Init();
-        DITextValidatorEvents_SinkHelper sinkHelper = new DITextValidatorEvents_SinkHelper();
-        int cookie = 0;
-        m_ConnectionPoint.Advise(sinkHelper, out cookie);
-        sinkHelper.m_dwCookie = cookie;
-        sinkHelper.m_OnSelectionChangedDelegate = handler;
-        m_aEventSinkHelpers.Add(sinkHelper);
+    public event DITextValidatorEvents_OnSelectionChangedEventHandler OnSelectionChanged {
+      add {
+        lock(this) {
+          if(m_ConnectionPoint == null) this.Init();
+          DITextValidatorEvents_SinkHelper sinkHelper = new DITextValidatorEvents_SinkHelper();
+          int cookie = 0;
+          m_ConnectionPoint.Advise(sinkHelper, out cookie);
+          sinkHelper.m_dwCookie = cookie;
+          sinkHelper.m_OnSelectionChangedDelegate = value;
+          m_aEventSinkHelpers.Add(sinkHelper);
+        }
       }
-    }
-    public void remove_OnSelectionChanged(DITextValidatorEvents_OnSelectionChangedEventHandler handler) {
-      lock(this) {
-        if(m_aEventSinkHelpers == null) return;
-        int count  = m_aEventSinkHelpers.Count;
-        for(int i = 0; i < count; i++) {
-          DITextValidatorEvents_SinkHelper sinkHelper = (DITextValidatorEvents_SinkHelper)m_aEventSinkHelpers[i];
-          if((sinkHelper.m_OnSelectionChangedDelegate != null) && sinkHelper.m_OnSelectionChangedDelegate.Equals(handler)) {
-            m_aEventSinkHelpers.RemoveAt(i);
-            m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
-            if(count == 1) {
-              Marshal.ReleaseComObject(m_ConnectionPoint);
-              m_ConnectionPoint = null;
-              m_aEventSinkHelpers = null;
+      remove {
+        lock(this) {
+          if(m_aEventSinkHelpers == null) return;
+          int count  = m_aEventSinkHelpers.Count;
+          for(int i = 0; i < count; i++) {
+            DITextValidatorEvents_SinkHelper sinkHelper = (DITextValidatorEvents_SinkHelper)m_aEventSinkHelpers[i];
+            if((sinkHelper.m_OnSelectionChangedDelegate != null) && sinkHelper.m_OnSelectionChangedDelegate.Equals(value)) {
+              m_aEventSinkHelpers.RemoveAt(i);
+              m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+              if(count == 1) {
+                Marshal.ReleaseComObject(m_ConnectionPoint);
+                m_ConnectionPoint = null;
+                m_aEventSinkHelpers = null;
+              }
+              break;
             }
-            break;
           }
         }
       }
     }
 
-    public void add_OnSpellingCompleted(DITextValidatorEvents_OnSpellingCompletedEventHandler handler) {
-      lock(this) {
-        if(m_ConnectionPoint == null) this.Init();
-        DITextValidatorEvents_SinkHelper sinkHelper = new DITextValidatorEvents_SinkHelper();
-        int cookie = 0;
-        m_ConnectionPoint.Advise(sinkHelper, out cookie);
-        sinkHelper.m_dwCookie = cookie;
-        sinkHelper.m_OnSpellingCompletedDelegate = handler;
-        m_aEventSinkHelpers.Add(sinkHelper);
+    public event DITextValidatorEvents_OnSpellingCompletedEventHandler OnSpellingCompleted {
+      add {
+        lock(this) {
+          if(m_ConnectionPoint == null) this.Init();
+          DITextValidatorEvents_SinkHelper sinkHelper = new DITextValidatorEvents_SinkHelper();
+          int cookie = 0;
+          m_ConnectionPoint.Advise(sinkHelper, out cookie);
+          sinkHelper.m_dwCookie = cookie;
+          sinkHelper.m_OnSpellingCompletedDelegate = value;
+          m_aEventSinkHelpers.Add(sinkHelper);
+        }
       }
-    }
-    public void remove_OnSpellingCompleted(DITextValidatorEvents_OnSpellingCompletedEventHandler handler) {
-      lock(this) {
-        if(m_aEventSinkHelpers == null) return;
-        int count  = m_aEventSinkHelpers.Count;
-        for(int i = 0; i < count; i++) {
-          DITextValidatorEvents_SinkHelper sinkHelper = (DITextValidatorEvents_SinkHelper)m_aEventSinkHelpers[i];
-          if((sinkHelper.m_OnSpellingCompletedDelegate != null) && sinkHelper.m_OnSpellingCompletedDelegate.Equals(handler)) {
-            m_aEventSinkHelpers.RemoveAt(i);
-            m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
-            if(count == 1) {
-              Marshal.ReleaseComObject(m_ConnectionPoint);
-              m_ConnectionPoint = null;
-              m_aEventSinkHelpers = null;
+      remove {
+        lock(this) {
+          if(m_aEventSinkHelpers == null) return;
+          int count  = m_aEventSinkHelpers.Count;
+          for(int i = 0; i < count; i++) {
+            DITextValidatorEvents_SinkHelper sinkHelper = (DITextValidatorEvents_SinkHelper)m_aEventSinkHelpers[i];
+            if((sinkHelper.m_OnSpellingCompletedDelegate != null) && sinkHelper.m_OnSpellingCompletedDelegate.Equals(value)) {
+              m_aEventSinkHelpers.RemoveAt(i);
+              m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+              if(count == 1) {
+                Marshal.ReleaseComObject(m_ConnectionPoint);
+                m_ConnectionPoint = null;
+                m_aEventSinkHelpers = null;
+              }
+              break;
             }
-            break;
           }
         }
       }
     }
 
-    public void add_OnValidationEvent(DITextValidatorEvents_OnValidationEventEventHandler handler) {
-      lock(this) {
-        if(m_ConnectionPoint == null) this.Init();
-        DITextValidatorEvents_SinkHelper sinkHelper = new DITextValidatorEvents_SinkHelper();
-        int cookie = 0;
-        m_ConnectionPoint.Advise(sinkHelper, out cookie);
-        sinkHelper.m_dwCookie = cookie;
-        sinkHelper.m_OnValidationEventDelegate = handler;
-        m_aEventSinkHelpers.Add(sinkHelper);
+    public event DITextValidatorEvents_OnValidationEventEventHandler OnValidationEvent {
+      add {
+        lock(this) {
+          if(m_ConnectionPoint == null) this.Init();
+          DITextValidatorEvents_SinkHelper sinkHelper = new DITextValidatorEvents_SinkHelper();
+          int cookie = 0;
+          m_ConnectionPoint.Advise(sinkHelper, out cookie);
+          sinkHelper.m_dwCookie = cookie;
+          sinkHelper.m_OnValidationEventDelegate = value;
+          m_aEventSinkHelpers.Add(sinkHelper);
+        }
       }
-    }
-    public void remove_OnValidationEvent(DITextValidatorEvents_OnValidationEventEventHandler handler) {
-      lock(this) {
-        if(m_aEventSinkHelpers == null) return;
-        int count  = m_aEventSinkHelpers.Count;
-        for(int i = 0; i < count; i++) {
-          DITextValidatorEvents_SinkHelper sinkHelper = (DITextValidatorEvents_SinkHelper)m_aEventSinkHelpers[i];
-          // Last event pair. It follows the same first-match, unadvise, release-when-empty order
-          // as the others.
-          if((sinkHelper.m_OnValidationEventDelegate != null) && sinkHelper.m_OnValidationEventDelegate.Equals(handler)) {
-            m_aEventSinkHelpers.RemoveAt(i);
-            m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
-            if(count == 1) {
-              Marshal.ReleaseComObject(m_ConnectionPoint);
-              m_ConnectionPoint = null;
-              m_aEventSinkHelpers = null;
+      remove {
+        lock(this) {
+          if(m_aEventSinkHelpers == null) return;
+          int count  = m_aEventSinkHelpers.Count;
+          for(int i = 0; i < count; i++) {
+            DITextValidatorEvents_SinkHelper sinkHelper = (DITextValidatorEvents_SinkHelper)m_aEventSinkHelpers[i];
+            // Last event pair. It follows the same first-match, unadvise, release-when-empty order
+            // as the others.
+            if((sinkHelper.m_OnValidationEventDelegate != null) && sinkHelper.m_OnValidationEventDelegate.Equals(value)) {
+              m_aEventSinkHelpers.RemoveAt(i);
+              m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+              if(count == 1) {
+                Marshal.ReleaseComObject(m_ConnectionPoint);
+                m_ConnectionPoint = null;
+                m_aEventSinkHelpers = null;
+              }
+              break;
             }
-            break;
           }
         }
       }
@@ -476,6 +498,36 @@ namespace FineReaderVisualComponents {
     /// </summary>
     public DITextValidatorEvents_EventProvider(Object container) {
       this.m_ConnectionPointContainer = (System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)container;
+    }
+    /// <summary>
+    /// Unadvises every sink still in the list and releases the connection point. Each step is
+    /// guarded, so one that fails does not stop the rest of the teardown.
+    /// </summary>
+    public void Finalize() {
+      System.Threading.Monitor.Enter(this);
+      try {
+        if (this.m_ConnectionPoint != null) {
+          if (this.m_aEventSinkHelpers != null) {
+            foreach (DITextValidatorEvents_SinkHelper sinkHelper in this.m_aEventSinkHelpers) {
+              try {
+                this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+              }
+              catch (System.Exception) {
+              }
+            }
+          }
+          try {
+            System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
+          }
+          catch (System.Exception) {
+          }
+          this.m_ConnectionPoint = null;
+          this.m_aEventSinkHelpers = null;
+        }
+      }
+      finally {
+        System.Threading.Monitor.Exit(this);
+      }
     }
     /// <summary>
     /// Runs the finalization cleanup now, then stops the garbage collector from running it a second

@@ -26,11 +26,11 @@ namespace FineReaderVisualComponents
         /// OnKeyUp and OnChar.
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall)]
-        void OnKeyDown([In] int KeyCode, [In] int Count, [In] int Flags, out bool Cancel);
+        void OnKeyDown([In] int KeyCode, [In] int Count, [In] int Flags, ref bool Cancel);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        void OnKeyUp([In] int KeyCode, [In] int Count, [In] int Flags, out bool Cancel);
+        void OnKeyUp([In] int KeyCode, [In] int Count, [In] int Flags, ref bool Cancel);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        void OnChar([In] int Character, [In] int Count, [In] int Flags, out bool Cancel);
+        void OnChar([In] int Character, [In] int Count, [In] int Flags, ref bool Cancel);
         [MethodImpl(MethodImplOptions.InternalCall)]
         void OnSymbolSelected([In, MarshalAs(UnmanagedType.Interface)] FRRectangle SymbolRectangle);
         [MethodImpl(MethodImplOptions.InternalCall)]
@@ -42,7 +42,7 @@ namespace FineReaderVisualComponents
         /// Reaction and Replacement on every path, even when it has no replacement to offer.
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall)]
-        void OnValidationEvent([ComAliasName("FineReaderVisualComponents.TextValidatorCommandEnum")] out TextValidatorCommandEnum Reaction, [MarshalAs(UnmanagedType.Interface)] out SpellWord Replacement);
+        void OnValidationEvent([ComAliasName("FineReaderVisualComponents.TextValidatorCommandEnum")] ref TextValidatorCommandEnum Reaction, [MarshalAs(UnmanagedType.Interface)] ref SpellWord Replacement);
     }
 
     /// <summary>

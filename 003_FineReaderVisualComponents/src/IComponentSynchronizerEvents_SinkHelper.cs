@@ -58,45 +58,47 @@ namespace FineReaderVisualComponents {
         /// Every call creates and Advises a separate sink, so adding the same handler twice makes
         /// it fire twice.
         /// </summary>
-        public void add_OnSynchronizationOver(IComponentSynchronizerEvents_OnSynchronizationOverEventHandler handler) {
-            lock (this) {
-                if ((this.m_ConnectionPoint == null)) {
-                    this.Init();
+        public event IComponentSynchronizerEvents_OnSynchronizationOverEventHandler OnSynchronizationOver {
+            add {
+                lock (this) {
+                    if ((this.m_ConnectionPoint == null)) {
+                        this.Init();
+                    }
+                    IComponentSynchronizerEvents_SinkHelper helper = new IComponentSynchronizerEvents_SinkHelper();
+                    int cookie;
+                    this.m_ConnectionPoint.Advise(helper, out cookie);
+                    helper.m_dwCookie = cookie;
+                    helper.m_OnSynchronizationOverDelegate = value;
+                    this.m_aEventSinkHelpers.Add(helper);
                 }
-                IComponentSynchronizerEvents_SinkHelper helper = new IComponentSynchronizerEvents_SinkHelper();
-                int cookie;
-                this.m_ConnectionPoint.Advise(helper, out cookie);
-                helper.m_dwCookie = cookie;
-                helper.m_OnSynchronizationOverDelegate = handler;
-                this.m_aEventSinkHelpers.Add(helper);
             }
-        }
 
-        /// <summary>
-        /// Removes only the first sink whose delegate equals handler. When that was the last sink,
-        /// the connection point is released and the provider returns to its unconnected state.
-        /// </summary>
-        public void remove_OnSynchronizationOver(IComponentSynchronizerEvents_OnSynchronizationOverEventHandler handler) {
-            lock (this) {
-                if ((this.m_aEventSinkHelpers != null)) {
-                    int count = this.m_aEventSinkHelpers.Count;
-                    int i = 0;
-                    for (
-                    ; (i < count); 
-                    i = (i + 1)) {
-                        IComponentSynchronizerEvents_SinkHelper helper = ((IComponentSynchronizerEvents_SinkHelper)(this.m_aEventSinkHelpers[i]));
-                        if (((helper.m_OnSynchronizationOverDelegate != null) 
-                                    && helper.m_OnSynchronizationOverDelegate.Equals(handler))) {
-                            this.m_aEventSinkHelpers.RemoveAt(i);
-                            this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                            // count was read before RemoveAt, so 1 here means the list has just
-                            // become empty.
-                            if ((count == 1)) {
-                                System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
-                                this.m_ConnectionPoint = null;
-                                this.m_aEventSinkHelpers = null;
+            /// <summary>
+            /// Removes only the first sink whose delegate equals handler. When that was the last sink,
+            /// the connection point is released and the provider returns to its unconnected state.
+            /// </summary>
+            remove {
+                lock (this) {
+                    if ((this.m_aEventSinkHelpers != null)) {
+                        int count = this.m_aEventSinkHelpers.Count;
+                        int i = 0;
+                        for (
+                        ; (i < count); 
+                        i = (i + 1)) {
+                            IComponentSynchronizerEvents_SinkHelper helper = ((IComponentSynchronizerEvents_SinkHelper)(this.m_aEventSinkHelpers[i]));
+                            if (((helper.m_OnSynchronizationOverDelegate != null) 
+                                        && helper.m_OnSynchronizationOverDelegate.Equals(value))) {
+                                this.m_aEventSinkHelpers.RemoveAt(i);
+                                this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                                // count was read before RemoveAt, so 1 here means the list has just
+                                // become empty.
+                                if ((count == 1)) {
+                                    System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                                    this.m_ConnectionPoint = null;
+                                    this.m_aEventSinkHelpers = null;
+                                }
+                                break;
                             }
-                            break;
                         }
                     }
                 }
@@ -105,6 +107,37 @@ namespace FineReaderVisualComponents {
 
         public IComponentSynchronizerEvents_EventProvider(object container) {
             this.m_ConnectionPointContainer = ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(container));
+        }
+
+        /// <summary>
+        /// Unadvises every sink still in the list and releases the connection point. Each step is
+        /// guarded, so one that fails does not stop the rest of the teardown.
+        /// </summary>
+        public void Finalize() {
+            System.Threading.Monitor.Enter(this);
+            try {
+                if (this.m_ConnectionPoint != null) {
+                    if (this.m_aEventSinkHelpers != null) {
+                        foreach (IComponentSynchronizerEvents_SinkHelper sinkHelper in this.m_aEventSinkHelpers) {
+                            try {
+                                this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                            }
+                            catch (System.Exception) {
+                            }
+                        }
+                    }
+                    try {
+                        System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                    }
+                    catch (System.Exception) {
+                    }
+                    this.m_ConnectionPoint = null;
+                    this.m_aEventSinkHelpers = null;
+                }
+            }
+            finally {
+                System.Threading.Monitor.Exit(this);
+            }
         }
 
         public void Dispose() {

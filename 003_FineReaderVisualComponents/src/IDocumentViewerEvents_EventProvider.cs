@@ -770,6 +770,47 @@ namespace FineReaderVisualComponents
         }
 
         /// <summary>
+        /// Unadvises every sink still in the list and releases the connection point. Each step is
+        /// guarded, so one that fails does not stop the rest of the teardown.
+        /// </summary>
+        private void Cleanup()
+        {
+            System.Threading.Monitor.Enter(this);
+            try
+            {
+                if (this.m_ConnectionPoint != null)
+                {
+                    if (this.m_aEventSinkHelpers != null)
+                    {
+                        foreach (IDocumentViewerEvents_SinkHelper sinkHelper in this.m_aEventSinkHelpers)
+                        {
+                            try
+                            {
+                                this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                            }
+                            catch (System.Exception)
+                            {
+                            }
+                        }
+                    }
+                    try
+                    {
+                        System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                    }
+                    catch (System.Exception)
+                    {
+                    }
+                    this.m_ConnectionPoint = null;
+                    this.m_aEventSinkHelpers = null;
+                }
+            }
+            finally
+            {
+                System.Threading.Monitor.Exit(this);
+            }
+        }
+
+        /// <summary>
         /// Dispose tears down through Cleanup and then suppresses finalization, so the teardown
         /// does not run a second time from the finalizer.
         /// </summary>

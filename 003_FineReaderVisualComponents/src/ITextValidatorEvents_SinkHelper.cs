@@ -206,410 +206,421 @@ namespace FineReaderVisualComponents {
         /// then record its cookie and delegate. Adding one handler twice gives two sinks, and it is
         /// then called twice per notification.
         /// </summary>
-        public void add_OnMouseButtonDown(ITextValidatorEvents_OnMouseButtonDownEventHandler handler) {
-            lock (this) {
-                if ((this.m_ConnectionPoint == null)) {
-                    // Init also creates the list, so the Add below never sees null once the
-                    // connection point exists.
-                    this.Init();
+        public event ITextValidatorEvents_OnMouseButtonDownEventHandler OnMouseButtonDown {
+            add {
+                lock (this) {
+                    if ((this.m_ConnectionPoint == null)) {
+                        // Init also creates the list, so the Add below never sees null once the
+                        // connection point exists.
+                        this.Init();
+                    }
+                    ITextValidatorEvents_SinkHelper helper = new ITextValidatorEvents_SinkHelper();
+                    int cookie;
+                    // If Advise throws, the helper is never added to the list, so nothing has to be
+                    // undone. The delegate is assigned only afterwards, so a callback that arrives
+                    // between Advise and the assignment finds null and is ignored.
+                    this.m_ConnectionPoint.Advise(helper, out cookie);
+                    helper.m_dwCookie = cookie;
+                    helper.m_OnMouseButtonDownDelegate = value;
+                    this.m_aEventSinkHelpers.Add(helper);
                 }
-                ITextValidatorEvents_SinkHelper helper = new ITextValidatorEvents_SinkHelper();
-                int cookie;
-                // If Advise throws, the helper is never added to the list, so nothing has to be
-                // undone. The delegate is assigned only afterwards, so a callback that arrives
-                // between Advise and the assignment finds null and is ignored.
-                this.m_ConnectionPoint.Advise(helper, out cookie);
-                helper.m_dwCookie = cookie;
-                helper.m_OnMouseButtonDownDelegate = handler;
-                this.m_aEventSinkHelpers.Add(helper);
             }
-        }
 
-        /// <summary>
-        /// Only the first matching sink is removed, so a handler added twice has to be removed
-        /// twice. A handler that was never added, or a call made while nothing is connected, does
-        /// nothing.
-        /// </summary>
-        public void remove_OnMouseButtonDown(ITextValidatorEvents_OnMouseButtonDownEventHandler handler) {
-            lock (this) {
-                if ((this.m_aEventSinkHelpers != null)) {
-                    int count = this.m_aEventSinkHelpers.Count;
-                    int i = 0;
-                    for (
-                    ; (i < count); 
-                    i = (i + 1)) {
-                        ITextValidatorEvents_SinkHelper helper = ((ITextValidatorEvents_SinkHelper)(this.m_aEventSinkHelpers[i]));
-                        // Equals compares delegates by target and method, so a new delegate built
-                        // from the same method on the same object still matches.
-                        if (((helper.m_OnMouseButtonDownDelegate != null) 
-                                    && helper.m_OnMouseButtonDownDelegate.Equals(handler))) {
-                            // The entry leaves the list before Unadvise runs. If Unadvise throws,
-                            // the sink is no longer tracked, and the teardown below is skipped.
-                            this.m_aEventSinkHelpers.RemoveAt(i);
-                            this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                            // count is the size before RemoveAt, so 1 means the list is now empty.
-                            // Releasing the connection point and nulling both fields puts the
-                            // provider back in its initial state, and the next add_ runs Init
-                            // again.
-                            if ((count == 1)) {
-                                System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
-                                this.m_ConnectionPoint = null;
-                                this.m_aEventSinkHelpers = null;
+            /// <summary>
+            /// Only the first matching sink is removed, so a handler added twice has to be removed
+            /// twice. A handler that was never added, or a call made while nothing is connected, does
+            /// nothing.
+            /// </summary>
+            remove {
+                lock (this) {
+                    if ((this.m_aEventSinkHelpers != null)) {
+                        int count = this.m_aEventSinkHelpers.Count;
+                        int i = 0;
+                        for (
+                        ; (i < count); 
+                        i = (i + 1)) {
+                            ITextValidatorEvents_SinkHelper helper = ((ITextValidatorEvents_SinkHelper)(this.m_aEventSinkHelpers[i]));
+                            // Equals compares delegates by target and method, so a new delegate built
+                            // from the same method on the same object still matches.
+                            if (((helper.m_OnMouseButtonDownDelegate != null) 
+                                        && helper.m_OnMouseButtonDownDelegate.Equals(value))) {
+                                // The entry leaves the list before Unadvise runs. If Unadvise throws,
+                                // the sink is no longer tracked, and the teardown below is skipped.
+                                this.m_aEventSinkHelpers.RemoveAt(i);
+                                this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                                // count is the size before RemoveAt, so 1 means the list is now empty.
+                                // Releasing the connection point and nulling both fields puts the
+                                // provider back in its initial state, and the next add_ runs Init
+                                // again.
+                                if ((count == 1)) {
+                                    System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                                    this.m_ConnectionPoint = null;
+                                    this.m_aEventSinkHelpers = null;
+                                }
+                                // The loop has to stop here, because count no longer matches the list
+                                // after RemoveAt and the list may already be null.
+                                break;
                             }
-                            // The loop has to stop here, because count no longer matches the list
-                            // after RemoveAt and the list may already be null.
-                            break;
                         }
                     }
                 }
             }
         }
 
-        public void add_OnMouseButtonUp(ITextValidatorEvents_OnMouseButtonUpEventHandler handler) {
-            lock (this) {
-                if ((this.m_ConnectionPoint == null)) {
-                    this.Init();
+        public event ITextValidatorEvents_OnMouseButtonUpEventHandler OnMouseButtonUp {
+            add {
+                lock (this) {
+                    if ((this.m_ConnectionPoint == null)) {
+                        this.Init();
+                    }
+                    ITextValidatorEvents_SinkHelper helper = new ITextValidatorEvents_SinkHelper();
+                    int cookie;
+                    this.m_ConnectionPoint.Advise(helper, out cookie);
+                    helper.m_dwCookie = cookie;
+                    helper.m_OnMouseButtonUpDelegate = value;
+                    this.m_aEventSinkHelpers.Add(helper);
                 }
-                ITextValidatorEvents_SinkHelper helper = new ITextValidatorEvents_SinkHelper();
-                int cookie;
-                this.m_ConnectionPoint.Advise(helper, out cookie);
-                helper.m_dwCookie = cookie;
-                helper.m_OnMouseButtonUpDelegate = handler;
-                this.m_aEventSinkHelpers.Add(helper);
             }
-        }
-
-        public void remove_OnMouseButtonUp(ITextValidatorEvents_OnMouseButtonUpEventHandler handler) {
-            lock (this) {
-                if ((this.m_aEventSinkHelpers != null)) {
-                    int count = this.m_aEventSinkHelpers.Count;
-                    int i = 0;
-                    for (
-                    ; (i < count); 
-                    i = (i + 1)) {
-                        ITextValidatorEvents_SinkHelper helper = ((ITextValidatorEvents_SinkHelper)(this.m_aEventSinkHelpers[i]));
-                        if (((helper.m_OnMouseButtonUpDelegate != null) 
-                                    && helper.m_OnMouseButtonUpDelegate.Equals(handler))) {
-                            this.m_aEventSinkHelpers.RemoveAt(i);
-                            this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                            if ((count == 1)) {
-                                System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
-                                this.m_ConnectionPoint = null;
-                                this.m_aEventSinkHelpers = null;
+            remove {
+                lock (this) {
+                    if ((this.m_aEventSinkHelpers != null)) {
+                        int count = this.m_aEventSinkHelpers.Count;
+                        int i = 0;
+                        for (
+                        ; (i < count); 
+                        i = (i + 1)) {
+                            ITextValidatorEvents_SinkHelper helper = ((ITextValidatorEvents_SinkHelper)(this.m_aEventSinkHelpers[i]));
+                            if (((helper.m_OnMouseButtonUpDelegate != null) 
+                                        && helper.m_OnMouseButtonUpDelegate.Equals(value))) {
+                                this.m_aEventSinkHelpers.RemoveAt(i);
+                                this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                                if ((count == 1)) {
+                                    System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                                    this.m_ConnectionPoint = null;
+                                    this.m_aEventSinkHelpers = null;
+                                }
+                                break;
                             }
-                            break;
                         }
                     }
                 }
             }
         }
 
-        public void add_OnMouseDoubleClick(ITextValidatorEvents_OnMouseDoubleClickEventHandler handler) {
-            lock (this) {
-                if ((this.m_ConnectionPoint == null)) {
-                    this.Init();
+        public event ITextValidatorEvents_OnMouseDoubleClickEventHandler OnMouseDoubleClick {
+            add {
+                lock (this) {
+                    if ((this.m_ConnectionPoint == null)) {
+                        this.Init();
+                    }
+                    ITextValidatorEvents_SinkHelper helper = new ITextValidatorEvents_SinkHelper();
+                    int cookie;
+                    this.m_ConnectionPoint.Advise(helper, out cookie);
+                    helper.m_dwCookie = cookie;
+                    helper.m_OnMouseDoubleClickDelegate = value;
+                    this.m_aEventSinkHelpers.Add(helper);
                 }
-                ITextValidatorEvents_SinkHelper helper = new ITextValidatorEvents_SinkHelper();
-                int cookie;
-                this.m_ConnectionPoint.Advise(helper, out cookie);
-                helper.m_dwCookie = cookie;
-                helper.m_OnMouseDoubleClickDelegate = handler;
-                this.m_aEventSinkHelpers.Add(helper);
             }
-        }
-
-        public void remove_OnMouseDoubleClick(ITextValidatorEvents_OnMouseDoubleClickEventHandler handler) {
-            lock (this) {
-                if ((this.m_aEventSinkHelpers != null)) {
-                    int count = this.m_aEventSinkHelpers.Count;
-                    int i = 0;
-                    for (
-                    ; (i < count); 
-                    i = (i + 1)) {
-                        ITextValidatorEvents_SinkHelper helper = ((ITextValidatorEvents_SinkHelper)(this.m_aEventSinkHelpers[i]));
-                        if (((helper.m_OnMouseDoubleClickDelegate != null) 
-                                    && helper.m_OnMouseDoubleClickDelegate.Equals(handler))) {
-                            this.m_aEventSinkHelpers.RemoveAt(i);
-                            this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                            if ((count == 1)) {
-                                System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
-                                this.m_ConnectionPoint = null;
-                                this.m_aEventSinkHelpers = null;
+            remove {
+                lock (this) {
+                    if ((this.m_aEventSinkHelpers != null)) {
+                        int count = this.m_aEventSinkHelpers.Count;
+                        int i = 0;
+                        for (
+                        ; (i < count); 
+                        i = (i + 1)) {
+                            ITextValidatorEvents_SinkHelper helper = ((ITextValidatorEvents_SinkHelper)(this.m_aEventSinkHelpers[i]));
+                            if (((helper.m_OnMouseDoubleClickDelegate != null) 
+                                        && helper.m_OnMouseDoubleClickDelegate.Equals(value))) {
+                                this.m_aEventSinkHelpers.RemoveAt(i);
+                                this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                                if ((count == 1)) {
+                                    System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                                    this.m_ConnectionPoint = null;
+                                    this.m_aEventSinkHelpers = null;
+                                }
+                                break;
                             }
-                            break;
                         }
                     }
                 }
             }
         }
 
-        public void add_OnMouseMove(ITextValidatorEvents_OnMouseMoveEventHandler handler) {
-            lock (this) {
-                if ((this.m_ConnectionPoint == null)) {
-                    this.Init();
+        public event ITextValidatorEvents_OnMouseMoveEventHandler OnMouseMove {
+            add {
+                lock (this) {
+                    if ((this.m_ConnectionPoint == null)) {
+                        this.Init();
+                    }
+                    ITextValidatorEvents_SinkHelper helper = new ITextValidatorEvents_SinkHelper();
+                    int cookie;
+                    this.m_ConnectionPoint.Advise(helper, out cookie);
+                    helper.m_dwCookie = cookie;
+                    helper.m_OnMouseMoveDelegate = value;
+                    this.m_aEventSinkHelpers.Add(helper);
                 }
-                ITextValidatorEvents_SinkHelper helper = new ITextValidatorEvents_SinkHelper();
-                int cookie;
-                this.m_ConnectionPoint.Advise(helper, out cookie);
-                helper.m_dwCookie = cookie;
-                helper.m_OnMouseMoveDelegate = handler;
-                this.m_aEventSinkHelpers.Add(helper);
             }
-        }
-
-        public void remove_OnMouseMove(ITextValidatorEvents_OnMouseMoveEventHandler handler) {
-            lock (this) {
-                if ((this.m_aEventSinkHelpers != null)) {
-                    int count = this.m_aEventSinkHelpers.Count;
-                    int i = 0;
-                    for (
-                    ; (i < count); 
-                    i = (i + 1)) {
-                        ITextValidatorEvents_SinkHelper helper = ((ITextValidatorEvents_SinkHelper)(this.m_aEventSinkHelpers[i]));
-                        if (((helper.m_OnMouseMoveDelegate != null) 
-                                    && helper.m_OnMouseMoveDelegate.Equals(handler))) {
-                            this.m_aEventSinkHelpers.RemoveAt(i);
-                            this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                            if ((count == 1)) {
-                                System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
-                                this.m_ConnectionPoint = null;
-                                this.m_aEventSinkHelpers = null;
+            remove {
+                lock (this) {
+                    if ((this.m_aEventSinkHelpers != null)) {
+                        int count = this.m_aEventSinkHelpers.Count;
+                        int i = 0;
+                        for (
+                        ; (i < count); 
+                        i = (i + 1)) {
+                            ITextValidatorEvents_SinkHelper helper = ((ITextValidatorEvents_SinkHelper)(this.m_aEventSinkHelpers[i]));
+                            if (((helper.m_OnMouseMoveDelegate != null) 
+                                        && helper.m_OnMouseMoveDelegate.Equals(value))) {
+                                this.m_aEventSinkHelpers.RemoveAt(i);
+                                this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                                if ((count == 1)) {
+                                    System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                                    this.m_ConnectionPoint = null;
+                                    this.m_aEventSinkHelpers = null;
+                                }
+                                break;
                             }
-                            break;
                         }
                     }
                 }
             }
         }
 
-        public void add_OnKeyDown(ITextValidatorEvents_OnKeyDownEventHandler handler) {
-            lock (this) {
-                if ((this.m_ConnectionPoint == null)) {
-                    this.Init();
+        public event ITextValidatorEvents_OnKeyDownEventHandler OnKeyDown {
+            add {
+                lock (this) {
+                    if ((this.m_ConnectionPoint == null)) {
+                        this.Init();
+                    }
+                    ITextValidatorEvents_SinkHelper helper = new ITextValidatorEvents_SinkHelper();
+                    int cookie;
+                    this.m_ConnectionPoint.Advise(helper, out cookie);
+                    helper.m_dwCookie = cookie;
+                    helper.m_OnKeyDownDelegate = value;
+                    this.m_aEventSinkHelpers.Add(helper);
                 }
-                ITextValidatorEvents_SinkHelper helper = new ITextValidatorEvents_SinkHelper();
-                int cookie;
-                this.m_ConnectionPoint.Advise(helper, out cookie);
-                helper.m_dwCookie = cookie;
-                helper.m_OnKeyDownDelegate = handler;
-                this.m_aEventSinkHelpers.Add(helper);
             }
-        }
-
-        public void remove_OnKeyDown(ITextValidatorEvents_OnKeyDownEventHandler handler) {
-            lock (this) {
-                if ((this.m_aEventSinkHelpers != null)) {
-                    int count = this.m_aEventSinkHelpers.Count;
-                    int i = 0;
-                    for (
-                    ; (i < count); 
-                    i = (i + 1)) {
-                        ITextValidatorEvents_SinkHelper helper = ((ITextValidatorEvents_SinkHelper)(this.m_aEventSinkHelpers[i]));
-                        if (((helper.m_OnKeyDownDelegate != null) 
-                                    && helper.m_OnKeyDownDelegate.Equals(handler))) {
-                            this.m_aEventSinkHelpers.RemoveAt(i);
-                            this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                            if ((count == 1)) {
-                                System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
-                                this.m_ConnectionPoint = null;
-                                this.m_aEventSinkHelpers = null;
+            remove {
+                lock (this) {
+                    if ((this.m_aEventSinkHelpers != null)) {
+                        int count = this.m_aEventSinkHelpers.Count;
+                        int i = 0;
+                        for (
+                        ; (i < count); 
+                        i = (i + 1)) {
+                            ITextValidatorEvents_SinkHelper helper = ((ITextValidatorEvents_SinkHelper)(this.m_aEventSinkHelpers[i]));
+                            if (((helper.m_OnKeyDownDelegate != null) 
+                                        && helper.m_OnKeyDownDelegate.Equals(value))) {
+                                this.m_aEventSinkHelpers.RemoveAt(i);
+                                this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                                if ((count == 1)) {
+                                    System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                                    this.m_ConnectionPoint = null;
+                                    this.m_aEventSinkHelpers = null;
+                                }
+                                break;
                             }
-                            break;
                         }
                     }
                 }
             }
         }
 
-        public void add_OnKeyUp(ITextValidatorEvents_OnKeyUpEventHandler handler) {
-            lock (this) {
-                if ((this.m_ConnectionPoint == null)) {
-                    this.Init();
+        public event ITextValidatorEvents_OnKeyUpEventHandler OnKeyUp {
+            add {
+                lock (this) {
+                    if ((this.m_ConnectionPoint == null)) {
+                        this.Init();
+                    }
+                    ITextValidatorEvents_SinkHelper helper = new ITextValidatorEvents_SinkHelper();
+                    int cookie;
+                    this.m_ConnectionPoint.Advise(helper, out cookie);
+                    helper.m_dwCookie = cookie;
+                    helper.m_OnKeyUpDelegate = value;
+                    this.m_aEventSinkHelpers.Add(helper);
                 }
-                ITextValidatorEvents_SinkHelper helper = new ITextValidatorEvents_SinkHelper();
-                int cookie;
-                this.m_ConnectionPoint.Advise(helper, out cookie);
-                helper.m_dwCookie = cookie;
-                helper.m_OnKeyUpDelegate = handler;
-                this.m_aEventSinkHelpers.Add(helper);
             }
-        }
-
-        public void remove_OnKeyUp(ITextValidatorEvents_OnKeyUpEventHandler handler) {
-            lock (this) {
-                if ((this.m_aEventSinkHelpers != null)) {
-                    int count = this.m_aEventSinkHelpers.Count;
-                    int i = 0;
-                    for (
-                    ; (i < count); 
-                    i = (i + 1)) {
-                        ITextValidatorEvents_SinkHelper helper = ((ITextValidatorEvents_SinkHelper)(this.m_aEventSinkHelpers[i]));
-                        if (((helper.m_OnKeyUpDelegate != null) 
-                                    && helper.m_OnKeyUpDelegate.Equals(handler))) {
-                            this.m_aEventSinkHelpers.RemoveAt(i);
-                            this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                            if ((count == 1)) {
-                                System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
-                                this.m_ConnectionPoint = null;
-                                this.m_aEventSinkHelpers = null;
+            remove {
+                lock (this) {
+                    if ((this.m_aEventSinkHelpers != null)) {
+                        int count = this.m_aEventSinkHelpers.Count;
+                        int i = 0;
+                        for (
+                        ; (i < count); 
+                        i = (i + 1)) {
+                            ITextValidatorEvents_SinkHelper helper = ((ITextValidatorEvents_SinkHelper)(this.m_aEventSinkHelpers[i]));
+                            if (((helper.m_OnKeyUpDelegate != null) 
+                                        && helper.m_OnKeyUpDelegate.Equals(value))) {
+                                this.m_aEventSinkHelpers.RemoveAt(i);
+                                this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                                if ((count == 1)) {
+                                    System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                                    this.m_ConnectionPoint = null;
+                                    this.m_aEventSinkHelpers = null;
+                                }
+                                break;
                             }
-                            break;
                         }
                     }
                 }
             }
         }
 
-        public void add_OnChar(ITextValidatorEvents_OnCharEventHandler handler) {
-            lock (this) {
-                if ((this.m_ConnectionPoint == null)) {
-                    this.Init();
+        public event ITextValidatorEvents_OnCharEventHandler OnChar {
+            add {
+                lock (this) {
+                    if ((this.m_ConnectionPoint == null)) {
+                        this.Init();
+                    }
+                    ITextValidatorEvents_SinkHelper helper = new ITextValidatorEvents_SinkHelper();
+                    int cookie;
+                    this.m_ConnectionPoint.Advise(helper, out cookie);
+                    helper.m_dwCookie = cookie;
+                    helper.m_OnCharDelegate = value;
+                    this.m_aEventSinkHelpers.Add(helper);
                 }
-                ITextValidatorEvents_SinkHelper helper = new ITextValidatorEvents_SinkHelper();
-                int cookie;
-                this.m_ConnectionPoint.Advise(helper, out cookie);
-                helper.m_dwCookie = cookie;
-                helper.m_OnCharDelegate = handler;
-                this.m_aEventSinkHelpers.Add(helper);
             }
-        }
-
-        public void remove_OnChar(ITextValidatorEvents_OnCharEventHandler handler) {
-            lock (this) {
-                if ((this.m_aEventSinkHelpers != null)) {
-                    int count = this.m_aEventSinkHelpers.Count;
-                    int i = 0;
-                    for (
-                    ; (i < count); 
-                    i = (i + 1)) {
-                        ITextValidatorEvents_SinkHelper helper = ((ITextValidatorEvents_SinkHelper)(this.m_aEventSinkHelpers[i]));
-                        if (((helper.m_OnCharDelegate != null) 
-                                    && helper.m_OnCharDelegate.Equals(handler))) {
-                            this.m_aEventSinkHelpers.RemoveAt(i);
-                            this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                            if ((count == 1)) {
-                                System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
-                                this.m_ConnectionPoint = null;
-                                this.m_aEventSinkHelpers = null;
+            remove {
+                lock (this) {
+                    if ((this.m_aEventSinkHelpers != null)) {
+                        int count = this.m_aEventSinkHelpers.Count;
+                        int i = 0;
+                        for (
+                        ; (i < count); 
+                        i = (i + 1)) {
+                            ITextValidatorEvents_SinkHelper helper = ((ITextValidatorEvents_SinkHelper)(this.m_aEventSinkHelpers[i]));
+                            if (((helper.m_OnCharDelegate != null) 
+                                        && helper.m_OnCharDelegate.Equals(value))) {
+                                this.m_aEventSinkHelpers.RemoveAt(i);
+                                this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                                if ((count == 1)) {
+                                    System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                                    this.m_ConnectionPoint = null;
+                                    this.m_aEventSinkHelpers = null;
+                                }
+                                break;
                             }
-                            break;
                         }
                     }
                 }
             }
         }
 
-        public void add_OnSymbolSelected(ITextValidatorEvents_OnSymbolSelectedEventHandler handler) {
-            lock (this) {
-                if ((this.m_ConnectionPoint == null)) {
-                    this.Init();
+        public event ITextValidatorEvents_OnSymbolSelectedEventHandler OnSymbolSelected {
+            add {
+                lock (this) {
+                    if ((this.m_ConnectionPoint == null)) {
+                        this.Init();
+                    }
+                    ITextValidatorEvents_SinkHelper helper = new ITextValidatorEvents_SinkHelper();
+                    int cookie;
+                    this.m_ConnectionPoint.Advise(helper, out cookie);
+                    helper.m_dwCookie = cookie;
+                    helper.m_OnSymbolSelectedDelegate = value;
+                    this.m_aEventSinkHelpers.Add(helper);
                 }
-                ITextValidatorEvents_SinkHelper helper = new ITextValidatorEvents_SinkHelper();
-                int cookie;
-                this.m_ConnectionPoint.Advise(helper, out cookie);
-                helper.m_dwCookie = cookie;
-                helper.m_OnSymbolSelectedDelegate = handler;
-                this.m_aEventSinkHelpers.Add(helper);
             }
-        }
-
-        public void remove_OnSymbolSelected(ITextValidatorEvents_OnSymbolSelectedEventHandler handler) {
-            lock (this) {
-                if ((this.m_aEventSinkHelpers != null)) {
-                    int count = this.m_aEventSinkHelpers.Count;
-                    int i = 0;
-                    for (
-                    ; (i < count); 
-                    i = (i + 1)) {
-                        ITextValidatorEvents_SinkHelper helper = ((ITextValidatorEvents_SinkHelper)(this.m_aEventSinkHelpers[i]));
-                        if (((helper.m_OnSymbolSelectedDelegate != null) 
-                                    && helper.m_OnSymbolSelectedDelegate.Equals(handler))) {
-                            this.m_aEventSinkHelpers.RemoveAt(i);
-                            this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                            if ((count == 1)) {
-                                System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
-                                this.m_ConnectionPoint = null;
-                                this.m_aEventSinkHelpers = null;
+            remove {
+                lock (this) {
+                    if ((this.m_aEventSinkHelpers != null)) {
+                        int count = this.m_aEventSinkHelpers.Count;
+                        int i = 0;
+                        for (
+                        ; (i < count); 
+                        i = (i + 1)) {
+                            ITextValidatorEvents_SinkHelper helper = ((ITextValidatorEvents_SinkHelper)(this.m_aEventSinkHelpers[i]));
+                            if (((helper.m_OnSymbolSelectedDelegate != null) 
+                                        && helper.m_OnSymbolSelectedDelegate.Equals(value))) {
+                                this.m_aEventSinkHelpers.RemoveAt(i);
+                                this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                                if ((count == 1)) {
+                                    System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                                    this.m_ConnectionPoint = null;
+                                    this.m_aEventSinkHelpers = null;
+                                }
+                                break;
                             }
-                            break;
                         }
                     }
                 }
             }
         }
 
-        public void add_OnSelectionChanged(ITextValidatorEvents_OnSelectionChangedEventHandler handler) {
-            lock (this) {
-                if ((this.m_ConnectionPoint == null)) {
-                    this.Init();
+        public event ITextValidatorEvents_OnSelectionChangedEventHandler OnSelectionChanged {
+            add {
+                lock (this) {
+                    if ((this.m_ConnectionPoint == null)) {
+                        this.Init();
+                    }
+                    ITextValidatorEvents_SinkHelper helper = new ITextValidatorEvents_SinkHelper();
+                    int cookie;
+                    this.m_ConnectionPoint.Advise(helper, out cookie);
+                    helper.m_dwCookie = cookie;
+                    helper.m_OnSelectionChangedDelegate = value;
+                    this.m_aEventSinkHelpers.Add(helper);
                 }
-                ITextValidatorEvents_SinkHelper helper = new ITextValidatorEvents_SinkHelper();
-                int cookie;
-                this.m_ConnectionPoint.Advise(helper, out cookie);
-                helper.m_dwCookie = cookie;
-                helper.m_OnSelectionChangedDelegate = handler;
-                this.m_aEventSinkHelpers.Add(helper);
             }
-        }
-
-        public void remove_OnSelectionChanged(ITextValidatorEvents_OnSelectionChangedEventHandler handler) {
-            lock (this) {
-                if ((this.m_aEventSinkHelpers != null)) {
-                    int count = this.m_aEventSinkHelpers.Count;
-                    int i = 0;
-                    for (
-                    ; (i < count); 
-                    i = (i + 1)) {
-                        ITextValidatorEvents_SinkHelper helper = ((ITextValidatorEvents_SinkHelper)(this.m_aEventSinkHelpers[i]));
-                        if (((helper.m_OnSelectionChangedDelegate != null) 
-                                    && helper.m_OnSelectionChangedDelegate.Equals(handler))) {
-                            this.m_aEventSinkHelpers.RemoveAt(i);
-                            this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                            if ((count == 1)) {
-                                System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
-                                this.m_ConnectionPoint = null;
-                                this.m_aEventSinkHelpers = null;
+            remove {
+                lock (this) {
+                    if ((this.m_aEventSinkHelpers != null)) {
+                        int count = this.m_aEventSinkHelpers.Count;
+                        int i = 0;
+                        for (
+                        ; (i < count); 
+                        i = (i + 1)) {
+                            ITextValidatorEvents_SinkHelper helper = ((ITextValidatorEvents_SinkHelper)(this.m_aEventSinkHelpers[i]));
+                            if (((helper.m_OnSelectionChangedDelegate != null) 
+                                        && helper.m_OnSelectionChangedDelegate.Equals(value))) {
+                                this.m_aEventSinkHelpers.RemoveAt(i);
+                                this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                                if ((count == 1)) {
+                                    System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                                    this.m_ConnectionPoint = null;
+                                    this.m_aEventSinkHelpers = null;
+                                }
+                                break;
                             }
-                            break;
                         }
                     }
                 }
             }
         }
 
-        public void add_OnSpellingCompleted(ITextValidatorEvents_OnSpellingCompletedEventHandler handler) {
-            lock (this) {
-                if ((this.m_ConnectionPoint == null)) {
-                    this.Init();
+        public event ITextValidatorEvents_OnSpellingCompletedEventHandler OnSpellingCompleted {
+            add {
+                lock (this) {
+                    if ((this.m_ConnectionPoint == null)) {
+                        this.Init();
+                    }
+                    ITextValidatorEvents_SinkHelper helper = new ITextValidatorEvents_SinkHelper();
+                    int cookie;
+                    this.m_ConnectionPoint.Advise(helper, out cookie);
+                    helper.m_dwCookie = cookie;
+                    helper.m_OnSpellingCompletedDelegate = value;
+                    this.m_aEventSinkHelpers.Add(helper);
                 }
-                ITextValidatorEvents_SinkHelper helper = new ITextValidatorEvents_SinkHelper();
-                int cookie;
-                this.m_ConnectionPoint.Advise(helper, out cookie);
-                helper.m_dwCookie = cookie;
-                helper.m_OnSpellingCompletedDelegate = handler;
-                this.m_aEventSinkHelpers.Add(helper);
             }
-        }
-
-        public void remove_OnSpellingCompleted(ITextValidatorEvents_OnSpellingCompletedEventHandler handler) {
-            lock (this) {
-                if ((this.m_aEventSinkHelpers != null)) {
-                    int count = this.m_aEventSinkHelpers.Count;
-                    int i = 0;
-                    for (
-                    ; (i < count); 
-                    i = (i + 1)) {
-                        ITextValidatorEvents_SinkHelper helper = ((ITextValidatorEvents_SinkHelper)(this.m_aEventSinkHelpers[i]));
-                        if (((helper.m_OnSpellingCompletedDelegate != null) 
-                                    && helper.m_OnSpellingCompletedDelegate.Equals(handler))) {
-                            this.m_aEventSinkHelpers.RemoveAt(i);
-                            this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                            if ((count == 1)) {
-                                System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
-                                this.m_ConnectionPoint = null;
-                                this.m_aEventSinkHelpers = null;
+            remove {
+                lock (this) {
+                    if ((this.m_aEventSinkHelpers != null)) {
+                        int count = this.m_aEventSinkHelpers.Count;
+                        int i = 0;
+                        for (
+                        ; (i < count); 
+                        i = (i + 1)) {
+                            ITextValidatorEvents_SinkHelper helper = ((ITextValidatorEvents_SinkHelper)(this.m_aEventSinkHelpers[i]));
+                            if (((helper.m_OnSpellingCompletedDelegate != null) 
+                                        && helper.m_OnSpellingCompletedDelegate.Equals(value))) {
+                                this.m_aEventSinkHelpers.RemoveAt(i);
+                                this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                                if ((count == 1)) {
+                                    System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                                    this.m_ConnectionPoint = null;
+                                    this.m_aEventSinkHelpers = null;
+                                }
+                                break;
                             }
-                            break;
                         }
                     }
                 }
@@ -620,39 +631,40 @@ namespace FineReaderVisualComponents {
         /// Validation handlers get the command and word as out parameters and must assign both; see
         /// OnValidationEvent in the sink.
         /// </summary>
-        public void add_OnValidationEvent(ITextValidatorEvents_OnValidationEventEventHandler handler) {
-            lock (this) {
-                if ((this.m_ConnectionPoint == null)) {
-                    this.Init();
+        public event ITextValidatorEvents_OnValidationEventEventHandler OnValidationEvent {
+            add {
+                lock (this) {
+                    if ((this.m_ConnectionPoint == null)) {
+                        this.Init();
+                    }
+                    ITextValidatorEvents_SinkHelper helper = new ITextValidatorEvents_SinkHelper();
+                    int cookie;
+                    this.m_ConnectionPoint.Advise(helper, out cookie);
+                    helper.m_dwCookie = cookie;
+                    helper.m_OnValidationEventDelegate = value;
+                    this.m_aEventSinkHelpers.Add(helper);
                 }
-                ITextValidatorEvents_SinkHelper helper = new ITextValidatorEvents_SinkHelper();
-                int cookie;
-                this.m_ConnectionPoint.Advise(helper, out cookie);
-                helper.m_dwCookie = cookie;
-                helper.m_OnValidationEventDelegate = handler;
-                this.m_aEventSinkHelpers.Add(helper);
             }
-        }
-
-        public void remove_OnValidationEvent(ITextValidatorEvents_OnValidationEventEventHandler handler) {
-            lock (this) {
-                if ((this.m_aEventSinkHelpers != null)) {
-                    int count = this.m_aEventSinkHelpers.Count;
-                    int i = 0;
-                    for (
-                    ; (i < count); 
-                    i = (i + 1)) {
-                        ITextValidatorEvents_SinkHelper helper = ((ITextValidatorEvents_SinkHelper)(this.m_aEventSinkHelpers[i]));
-                        if (((helper.m_OnValidationEventDelegate != null) 
-                                    && helper.m_OnValidationEventDelegate.Equals(handler))) {
-                            this.m_aEventSinkHelpers.RemoveAt(i);
-                            this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                            if ((count == 1)) {
-                                System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
-                                this.m_ConnectionPoint = null;
-                                this.m_aEventSinkHelpers = null;
+            remove {
+                lock (this) {
+                    if ((this.m_aEventSinkHelpers != null)) {
+                        int count = this.m_aEventSinkHelpers.Count;
+                        int i = 0;
+                        for (
+                        ; (i < count); 
+                        i = (i + 1)) {
+                            ITextValidatorEvents_SinkHelper helper = ((ITextValidatorEvents_SinkHelper)(this.m_aEventSinkHelpers[i]));
+                            if (((helper.m_OnValidationEventDelegate != null) 
+                                        && helper.m_OnValidationEventDelegate.Equals(value))) {
+                                this.m_aEventSinkHelpers.RemoveAt(i);
+                                this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                                if ((count == 1)) {
+                                    System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                                    this.m_ConnectionPoint = null;
+                                    this.m_aEventSinkHelpers = null;
+                                }
+                                break;
                             }
-                            break;
                         }
                     }
                 }
@@ -665,6 +677,37 @@ namespace FineReaderVisualComponents {
         /// </summary>
         public ITextValidatorEvents_EventProvider(object container) {
             this.m_ConnectionPointContainer = ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(container));
+        }
+
+        /// <summary>
+        /// Unadvises every sink still in the list and releases the connection point. Each step is
+        /// guarded, so one that fails does not stop the rest of the teardown.
+        /// </summary>
+        public void Finalize() {
+            System.Threading.Monitor.Enter(this);
+            try {
+                if (this.m_ConnectionPoint != null) {
+                    if (this.m_aEventSinkHelpers != null) {
+                        foreach (ITextValidatorEvents_SinkHelper sinkHelper in this.m_aEventSinkHelpers) {
+                            try {
+                                this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                            }
+                            catch (System.Exception) {
+                            }
+                        }
+                    }
+                    try {
+                        System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                    }
+                    catch (System.Exception) {
+                    }
+                    this.m_ConnectionPoint = null;
+                    this.m_aEventSinkHelpers = null;
+                }
+            }
+            finally {
+                System.Threading.Monitor.Exit(this);
+            }
         }
 
         /// <summary>

@@ -58,950 +58,981 @@ namespace FineReaderVisualComponents
 
         #region  ITextEditorEvents Members
 
-		public void add_OnMouseButtonDown(ITextEditorEvents_OnMouseButtonDownEventHandler handler)
-        {
-            // Every add and remove method locks on this instance. As a result, Init, Advise,
-            // Unadvise and the list changes never interleave between threads.
-            Monitor.Enter(this);
-            try
-            {
-                // The connection point is created lazily on the first subscription and again after
-                // the last subscriber has gone, because removal then resets it to null.
-                if (m_ConnectionPoint == null)
+		public event ITextEditorEvents_OnMouseButtonDownEventHandler OnMouseButtonDown
+		{
+		    add
+		    {
+                // Every add and remove method locks on this instance. As a result, Init, Advise,
+                // Unadvise and the list changes never interleave between threads.
+                Monitor.Enter(this);
+                try
                 {
-                    Init();
-                }
-
-                ITextEditorEvents_SinkHelper EventSinkHelper = new ITextEditorEvents_SinkHelper();
-
-				int cookie = 0;
-				// Advise comes before the cookie and delegate are stored. If it throws, nothing is
-				// added to the list, and the finally block still releases the lock.
-				m_ConnectionPoint.Advise(EventSinkHelper, out cookie);
-
-				// A sink holds exactly one delegate. Every other delegate field stays null, so the
-				// sink ignores all other events it receives on this connection.
-				EventSinkHelper.m_dwCookie = cookie;
-				EventSinkHelper.m_OnMouseButtonDownDelegate = handler;
-				m_aEventSinkHelpers.Add(EventSinkHelper);
-			}
-			finally
-            {
-                Monitor.Exit(this);
-            }
-        }
-
-        public void remove_OnMouseButtonDown(ITextEditorEvents_OnMouseButtonDownEventHandler handler)
-        {
-            Monitor.Enter(this);
-            try
-            {
-                // The list is null before the first add and again after the last remove. Removing
-                // while it is null, or removing a handler that was never added, does nothing.
-                if (m_aEventSinkHelpers != null)
-                {
-                    int Count = m_aEventSinkHelpers.Count;
-                    for(int i=0; i< Count; i++)
+                    // The connection point is created lazily on the first subscription and again after
+                    // the last subscriber has gone, because removal then resets it to null.
+                    if (m_ConnectionPoint == null)
                     {
-						ITextEditorEvents_SinkHelper EventSinkHelper = (ITextEditorEvents_SinkHelper)m_aEventSinkHelpers[i];
-                        // Only the first sink whose delegate for this event equals the handler is
-                        // removed. If the same handler was added twice, it has to be removed
-                        // twice.
-                        if (EventSinkHelper.m_OnMouseButtonDownDelegate != null && EventSinkHelper.m_OnMouseButtonDownDelegate.Equals(handler))
-						{
-							// The entry leaves the list before Unadvise is called. The loop stops
-							// at the first match through the break below, so removing an item
-							// never shifts an index that is still to be visited.
-							m_aEventSinkHelpers.RemoveAt(i);
-							// The cookie stored when this sink was advised is the only way to tell
-							// the server which subscription to drop. That is why every add method
-							// saves it on the sink helper.
-							m_ConnectionPoint.Unadvise(EventSinkHelper.m_dwCookie);
+                        Init();
+                    }
 
-							// Count was read before RemoveAt, so a value of one means the list is
-							// now empty. The connection point is then released and both fields are
-							// set to null, and the next add call runs Init again to get a fresh
-							// connection point.
-							if (Count == 1)
-							{
-								// The connection point is released here, under the lock. Any add
-								// that follows will get a new one from Init.
-								Marshal.ReleaseComObject(m_ConnectionPoint);
-								m_ConnectionPoint = null;
-								// Setting the list to null is what makes later removals with
-								// nothing subscribed return at once.
-								m_aEventSinkHelpers = null;
-							}
-							break;
+                    ITextEditorEvents_SinkHelper EventSinkHelper = new ITextEditorEvents_SinkHelper();
 
-						}
-					}
-				}
-			}
-			finally
-            {
-                Monitor.Exit(this);
-			}
+    				int cookie = 0;
+    				// Advise comes before the cookie and delegate are stored. If it throws, nothing is
+    				// added to the list, and the finally block still releases the lock.
+    				m_ConnectionPoint.Advise(EventSinkHelper, out cookie);
+
+    				// A sink holds exactly one delegate. Every other delegate field stays null, so the
+    				// sink ignores all other events it receives on this connection.
+    				EventSinkHelper.m_dwCookie = cookie;
+    				EventSinkHelper.m_OnMouseButtonDownDelegate = value;
+    				m_aEventSinkHelpers.Add(EventSinkHelper);
+    			}
+    			finally
+                {
+                    Monitor.Exit(this);
+                }
+		    }
+		    remove
+		    {
+                Monitor.Enter(this);
+                try
+                {
+                    // The list is null before the first add and again after the last remove. Removing
+                    // while it is null, or removing a handler that was never added, does nothing.
+                    if (m_aEventSinkHelpers != null)
+                    {
+                        int Count = m_aEventSinkHelpers.Count;
+                        for(int i=0; i< Count; i++)
+                        {
+    						ITextEditorEvents_SinkHelper EventSinkHelper = (ITextEditorEvents_SinkHelper)m_aEventSinkHelpers[i];
+                            // Only the first sink whose delegate for this event equals the handler is
+                            // removed. If the same handler was added twice, it has to be removed
+                            // twice.
+                            if (EventSinkHelper.m_OnMouseButtonDownDelegate != null && EventSinkHelper.m_OnMouseButtonDownDelegate.Equals(value))
+    						{
+    							// The entry leaves the list before Unadvise is called. The loop stops
+    							// at the first match through the break below, so removing an item
+    							// never shifts an index that is still to be visited.
+    							m_aEventSinkHelpers.RemoveAt(i);
+    							// The cookie stored when this sink was advised is the only way to tell
+    							// the server which subscription to drop. That is why every add method
+    							// saves it on the sink helper.
+    							m_ConnectionPoint.Unadvise(EventSinkHelper.m_dwCookie);
+
+    							// Count was read before RemoveAt, so a value of one means the list is
+    							// now empty. The connection point is then released and both fields are
+    							// set to null, and the next add call runs Init again to get a fresh
+    							// connection point.
+    							if (Count == 1)
+    							{
+    								// The connection point is released here, under the lock. Any add
+    								// that follows will get a new one from Init.
+    								Marshal.ReleaseComObject(m_ConnectionPoint);
+    								m_ConnectionPoint = null;
+    								// Setting the list to null is what makes later removals with
+    								// nothing subscribed return at once.
+    								m_aEventSinkHelpers = null;
+    							}
+    							break;
+
+    						}
+    					}
+    				}
+    			}
+    			finally
+                {
+                    Monitor.Exit(this);
+    			}
+		    }
 		}
 		/// <summary>
 		/// Same pattern as the other add methods: a new sink per handler, advised before it is
 		/// added to the list.
 		/// </summary>
-		public void add_OnMouseButtonUp(ITextEditorEvents_OnMouseButtonUpEventHandler handler)
-        {
-            Monitor.Enter(this);
-            try
-            {
-                if (m_ConnectionPoint == null)
+		public event ITextEditorEvents_OnMouseButtonUpEventHandler OnMouseButtonUp
+		{
+		    add
+		    {
+                Monitor.Enter(this);
+                try
                 {
-                    Init();
-                }
-
-                ITextEditorEvents_SinkHelper EventSinkHelper = new ITextEditorEvents_SinkHelper();
-
-				int cookie = 0;
-				m_ConnectionPoint.Advise(EventSinkHelper, out cookie);
-
-				EventSinkHelper.m_dwCookie = cookie;
-				EventSinkHelper.m_OnMouseButtonUpDelegate = handler;
-				m_aEventSinkHelpers.Add(EventSinkHelper);
-			}
-			finally
-            {
-                Monitor.Exit(this);
-            }
-        }
-
-        /// <summary>
-        /// Same removal rules as for mouse button down: first match only, unadvise by cookie, and
-        /// release the connection point when the last sink goes.
-        /// </summary>
-        public void remove_OnMouseButtonUp(ITextEditorEvents_OnMouseButtonUpEventHandler handler)
-        {
-            Monitor.Enter(this);
-            try
-            {
-                if (m_aEventSinkHelpers != null)
-                {
-                    int Count = m_aEventSinkHelpers.Count;
-                    for(int i=0; i< Count; i++)
+                    if (m_ConnectionPoint == null)
                     {
-						ITextEditorEvents_SinkHelper EventSinkHelper = (ITextEditorEvents_SinkHelper)m_aEventSinkHelpers[i];
-                        if (EventSinkHelper.m_OnMouseButtonUpDelegate != null && EventSinkHelper.m_OnMouseButtonUpDelegate.Equals(handler))
-						{
-							m_aEventSinkHelpers.RemoveAt(i);
-							m_ConnectionPoint.Unadvise(EventSinkHelper.m_dwCookie);
+                        Init();
+                    }
 
-							if (Count == 1)
-							{
-								Marshal.ReleaseComObject(m_ConnectionPoint);
-								m_ConnectionPoint = null;
-								m_aEventSinkHelpers = null;
-							}
-							break;
+                    ITextEditorEvents_SinkHelper EventSinkHelper = new ITextEditorEvents_SinkHelper();
 
-						}
-					}
-				}
-			}
-			finally
-            {
-                Monitor.Exit(this);
-			}
+    				int cookie = 0;
+    				m_ConnectionPoint.Advise(EventSinkHelper, out cookie);
+
+    				EventSinkHelper.m_dwCookie = cookie;
+    				EventSinkHelper.m_OnMouseButtonUpDelegate = value;
+    				m_aEventSinkHelpers.Add(EventSinkHelper);
+    			}
+    			finally
+                {
+                    Monitor.Exit(this);
+                }
+		    }
+
+		    /// <summary>
+		    /// Same removal rules as for mouse button down: first match only, unadvise by cookie, and
+		    /// release the connection point when the last sink goes.
+		    /// </summary>
+		    remove
+		    {
+                Monitor.Enter(this);
+                try
+                {
+                    if (m_aEventSinkHelpers != null)
+                    {
+                        int Count = m_aEventSinkHelpers.Count;
+                        for(int i=0; i< Count; i++)
+                        {
+    						ITextEditorEvents_SinkHelper EventSinkHelper = (ITextEditorEvents_SinkHelper)m_aEventSinkHelpers[i];
+                            if (EventSinkHelper.m_OnMouseButtonUpDelegate != null && EventSinkHelper.m_OnMouseButtonUpDelegate.Equals(value))
+    						{
+    							m_aEventSinkHelpers.RemoveAt(i);
+    							m_ConnectionPoint.Unadvise(EventSinkHelper.m_dwCookie);
+
+    							if (Count == 1)
+    							{
+    								Marshal.ReleaseComObject(m_ConnectionPoint);
+    								m_ConnectionPoint = null;
+    								m_aEventSinkHelpers = null;
+    							}
+    							break;
+
+    						}
+    					}
+    				}
+    			}
+    			finally
+                {
+                    Monitor.Exit(this);
+    			}
+		    }
 		}
 		/// <summary>
 		/// One sink and one cookie for each double-click handler.
 		/// </summary>
-		public void add_OnMouseDoubleClick(ITextEditorEvents_OnMouseDoubleClickEventHandler handler)
-        {
-            Monitor.Enter(this);
-            try
-            {
-                if (m_ConnectionPoint == null)
+		public event ITextEditorEvents_OnMouseDoubleClickEventHandler OnMouseDoubleClick
+		{
+		    add
+		    {
+                Monitor.Enter(this);
+                try
                 {
-                    Init();
-                }
-
-                ITextEditorEvents_SinkHelper EventSinkHelper = new ITextEditorEvents_SinkHelper();
-
-				int cookie = 0;
-				m_ConnectionPoint.Advise(EventSinkHelper, out cookie);
-
-				EventSinkHelper.m_dwCookie = cookie;
-				EventSinkHelper.m_OnMouseDoubleClickDelegate = handler;
-				m_aEventSinkHelpers.Add(EventSinkHelper);
-			}
-			finally
-            {
-                Monitor.Exit(this);
-            }
-        }
-
-        public void remove_OnMouseDoubleClick(ITextEditorEvents_OnMouseDoubleClickEventHandler handler)
-        {
-            Monitor.Enter(this);
-            try
-            {
-                if (m_aEventSinkHelpers != null)
-                {
-                    int Count = m_aEventSinkHelpers.Count;
-                    for(int i=0; i< Count; i++)
+                    if (m_ConnectionPoint == null)
                     {
-						ITextEditorEvents_SinkHelper EventSinkHelper = (ITextEditorEvents_SinkHelper)m_aEventSinkHelpers[i];
-                        if (EventSinkHelper.m_OnMouseDoubleClickDelegate != null && EventSinkHelper.m_OnMouseDoubleClickDelegate.Equals(handler))
-						{
-							m_aEventSinkHelpers.RemoveAt(i);
-							m_ConnectionPoint.Unadvise(EventSinkHelper.m_dwCookie);
+                        Init();
+                    }
 
-							if (Count == 1)
-							{
-								Marshal.ReleaseComObject(m_ConnectionPoint);
-								m_ConnectionPoint = null;
-								m_aEventSinkHelpers = null;
-							}
-							break;
+                    ITextEditorEvents_SinkHelper EventSinkHelper = new ITextEditorEvents_SinkHelper();
 
-						}
-					}
-				}
-			}
-			finally
-            {
-                Monitor.Exit(this);
-			}
+    				int cookie = 0;
+    				m_ConnectionPoint.Advise(EventSinkHelper, out cookie);
+
+    				EventSinkHelper.m_dwCookie = cookie;
+    				EventSinkHelper.m_OnMouseDoubleClickDelegate = value;
+    				m_aEventSinkHelpers.Add(EventSinkHelper);
+    			}
+    			finally
+                {
+                    Monitor.Exit(this);
+                }
+		    }
+		    remove
+		    {
+                Monitor.Enter(this);
+                try
+                {
+                    if (m_aEventSinkHelpers != null)
+                    {
+                        int Count = m_aEventSinkHelpers.Count;
+                        for(int i=0; i< Count; i++)
+                        {
+    						ITextEditorEvents_SinkHelper EventSinkHelper = (ITextEditorEvents_SinkHelper)m_aEventSinkHelpers[i];
+                            if (EventSinkHelper.m_OnMouseDoubleClickDelegate != null && EventSinkHelper.m_OnMouseDoubleClickDelegate.Equals(value))
+    						{
+    							m_aEventSinkHelpers.RemoveAt(i);
+    							m_ConnectionPoint.Unadvise(EventSinkHelper.m_dwCookie);
+
+    							if (Count == 1)
+    							{
+    								Marshal.ReleaseComObject(m_ConnectionPoint);
+    								m_ConnectionPoint = null;
+    								m_aEventSinkHelpers = null;
+    							}
+    							break;
+
+    						}
+    					}
+    				}
+    			}
+    			finally
+                {
+                    Monitor.Exit(this);
+    			}
+		    }
 		}
 		/// <summary>
 		/// Mouse move can fire often, and every sink advised on this connection point is called for
 		/// each event, even if it has no delegate for it.
 		/// </summary>
-		public void add_OnMouseMove(ITextEditorEvents_OnMouseMoveEventHandler handler)
-        {
-            Monitor.Enter(this);
-            try
-            {
-                if (m_ConnectionPoint == null)
+		public event ITextEditorEvents_OnMouseMoveEventHandler OnMouseMove
+		{
+		    add
+		    {
+                Monitor.Enter(this);
+                try
                 {
-                    Init();
-                }
-
-                ITextEditorEvents_SinkHelper EventSinkHelper = new ITextEditorEvents_SinkHelper();
-
-				int cookie = 0;
-				m_ConnectionPoint.Advise(EventSinkHelper, out cookie);
-
-				EventSinkHelper.m_dwCookie = cookie;
-				EventSinkHelper.m_OnMouseMoveDelegate = handler;
-				m_aEventSinkHelpers.Add(EventSinkHelper);
-			}
-			finally
-            {
-                Monitor.Exit(this);
-            }
-        }
-
-        public void remove_OnMouseMove(ITextEditorEvents_OnMouseMoveEventHandler handler)
-        {
-            Monitor.Enter(this);
-            try
-            {
-                if (m_aEventSinkHelpers != null)
-                {
-                    int Count = m_aEventSinkHelpers.Count;
-                    for(int i=0; i< Count; i++)
+                    if (m_ConnectionPoint == null)
                     {
-						ITextEditorEvents_SinkHelper EventSinkHelper = (ITextEditorEvents_SinkHelper)m_aEventSinkHelpers[i];
-                        if (EventSinkHelper.m_OnMouseMoveDelegate != null && EventSinkHelper.m_OnMouseMoveDelegate.Equals(handler))
-						{
-							m_aEventSinkHelpers.RemoveAt(i);
-							m_ConnectionPoint.Unadvise(EventSinkHelper.m_dwCookie);
+                        Init();
+                    }
 
-							if (Count == 1)
-							{
-								Marshal.ReleaseComObject(m_ConnectionPoint);
-								m_ConnectionPoint = null;
-								m_aEventSinkHelpers = null;
-							}
-							break;
+                    ITextEditorEvents_SinkHelper EventSinkHelper = new ITextEditorEvents_SinkHelper();
 
-						}
-					}
-				}
-			}
-			finally
-            {
-                Monitor.Exit(this);
-			}
+    				int cookie = 0;
+    				m_ConnectionPoint.Advise(EventSinkHelper, out cookie);
+
+    				EventSinkHelper.m_dwCookie = cookie;
+    				EventSinkHelper.m_OnMouseMoveDelegate = value;
+    				m_aEventSinkHelpers.Add(EventSinkHelper);
+    			}
+    			finally
+                {
+                    Monitor.Exit(this);
+                }
+		    }
+		    remove
+		    {
+                Monitor.Enter(this);
+                try
+                {
+                    if (m_aEventSinkHelpers != null)
+                    {
+                        int Count = m_aEventSinkHelpers.Count;
+                        for(int i=0; i< Count; i++)
+                        {
+    						ITextEditorEvents_SinkHelper EventSinkHelper = (ITextEditorEvents_SinkHelper)m_aEventSinkHelpers[i];
+                            if (EventSinkHelper.m_OnMouseMoveDelegate != null && EventSinkHelper.m_OnMouseMoveDelegate.Equals(value))
+    						{
+    							m_aEventSinkHelpers.RemoveAt(i);
+    							m_ConnectionPoint.Unadvise(EventSinkHelper.m_dwCookie);
+
+    							if (Count == 1)
+    							{
+    								Marshal.ReleaseComObject(m_ConnectionPoint);
+    								m_ConnectionPoint = null;
+    								m_aEventSinkHelpers = null;
+    							}
+    							break;
+
+    						}
+    					}
+    				}
+    			}
+    			finally
+                {
+                    Monitor.Exit(this);
+    			}
+		    }
 		}
 		/// <summary>
 		/// One sink and one cookie for each wheel handler.
 		/// </summary>
-		public void add_OnMouseWheel(ITextEditorEvents_OnMouseWheelEventHandler handler)
-        {
-            Monitor.Enter(this);
-            try
-            {
-                if (m_ConnectionPoint == null)
+		public event ITextEditorEvents_OnMouseWheelEventHandler OnMouseWheel
+		{
+		    add
+		    {
+                Monitor.Enter(this);
+                try
                 {
-                    Init();
-                }
-
-                ITextEditorEvents_SinkHelper EventSinkHelper = new ITextEditorEvents_SinkHelper();
-
-				int cookie = 0;
-				m_ConnectionPoint.Advise(EventSinkHelper, out cookie);
-
-				EventSinkHelper.m_dwCookie = cookie;
-				EventSinkHelper.m_OnMouseWheelDelegate = handler;
-				m_aEventSinkHelpers.Add(EventSinkHelper);
-			}
-			finally
-            {
-                Monitor.Exit(this);
-            }
-        }
-
-        public void remove_OnMouseWheel(ITextEditorEvents_OnMouseWheelEventHandler handler)
-        {
-            Monitor.Enter(this);
-            try
-            {
-                if (m_aEventSinkHelpers != null)
-                {
-                    int Count = m_aEventSinkHelpers.Count;
-                    for(int i=0; i< Count; i++)
+                    if (m_ConnectionPoint == null)
                     {
-						ITextEditorEvents_SinkHelper EventSinkHelper = (ITextEditorEvents_SinkHelper)m_aEventSinkHelpers[i];
-                        if (EventSinkHelper.m_OnMouseWheelDelegate != null && EventSinkHelper.m_OnMouseWheelDelegate.Equals(handler))
-						{
-							m_aEventSinkHelpers.RemoveAt(i);
-							m_ConnectionPoint.Unadvise(EventSinkHelper.m_dwCookie);
+                        Init();
+                    }
 
-							if (Count == 1)
-							{
-								Marshal.ReleaseComObject(m_ConnectionPoint);
-								m_ConnectionPoint = null;
-								m_aEventSinkHelpers = null;
-							}
-							break;
+                    ITextEditorEvents_SinkHelper EventSinkHelper = new ITextEditorEvents_SinkHelper();
 
-						}
-					}
-				}
-			}
-			finally
-            {
-                Monitor.Exit(this);
-			}
+    				int cookie = 0;
+    				m_ConnectionPoint.Advise(EventSinkHelper, out cookie);
+
+    				EventSinkHelper.m_dwCookie = cookie;
+    				EventSinkHelper.m_OnMouseWheelDelegate = value;
+    				m_aEventSinkHelpers.Add(EventSinkHelper);
+    			}
+    			finally
+                {
+                    Monitor.Exit(this);
+                }
+		    }
+		    remove
+		    {
+                Monitor.Enter(this);
+                try
+                {
+                    if (m_aEventSinkHelpers != null)
+                    {
+                        int Count = m_aEventSinkHelpers.Count;
+                        for(int i=0; i< Count; i++)
+                        {
+    						ITextEditorEvents_SinkHelper EventSinkHelper = (ITextEditorEvents_SinkHelper)m_aEventSinkHelpers[i];
+                            if (EventSinkHelper.m_OnMouseWheelDelegate != null && EventSinkHelper.m_OnMouseWheelDelegate.Equals(value))
+    						{
+    							m_aEventSinkHelpers.RemoveAt(i);
+    							m_ConnectionPoint.Unadvise(EventSinkHelper.m_dwCookie);
+
+    							if (Count == 1)
+    							{
+    								Marshal.ReleaseComObject(m_ConnectionPoint);
+    								m_ConnectionPoint = null;
+    								m_aEventSinkHelpers = null;
+    							}
+    							break;
+
+    						}
+    					}
+    				}
+    			}
+    			finally
+                {
+                    Monitor.Exit(this);
+    			}
+		    }
 		}
 		/// <summary>
 		/// One sink and one cookie for each key-down handler.
 		/// </summary>
-		public void add_OnKeyDown(ITextEditorEvents_OnKeyDownEventHandler handler)
-        {
-            Monitor.Enter(this);
-            try
-            {
-                if (m_ConnectionPoint == null)
+		public event ITextEditorEvents_OnKeyDownEventHandler OnKeyDown
+		{
+		    add
+		    {
+                Monitor.Enter(this);
+                try
                 {
-                    Init();
-                }
-
-                ITextEditorEvents_SinkHelper EventSinkHelper = new ITextEditorEvents_SinkHelper();
-
-				int cookie = 0;
-				m_ConnectionPoint.Advise(EventSinkHelper, out cookie);
-
-				EventSinkHelper.m_dwCookie = cookie;
-				EventSinkHelper.m_OnKeyDownDelegate = handler;
-				m_aEventSinkHelpers.Add(EventSinkHelper);
-			}
-			finally
-            {
-                Monitor.Exit(this);
-            }
-        }
-
-        public void remove_OnKeyDown(ITextEditorEvents_OnKeyDownEventHandler handler)
-        {
-            Monitor.Enter(this);
-            try
-            {
-                if (m_aEventSinkHelpers != null)
-                {
-                    int Count = m_aEventSinkHelpers.Count;
-                    for(int i=0; i< Count; i++)
+                    if (m_ConnectionPoint == null)
                     {
-						ITextEditorEvents_SinkHelper EventSinkHelper = (ITextEditorEvents_SinkHelper)m_aEventSinkHelpers[i];
-                        if (EventSinkHelper.m_OnKeyDownDelegate != null && EventSinkHelper.m_OnKeyDownDelegate.Equals(handler))
-						{
-							m_aEventSinkHelpers.RemoveAt(i);
-							m_ConnectionPoint.Unadvise(EventSinkHelper.m_dwCookie);
+                        Init();
+                    }
 
-							if (Count == 1)
-							{
-								Marshal.ReleaseComObject(m_ConnectionPoint);
-								m_ConnectionPoint = null;
-								m_aEventSinkHelpers = null;
-							}
-							break;
+                    ITextEditorEvents_SinkHelper EventSinkHelper = new ITextEditorEvents_SinkHelper();
 
-						}
-					}
-				}
-			}
-			finally
-            {
-                Monitor.Exit(this);
-			}
+    				int cookie = 0;
+    				m_ConnectionPoint.Advise(EventSinkHelper, out cookie);
+
+    				EventSinkHelper.m_dwCookie = cookie;
+    				EventSinkHelper.m_OnKeyDownDelegate = value;
+    				m_aEventSinkHelpers.Add(EventSinkHelper);
+    			}
+    			finally
+                {
+                    Monitor.Exit(this);
+                }
+		    }
+		    remove
+		    {
+                Monitor.Enter(this);
+                try
+                {
+                    if (m_aEventSinkHelpers != null)
+                    {
+                        int Count = m_aEventSinkHelpers.Count;
+                        for(int i=0; i< Count; i++)
+                        {
+    						ITextEditorEvents_SinkHelper EventSinkHelper = (ITextEditorEvents_SinkHelper)m_aEventSinkHelpers[i];
+                            if (EventSinkHelper.m_OnKeyDownDelegate != null && EventSinkHelper.m_OnKeyDownDelegate.Equals(value))
+    						{
+    							m_aEventSinkHelpers.RemoveAt(i);
+    							m_ConnectionPoint.Unadvise(EventSinkHelper.m_dwCookie);
+
+    							if (Count == 1)
+    							{
+    								Marshal.ReleaseComObject(m_ConnectionPoint);
+    								m_ConnectionPoint = null;
+    								m_aEventSinkHelpers = null;
+    							}
+    							break;
+
+    						}
+    					}
+    				}
+    			}
+    			finally
+                {
+                    Monitor.Exit(this);
+    			}
+		    }
 		}
 		/// <summary>
 		/// One sink and one cookie for each key-up handler.
 		/// </summary>
-		public void add_OnKeyUp(ITextEditorEvents_OnKeyUpEventHandler handler)
-        {
-            Monitor.Enter(this);
-            try
-            {
-                if (m_ConnectionPoint == null)
+		public event ITextEditorEvents_OnKeyUpEventHandler OnKeyUp
+		{
+		    add
+		    {
+                Monitor.Enter(this);
+                try
                 {
-                    Init();
-                }
-
-                ITextEditorEvents_SinkHelper EventSinkHelper = new ITextEditorEvents_SinkHelper();
-
-				int cookie = 0;
-				m_ConnectionPoint.Advise(EventSinkHelper, out cookie);
-
-				EventSinkHelper.m_dwCookie = cookie;
-				EventSinkHelper.m_OnKeyUpDelegate = handler;
-				m_aEventSinkHelpers.Add(EventSinkHelper);
-			}
-			finally
-            {
-                Monitor.Exit(this);
-            }
-        }
-
-        public void remove_OnKeyUp(ITextEditorEvents_OnKeyUpEventHandler handler)
-        {
-            Monitor.Enter(this);
-            try
-            {
-                if (m_aEventSinkHelpers != null)
-                {
-                    int Count = m_aEventSinkHelpers.Count;
-                    for(int i=0; i< Count; i++)
+                    if (m_ConnectionPoint == null)
                     {
-						ITextEditorEvents_SinkHelper EventSinkHelper = (ITextEditorEvents_SinkHelper)m_aEventSinkHelpers[i];
-                        if (EventSinkHelper.m_OnKeyUpDelegate != null && EventSinkHelper.m_OnKeyUpDelegate.Equals(handler))
-						{
-							m_aEventSinkHelpers.RemoveAt(i);
-							m_ConnectionPoint.Unadvise(EventSinkHelper.m_dwCookie);
+                        Init();
+                    }
 
-							if (Count == 1)
-							{
-								Marshal.ReleaseComObject(m_ConnectionPoint);
-								m_ConnectionPoint = null;
-								m_aEventSinkHelpers = null;
-							}
-							break;
+                    ITextEditorEvents_SinkHelper EventSinkHelper = new ITextEditorEvents_SinkHelper();
 
-						}
-					}
-				}
-			}
-			finally
-            {
-                Monitor.Exit(this);
-			}
+    				int cookie = 0;
+    				m_ConnectionPoint.Advise(EventSinkHelper, out cookie);
+
+    				EventSinkHelper.m_dwCookie = cookie;
+    				EventSinkHelper.m_OnKeyUpDelegate = value;
+    				m_aEventSinkHelpers.Add(EventSinkHelper);
+    			}
+    			finally
+                {
+                    Monitor.Exit(this);
+                }
+		    }
+		    remove
+		    {
+                Monitor.Enter(this);
+                try
+                {
+                    if (m_aEventSinkHelpers != null)
+                    {
+                        int Count = m_aEventSinkHelpers.Count;
+                        for(int i=0; i< Count; i++)
+                        {
+    						ITextEditorEvents_SinkHelper EventSinkHelper = (ITextEditorEvents_SinkHelper)m_aEventSinkHelpers[i];
+                            if (EventSinkHelper.m_OnKeyUpDelegate != null && EventSinkHelper.m_OnKeyUpDelegate.Equals(value))
+    						{
+    							m_aEventSinkHelpers.RemoveAt(i);
+    							m_ConnectionPoint.Unadvise(EventSinkHelper.m_dwCookie);
+
+    							if (Count == 1)
+    							{
+    								Marshal.ReleaseComObject(m_ConnectionPoint);
+    								m_ConnectionPoint = null;
+    								m_aEventSinkHelpers = null;
+    							}
+    							break;
+
+    						}
+    					}
+    				}
+    			}
+    			finally
+                {
+                    Monitor.Exit(this);
+    			}
+		    }
 		}
 		/// <summary>
 		/// One sink and one cookie for each character handler.
 		/// </summary>
-		public void add_OnChar(ITextEditorEvents_OnCharEventHandler handler)
-        {
-            Monitor.Enter(this);
-            try
-            {
-                if (m_ConnectionPoint == null)
+		public event ITextEditorEvents_OnCharEventHandler OnChar
+		{
+		    add
+		    {
+                Monitor.Enter(this);
+                try
                 {
-                    Init();
-                }
-
-                ITextEditorEvents_SinkHelper EventSinkHelper = new ITextEditorEvents_SinkHelper();
-
-				int cookie = 0;
-				m_ConnectionPoint.Advise(EventSinkHelper, out cookie);
-
-				EventSinkHelper.m_dwCookie = cookie;
-				EventSinkHelper.m_OnCharDelegate = handler;
-				m_aEventSinkHelpers.Add(EventSinkHelper);
-			}
-			finally
-            {
-                Monitor.Exit(this);
-            }
-        }
-
-        public void remove_OnChar(ITextEditorEvents_OnCharEventHandler handler)
-        {
-            Monitor.Enter(this);
-            try
-            {
-                if (m_aEventSinkHelpers != null)
-                {
-                    int Count = m_aEventSinkHelpers.Count;
-                    for(int i=0; i< Count; i++)
+                    if (m_ConnectionPoint == null)
                     {
-						ITextEditorEvents_SinkHelper EventSinkHelper = (ITextEditorEvents_SinkHelper)m_aEventSinkHelpers[i];
-                        if (EventSinkHelper.m_OnCharDelegate != null && EventSinkHelper.m_OnCharDelegate.Equals(handler))
-						{
-							m_aEventSinkHelpers.RemoveAt(i);
-							m_ConnectionPoint.Unadvise(EventSinkHelper.m_dwCookie);
+                        Init();
+                    }
 
-							if (Count == 1)
-							{
-								Marshal.ReleaseComObject(m_ConnectionPoint);
-								m_ConnectionPoint = null;
-								m_aEventSinkHelpers = null;
-							}
-							break;
+                    ITextEditorEvents_SinkHelper EventSinkHelper = new ITextEditorEvents_SinkHelper();
 
-						}
-					}
-				}
-			}
-			finally
-            {
-                Monitor.Exit(this);
-			}
+    				int cookie = 0;
+    				m_ConnectionPoint.Advise(EventSinkHelper, out cookie);
+
+    				EventSinkHelper.m_dwCookie = cookie;
+    				EventSinkHelper.m_OnCharDelegate = value;
+    				m_aEventSinkHelpers.Add(EventSinkHelper);
+    			}
+    			finally
+                {
+                    Monitor.Exit(this);
+                }
+		    }
+		    remove
+		    {
+                Monitor.Enter(this);
+                try
+                {
+                    if (m_aEventSinkHelpers != null)
+                    {
+                        int Count = m_aEventSinkHelpers.Count;
+                        for(int i=0; i< Count; i++)
+                        {
+    						ITextEditorEvents_SinkHelper EventSinkHelper = (ITextEditorEvents_SinkHelper)m_aEventSinkHelpers[i];
+                            if (EventSinkHelper.m_OnCharDelegate != null && EventSinkHelper.m_OnCharDelegate.Equals(value))
+    						{
+    							m_aEventSinkHelpers.RemoveAt(i);
+    							m_ConnectionPoint.Unadvise(EventSinkHelper.m_dwCookie);
+
+    							if (Count == 1)
+    							{
+    								Marshal.ReleaseComObject(m_ConnectionPoint);
+    								m_ConnectionPoint = null;
+    								m_aEventSinkHelpers = null;
+    							}
+    							break;
+
+    						}
+    					}
+    				}
+    			}
+    			finally
+                {
+                    Monitor.Exit(this);
+    			}
+		    }
 		}
 		/// <summary>
 		/// One sink and one cookie for each scroll handler.
 		/// </summary>
-		public void add_OnScroll(ITextEditorEvents_OnScrollEventHandler handler)
-        {
-            Monitor.Enter(this);
-            try
-            {
-                if (m_ConnectionPoint == null)
+		public event ITextEditorEvents_OnScrollEventHandler OnScroll
+		{
+		    add
+		    {
+                Monitor.Enter(this);
+                try
                 {
-                    Init();
-                }
-
-                ITextEditorEvents_SinkHelper EventSinkHelper = new ITextEditorEvents_SinkHelper();
-
-				int cookie = 0;
-				m_ConnectionPoint.Advise(EventSinkHelper, out cookie);
-
-				EventSinkHelper.m_dwCookie = cookie;
-				EventSinkHelper.m_OnScrollDelegate = handler;
-				m_aEventSinkHelpers.Add(EventSinkHelper);
-			}
-			finally
-            {
-                Monitor.Exit(this);
-            }
-        }
-
-        public void remove_OnScroll(ITextEditorEvents_OnScrollEventHandler handler)
-        {
-            Monitor.Enter(this);
-            try
-            {
-                if (m_aEventSinkHelpers != null)
-                {
-                    int Count = m_aEventSinkHelpers.Count;
-                    for(int i=0; i< Count; i++)
+                    if (m_ConnectionPoint == null)
                     {
-						ITextEditorEvents_SinkHelper EventSinkHelper = (ITextEditorEvents_SinkHelper)m_aEventSinkHelpers[i];
-                        if (EventSinkHelper.m_OnScrollDelegate != null && EventSinkHelper.m_OnScrollDelegate.Equals(handler))
-						{
-							m_aEventSinkHelpers.RemoveAt(i);
-							m_ConnectionPoint.Unadvise(EventSinkHelper.m_dwCookie);
+                        Init();
+                    }
 
-							if (Count == 1)
-							{
-								Marshal.ReleaseComObject(m_ConnectionPoint);
-								m_ConnectionPoint = null;
-								m_aEventSinkHelpers = null;
-							}
-							break;
+                    ITextEditorEvents_SinkHelper EventSinkHelper = new ITextEditorEvents_SinkHelper();
 
-						}
-					}
-				}
-			}
-			finally
-            {
-                Monitor.Exit(this);
-			}
+    				int cookie = 0;
+    				m_ConnectionPoint.Advise(EventSinkHelper, out cookie);
+
+    				EventSinkHelper.m_dwCookie = cookie;
+    				EventSinkHelper.m_OnScrollDelegate = value;
+    				m_aEventSinkHelpers.Add(EventSinkHelper);
+    			}
+    			finally
+                {
+                    Monitor.Exit(this);
+                }
+		    }
+		    remove
+		    {
+                Monitor.Enter(this);
+                try
+                {
+                    if (m_aEventSinkHelpers != null)
+                    {
+                        int Count = m_aEventSinkHelpers.Count;
+                        for(int i=0; i< Count; i++)
+                        {
+    						ITextEditorEvents_SinkHelper EventSinkHelper = (ITextEditorEvents_SinkHelper)m_aEventSinkHelpers[i];
+                            if (EventSinkHelper.m_OnScrollDelegate != null && EventSinkHelper.m_OnScrollDelegate.Equals(value))
+    						{
+    							m_aEventSinkHelpers.RemoveAt(i);
+    							m_ConnectionPoint.Unadvise(EventSinkHelper.m_dwCookie);
+
+    							if (Count == 1)
+    							{
+    								Marshal.ReleaseComObject(m_ConnectionPoint);
+    								m_ConnectionPoint = null;
+    								m_aEventSinkHelpers = null;
+    							}
+    							break;
+
+    						}
+    					}
+    				}
+    			}
+    			finally
+                {
+                    Monitor.Exit(this);
+    			}
+		    }
 		}
 		/// <summary>
 		/// One sink and one cookie for each scale handler.
 		/// </summary>
-		public void add_OnScale(ITextEditorEvents_OnScaleEventHandler handler)
-        {
-            Monitor.Enter(this);
-            try
-            {
-                if (m_ConnectionPoint == null)
+		public event ITextEditorEvents_OnScaleEventHandler OnScale
+		{
+		    add
+		    {
+                Monitor.Enter(this);
+                try
                 {
-                    Init();
-                }
-
-                ITextEditorEvents_SinkHelper EventSinkHelper = new ITextEditorEvents_SinkHelper();
-
-				int cookie = 0;
-				m_ConnectionPoint.Advise(EventSinkHelper, out cookie);
-
-				EventSinkHelper.m_dwCookie = cookie;
-				EventSinkHelper.m_OnScaleDelegate = handler;
-				m_aEventSinkHelpers.Add(EventSinkHelper);
-			}
-			finally
-            {
-                Monitor.Exit(this);
-            }
-        }
-
-        public void remove_OnScale(ITextEditorEvents_OnScaleEventHandler handler)
-        {
-            Monitor.Enter(this);
-            try
-            {
-                if (m_aEventSinkHelpers != null)
-                {
-                    int Count = m_aEventSinkHelpers.Count;
-                    for(int i=0; i< Count; i++)
+                    if (m_ConnectionPoint == null)
                     {
-						ITextEditorEvents_SinkHelper EventSinkHelper = (ITextEditorEvents_SinkHelper)m_aEventSinkHelpers[i];
-                        if (EventSinkHelper.m_OnScaleDelegate != null && EventSinkHelper.m_OnScaleDelegate.Equals(handler))
-						{
-							m_aEventSinkHelpers.RemoveAt(i);
-							m_ConnectionPoint.Unadvise(EventSinkHelper.m_dwCookie);
+                        Init();
+                    }
 
-							if (Count == 1)
-							{
-								Marshal.ReleaseComObject(m_ConnectionPoint);
-								m_ConnectionPoint = null;
-								m_aEventSinkHelpers = null;
-							}
-							break;
+                    ITextEditorEvents_SinkHelper EventSinkHelper = new ITextEditorEvents_SinkHelper();
 
-						}
-					}
-				}
-			}
-			finally
-            {
-                Monitor.Exit(this);
-			}
+    				int cookie = 0;
+    				m_ConnectionPoint.Advise(EventSinkHelper, out cookie);
+
+    				EventSinkHelper.m_dwCookie = cookie;
+    				EventSinkHelper.m_OnScaleDelegate = value;
+    				m_aEventSinkHelpers.Add(EventSinkHelper);
+    			}
+    			finally
+                {
+                    Monitor.Exit(this);
+                }
+		    }
+		    remove
+		    {
+                Monitor.Enter(this);
+                try
+                {
+                    if (m_aEventSinkHelpers != null)
+                    {
+                        int Count = m_aEventSinkHelpers.Count;
+                        for(int i=0; i< Count; i++)
+                        {
+    						ITextEditorEvents_SinkHelper EventSinkHelper = (ITextEditorEvents_SinkHelper)m_aEventSinkHelpers[i];
+                            if (EventSinkHelper.m_OnScaleDelegate != null && EventSinkHelper.m_OnScaleDelegate.Equals(value))
+    						{
+    							m_aEventSinkHelpers.RemoveAt(i);
+    							m_ConnectionPoint.Unadvise(EventSinkHelper.m_dwCookie);
+
+    							if (Count == 1)
+    							{
+    								Marshal.ReleaseComObject(m_ConnectionPoint);
+    								m_ConnectionPoint = null;
+    								m_aEventSinkHelpers = null;
+    							}
+    							break;
+
+    						}
+    					}
+    				}
+    			}
+    			finally
+                {
+                    Monitor.Exit(this);
+    			}
+		    }
 		}
 		/// <summary>
 		/// One sink and one cookie for each command handler.
 		/// </summary>
-		public void add_OnCommand(ITextEditorEvents_OnCommandEventHandler handler)
-        {
-            Monitor.Enter(this);
-            try
-            {
-                if (m_ConnectionPoint == null)
+		public event ITextEditorEvents_OnCommandEventHandler OnCommand
+		{
+		    add
+		    {
+                Monitor.Enter(this);
+                try
                 {
-                    Init();
-                }
-
-                ITextEditorEvents_SinkHelper EventSinkHelper = new ITextEditorEvents_SinkHelper();
-
-				int cookie = 0;
-				m_ConnectionPoint.Advise(EventSinkHelper, out cookie);
-
-				EventSinkHelper.m_dwCookie = cookie;
-				EventSinkHelper.m_OnCommandDelegate = handler;
-				m_aEventSinkHelpers.Add(EventSinkHelper);
-			}
-			finally
-            {
-                Monitor.Exit(this);
-            }
-        }
-
-        public void remove_OnCommand(ITextEditorEvents_OnCommandEventHandler handler)
-        {
-            Monitor.Enter(this);
-            try
-            {
-                if (m_aEventSinkHelpers != null)
-                {
-                    int Count = m_aEventSinkHelpers.Count;
-                    for(int i=0; i< Count; i++)
+                    if (m_ConnectionPoint == null)
                     {
-						ITextEditorEvents_SinkHelper EventSinkHelper = (ITextEditorEvents_SinkHelper)m_aEventSinkHelpers[i];
-                        if (EventSinkHelper.m_OnCommandDelegate != null && EventSinkHelper.m_OnCommandDelegate.Equals(handler))
-						{
-							m_aEventSinkHelpers.RemoveAt(i);
-							m_ConnectionPoint.Unadvise(EventSinkHelper.m_dwCookie);
+                        Init();
+                    }
 
-							if (Count == 1)
-							{
-								Marshal.ReleaseComObject(m_ConnectionPoint);
-								m_ConnectionPoint = null;
-								m_aEventSinkHelpers = null;
-							}
-							break;
+                    ITextEditorEvents_SinkHelper EventSinkHelper = new ITextEditorEvents_SinkHelper();
 
-						}
-					}
-				}
-			}
-			finally
-            {
-                Monitor.Exit(this);
-			}
+    				int cookie = 0;
+    				m_ConnectionPoint.Advise(EventSinkHelper, out cookie);
+
+    				EventSinkHelper.m_dwCookie = cookie;
+    				EventSinkHelper.m_OnCommandDelegate = value;
+    				m_aEventSinkHelpers.Add(EventSinkHelper);
+    			}
+    			finally
+                {
+                    Monitor.Exit(this);
+                }
+		    }
+		    remove
+		    {
+                Monitor.Enter(this);
+                try
+                {
+                    if (m_aEventSinkHelpers != null)
+                    {
+                        int Count = m_aEventSinkHelpers.Count;
+                        for(int i=0; i< Count; i++)
+                        {
+    						ITextEditorEvents_SinkHelper EventSinkHelper = (ITextEditorEvents_SinkHelper)m_aEventSinkHelpers[i];
+                            if (EventSinkHelper.m_OnCommandDelegate != null && EventSinkHelper.m_OnCommandDelegate.Equals(value))
+    						{
+    							m_aEventSinkHelpers.RemoveAt(i);
+    							m_ConnectionPoint.Unadvise(EventSinkHelper.m_dwCookie);
+
+    							if (Count == 1)
+    							{
+    								Marshal.ReleaseComObject(m_ConnectionPoint);
+    								m_ConnectionPoint = null;
+    								m_aEventSinkHelpers = null;
+    							}
+    							break;
+
+    						}
+    					}
+    				}
+    			}
+    			finally
+                {
+                    Monitor.Exit(this);
+    			}
+		    }
 		}
 		/// <summary>
 		/// One sink and one cookie for each draw handler.
 		/// </summary>
-		public void add_OnDraw(ITextEditorEvents_OnDrawEventHandler handler)
-        {
-            Monitor.Enter(this);
-            try
-            {
-                if (m_ConnectionPoint == null)
+		public event ITextEditorEvents_OnDrawEventHandler OnDraw
+		{
+		    add
+		    {
+                Monitor.Enter(this);
+                try
                 {
-                    Init();
-                }
-
-                ITextEditorEvents_SinkHelper EventSinkHelper = new ITextEditorEvents_SinkHelper();
-
-				int cookie = 0;
-				m_ConnectionPoint.Advise(EventSinkHelper, out cookie);
-
-				EventSinkHelper.m_dwCookie = cookie;
-				EventSinkHelper.m_OnDrawDelegate = handler;
-				m_aEventSinkHelpers.Add(EventSinkHelper);
-			}
-			finally
-            {
-                Monitor.Exit(this);
-            }
-        }
-
-        public void remove_OnDraw(ITextEditorEvents_OnDrawEventHandler handler)
-        {
-            Monitor.Enter(this);
-            try
-            {
-                if (m_aEventSinkHelpers != null)
-                {
-                    int Count = m_aEventSinkHelpers.Count;
-                    for(int i=0; i< Count; i++)
+                    if (m_ConnectionPoint == null)
                     {
-						ITextEditorEvents_SinkHelper EventSinkHelper = (ITextEditorEvents_SinkHelper)m_aEventSinkHelpers[i];
-                        if (EventSinkHelper.m_OnDrawDelegate != null && EventSinkHelper.m_OnDrawDelegate.Equals(handler))
-						{
-							m_aEventSinkHelpers.RemoveAt(i);
-							m_ConnectionPoint.Unadvise(EventSinkHelper.m_dwCookie);
+                        Init();
+                    }
 
-							if (Count == 1)
-							{
-								Marshal.ReleaseComObject(m_ConnectionPoint);
-								m_ConnectionPoint = null;
-								m_aEventSinkHelpers = null;
-							}
-							break;
+                    ITextEditorEvents_SinkHelper EventSinkHelper = new ITextEditorEvents_SinkHelper();
 
-						}
-					}
-				}
-			}
-			finally
-            {
-                Monitor.Exit(this);
-			}
+    				int cookie = 0;
+    				m_ConnectionPoint.Advise(EventSinkHelper, out cookie);
+
+    				EventSinkHelper.m_dwCookie = cookie;
+    				EventSinkHelper.m_OnDrawDelegate = value;
+    				m_aEventSinkHelpers.Add(EventSinkHelper);
+    			}
+    			finally
+                {
+                    Monitor.Exit(this);
+                }
+		    }
+		    remove
+		    {
+                Monitor.Enter(this);
+                try
+                {
+                    if (m_aEventSinkHelpers != null)
+                    {
+                        int Count = m_aEventSinkHelpers.Count;
+                        for(int i=0; i< Count; i++)
+                        {
+    						ITextEditorEvents_SinkHelper EventSinkHelper = (ITextEditorEvents_SinkHelper)m_aEventSinkHelpers[i];
+                            if (EventSinkHelper.m_OnDrawDelegate != null && EventSinkHelper.m_OnDrawDelegate.Equals(value))
+    						{
+    							m_aEventSinkHelpers.RemoveAt(i);
+    							m_ConnectionPoint.Unadvise(EventSinkHelper.m_dwCookie);
+
+    							if (Count == 1)
+    							{
+    								Marshal.ReleaseComObject(m_ConnectionPoint);
+    								m_ConnectionPoint = null;
+    								m_aEventSinkHelpers = null;
+    							}
+    							break;
+
+    						}
+    					}
+    				}
+    			}
+    			finally
+                {
+                    Monitor.Exit(this);
+    			}
+		    }
 		}
 		/// <summary>
 		/// One sink and one cookie for each mode-change handler.
 		/// </summary>
-		public void add_OnTextEditorModeChange(ITextEditorEvents_OnTextEditorModeChangeEventHandler handler)
-        {
-            Monitor.Enter(this);
-            try
-            {
-                if (m_ConnectionPoint == null)
+		public event ITextEditorEvents_OnTextEditorModeChangeEventHandler OnTextEditorModeChange
+		{
+		    add
+		    {
+                Monitor.Enter(this);
+                try
                 {
-                    Init();
-                }
-
-                ITextEditorEvents_SinkHelper EventSinkHelper = new ITextEditorEvents_SinkHelper();
-
-				int cookie = 0;
-				m_ConnectionPoint.Advise(EventSinkHelper, out cookie);
-
-				EventSinkHelper.m_dwCookie = cookie;
-				EventSinkHelper.m_OnTextEditorModeChangeDelegate = handler;
-				m_aEventSinkHelpers.Add(EventSinkHelper);
-			}
-			finally
-            {
-                Monitor.Exit(this);
-            }
-        }
-
-        public void remove_OnTextEditorModeChange(ITextEditorEvents_OnTextEditorModeChangeEventHandler handler)
-        {
-            Monitor.Enter(this);
-            try
-            {
-                if (m_aEventSinkHelpers != null)
-                {
-                    int Count = m_aEventSinkHelpers.Count;
-                    for(int i=0; i< Count; i++)
+                    if (m_ConnectionPoint == null)
                     {
-						ITextEditorEvents_SinkHelper EventSinkHelper = (ITextEditorEvents_SinkHelper)m_aEventSinkHelpers[i];
-                        if (EventSinkHelper.m_OnTextEditorModeChangeDelegate != null && EventSinkHelper.m_OnTextEditorModeChangeDelegate.Equals(handler))
-						{
-							m_aEventSinkHelpers.RemoveAt(i);
-							m_ConnectionPoint.Unadvise(EventSinkHelper.m_dwCookie);
+                        Init();
+                    }
 
-							if (Count == 1)
-							{
-								Marshal.ReleaseComObject(m_ConnectionPoint);
-								m_ConnectionPoint = null;
-								m_aEventSinkHelpers = null;
-							}
-							break;
+                    ITextEditorEvents_SinkHelper EventSinkHelper = new ITextEditorEvents_SinkHelper();
 
-						}
-					}
-				}
-			}
-			finally
-            {
-                Monitor.Exit(this);
-			}
+    				int cookie = 0;
+    				m_ConnectionPoint.Advise(EventSinkHelper, out cookie);
+
+    				EventSinkHelper.m_dwCookie = cookie;
+    				EventSinkHelper.m_OnTextEditorModeChangeDelegate = value;
+    				m_aEventSinkHelpers.Add(EventSinkHelper);
+    			}
+    			finally
+                {
+                    Monitor.Exit(this);
+                }
+		    }
+		    remove
+		    {
+                Monitor.Enter(this);
+                try
+                {
+                    if (m_aEventSinkHelpers != null)
+                    {
+                        int Count = m_aEventSinkHelpers.Count;
+                        for(int i=0; i< Count; i++)
+                        {
+    						ITextEditorEvents_SinkHelper EventSinkHelper = (ITextEditorEvents_SinkHelper)m_aEventSinkHelpers[i];
+                            if (EventSinkHelper.m_OnTextEditorModeChangeDelegate != null && EventSinkHelper.m_OnTextEditorModeChangeDelegate.Equals(value))
+    						{
+    							m_aEventSinkHelpers.RemoveAt(i);
+    							m_ConnectionPoint.Unadvise(EventSinkHelper.m_dwCookie);
+
+    							if (Count == 1)
+    							{
+    								Marshal.ReleaseComObject(m_ConnectionPoint);
+    								m_ConnectionPoint = null;
+    								m_aEventSinkHelpers = null;
+    							}
+    							break;
+
+    						}
+    					}
+    				}
+    			}
+    			finally
+                {
+                    Monitor.Exit(this);
+    			}
+		    }
 		}
 		/// <summary>
 		/// One sink and one cookie for each block-changed handler.
 		/// </summary>
-		public void add_OnEditorBlockChanged(ITextEditorEvents_OnEditorBlockChangedEventHandler handler)
-        {
-            Monitor.Enter(this);
-            try
-            {
-                if (m_ConnectionPoint == null)
+		public event ITextEditorEvents_OnEditorBlockChangedEventHandler OnEditorBlockChanged
+		{
+		    add
+		    {
+                Monitor.Enter(this);
+                try
                 {
-                    Init();
-                }
-
-                ITextEditorEvents_SinkHelper EventSinkHelper = new ITextEditorEvents_SinkHelper();
-
-				int cookie = 0;
-				m_ConnectionPoint.Advise(EventSinkHelper, out cookie);
-
-				EventSinkHelper.m_dwCookie = cookie;
-				EventSinkHelper.m_OnEditorBlockChangedDelegate = handler;
-				m_aEventSinkHelpers.Add(EventSinkHelper);
-			}
-			finally
-            {
-                Monitor.Exit(this);
-            }
-        }
-
-        public void remove_OnEditorBlockChanged(ITextEditorEvents_OnEditorBlockChangedEventHandler handler)
-        {
-            Monitor.Enter(this);
-            try
-            {
-                if (m_aEventSinkHelpers != null)
-                {
-                    int Count = m_aEventSinkHelpers.Count;
-                    for(int i=0; i< Count; i++)
+                    if (m_ConnectionPoint == null)
                     {
-						ITextEditorEvents_SinkHelper EventSinkHelper = (ITextEditorEvents_SinkHelper)m_aEventSinkHelpers[i];
-                        if (EventSinkHelper.m_OnEditorBlockChangedDelegate != null && EventSinkHelper.m_OnEditorBlockChangedDelegate.Equals(handler))
-						{
-							m_aEventSinkHelpers.RemoveAt(i);
-							m_ConnectionPoint.Unadvise(EventSinkHelper.m_dwCookie);
+                        Init();
+                    }
 
-							if (Count == 1)
-							{
-								Marshal.ReleaseComObject(m_ConnectionPoint);
-								m_ConnectionPoint = null;
-								m_aEventSinkHelpers = null;
-							}
-							break;
+                    ITextEditorEvents_SinkHelper EventSinkHelper = new ITextEditorEvents_SinkHelper();
 
-						}
-					}
-				}
-			}
-			finally
-            {
-                Monitor.Exit(this);
-			}
+    				int cookie = 0;
+    				m_ConnectionPoint.Advise(EventSinkHelper, out cookie);
+
+    				EventSinkHelper.m_dwCookie = cookie;
+    				EventSinkHelper.m_OnEditorBlockChangedDelegate = value;
+    				m_aEventSinkHelpers.Add(EventSinkHelper);
+    			}
+    			finally
+                {
+                    Monitor.Exit(this);
+                }
+		    }
+		    remove
+		    {
+                Monitor.Enter(this);
+                try
+                {
+                    if (m_aEventSinkHelpers != null)
+                    {
+                        int Count = m_aEventSinkHelpers.Count;
+                        for(int i=0; i< Count; i++)
+                        {
+    						ITextEditorEvents_SinkHelper EventSinkHelper = (ITextEditorEvents_SinkHelper)m_aEventSinkHelpers[i];
+                            if (EventSinkHelper.m_OnEditorBlockChangedDelegate != null && EventSinkHelper.m_OnEditorBlockChangedDelegate.Equals(value))
+    						{
+    							m_aEventSinkHelpers.RemoveAt(i);
+    							m_ConnectionPoint.Unadvise(EventSinkHelper.m_dwCookie);
+
+    							if (Count == 1)
+    							{
+    								Marshal.ReleaseComObject(m_ConnectionPoint);
+    								m_ConnectionPoint = null;
+    								m_aEventSinkHelpers = null;
+    							}
+    							break;
+
+    						}
+    					}
+    				}
+    			}
+    			finally
+                {
+                    Monitor.Exit(this);
+    			}
+		    }
 		}
 		/// <summary>
 		/// One sink and one cookie for each symbol-selected handler.
 		/// </summary>
-		public void add_OnSymbolSelected(ITextEditorEvents_OnSymbolSelectedEventHandler handler)
-        {
-            Monitor.Enter(this);
-            try
-            {
-                if (m_ConnectionPoint == null)
+		public event ITextEditorEvents_OnSymbolSelectedEventHandler OnSymbolSelected
+		{
+		    add
+		    {
+                Monitor.Enter(this);
+                try
                 {
-                    Init();
-                }
-
-                ITextEditorEvents_SinkHelper EventSinkHelper = new ITextEditorEvents_SinkHelper();
-
-				int cookie = 0;
-				m_ConnectionPoint.Advise(EventSinkHelper, out cookie);
-
-				EventSinkHelper.m_dwCookie = cookie;
-				EventSinkHelper.m_OnSymbolSelectedDelegate = handler;
-				m_aEventSinkHelpers.Add(EventSinkHelper);
-			}
-			finally
-            {
-                Monitor.Exit(this);
-            }
-        }
-
-        public void remove_OnSymbolSelected(ITextEditorEvents_OnSymbolSelectedEventHandler handler)
-        {
-            Monitor.Enter(this);
-            try
-            {
-                if (m_aEventSinkHelpers != null)
-                {
-                    int Count = m_aEventSinkHelpers.Count;
-                    for(int i=0; i< Count; i++)
+                    if (m_ConnectionPoint == null)
                     {
-						ITextEditorEvents_SinkHelper EventSinkHelper = (ITextEditorEvents_SinkHelper)m_aEventSinkHelpers[i];
-                        if (EventSinkHelper.m_OnSymbolSelectedDelegate != null && EventSinkHelper.m_OnSymbolSelectedDelegate.Equals(handler))
-						{
-							m_aEventSinkHelpers.RemoveAt(i);
-							m_ConnectionPoint.Unadvise(EventSinkHelper.m_dwCookie);
+                        Init();
+                    }
 
-							if (Count == 1)
-							{
-								Marshal.ReleaseComObject(m_ConnectionPoint);
-								m_ConnectionPoint = null;
-								m_aEventSinkHelpers = null;
-							}
-							break;
+                    ITextEditorEvents_SinkHelper EventSinkHelper = new ITextEditorEvents_SinkHelper();
 
-						}
-					}
-				}
-			}
-			finally
-            {
-                Monitor.Exit(this);
-			}
+    				int cookie = 0;
+    				m_ConnectionPoint.Advise(EventSinkHelper, out cookie);
+
+    				EventSinkHelper.m_dwCookie = cookie;
+    				EventSinkHelper.m_OnSymbolSelectedDelegate = value;
+    				m_aEventSinkHelpers.Add(EventSinkHelper);
+    			}
+    			finally
+                {
+                    Monitor.Exit(this);
+                }
+		    }
+		    remove
+		    {
+                Monitor.Enter(this);
+                try
+                {
+                    if (m_aEventSinkHelpers != null)
+                    {
+                        int Count = m_aEventSinkHelpers.Count;
+                        for(int i=0; i< Count; i++)
+                        {
+    						ITextEditorEvents_SinkHelper EventSinkHelper = (ITextEditorEvents_SinkHelper)m_aEventSinkHelpers[i];
+                            if (EventSinkHelper.m_OnSymbolSelectedDelegate != null && EventSinkHelper.m_OnSymbolSelectedDelegate.Equals(value))
+    						{
+    							m_aEventSinkHelpers.RemoveAt(i);
+    							m_ConnectionPoint.Unadvise(EventSinkHelper.m_dwCookie);
+
+    							if (Count == 1)
+    							{
+    								Marshal.ReleaseComObject(m_ConnectionPoint);
+    								m_ConnectionPoint = null;
+    								m_aEventSinkHelpers = null;
+    							}
+    							break;
+
+    						}
+    					}
+    				}
+    			}
+    			finally
+                {
+                    Monitor.Exit(this);
+    			}
+		    }
 		}
 
 		#endregion

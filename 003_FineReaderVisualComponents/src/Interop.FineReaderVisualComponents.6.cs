@@ -124,22 +124,22 @@ namespace FineReaderVisualComponents {
         /// </summary>
         [DispId(9)]
         [MethodImpl(MethodImplOptions.InternalCall)]
-        void OnKeyDown([In] int KeyCode, [In] int Count, [In] int Flags, out bool Cancel);
+        void OnKeyDown([In] int KeyCode, [In] int Count, [In] int Flags, ref bool Cancel);
         
         [DispId(10)]
         [MethodImpl(MethodImplOptions.InternalCall)]
-        void OnKeyUp([In] int KeyCode, [In] int Count, [In] int Flags, out bool Cancel);
+        void OnKeyUp([In] int KeyCode, [In] int Count, [In] int Flags, ref bool Cancel);
         
         [DispId(11)]
         [MethodImpl(MethodImplOptions.InternalCall)]
-        void OnChar([In] int Character, [In] int Count, [In] int Flags, out bool Cancel);
+        void OnChar([In] int Character, [In] int Count, [In] int Flags, ref bool Cancel);
         
         /// <summary>
         /// Position and Count go with the scroll bar codes; Cancel works as in OnKeyDown.
         /// </summary>
         [DispId(2)]
         [MethodImpl(MethodImplOptions.InternalCall)]
-        void OnScroll([In] int HorzScrollBarCode, [In] int VertScrollBarCode, [In] int Position, [In] int Count, out bool Cancel);
+        void OnScroll([In] int HorzScrollBarCode, [In] int VertScrollBarCode, [In] int Position, [In] int Count, ref bool Cancel);
         
         /// <summary>
         /// MenuItem identifies the context menu command about to run; Cancel set to true stops that
@@ -147,7 +147,7 @@ namespace FineReaderVisualComponents {
         /// </summary>
         [DispId(1)]
         [MethodImpl(MethodImplOptions.InternalCall)]
-        void OnCommand([In, ComAliasName("FineReaderVisualComponents.MenuItemEnum")] MenuItemEnum MenuItem, out bool Cancel);
+        void OnCommand([In, ComAliasName("FineReaderVisualComponents.MenuItemEnum")] MenuItemEnum MenuItem, ref bool Cancel);
         
         /// <summary>
         /// DCHandle is a device context handle passed as a 32-bit int, so it is only valid while
@@ -174,7 +174,7 @@ namespace FineReaderVisualComponents {
         /// </summary>
         [DispId(14)]
         [MethodImpl(MethodImplOptions.InternalCall)]
-        void OnActivePageChanging([In] int Index, out bool Cancel);
+        void OnActivePageChanging([In] int Index, ref bool Cancel);
     }
 
     /// <summary>
@@ -220,22 +220,22 @@ namespace FineReaderVisualComponents {
         [DispId(6)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         [PreserveSig]
-        void OnKeyDown([In] int KeyCode, [In] int Count, [In] int Flags, out bool Cancel);
+        void OnKeyDown([In] int KeyCode, [In] int Count, [In] int Flags, ref bool Cancel);
 
         [DispId(7)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         [PreserveSig]
-        void OnKeyUp([In] int KeyCode, [In] int Count, [In] int Flags, out bool Cancel);
+        void OnKeyUp([In] int KeyCode, [In] int Count, [In] int Flags, ref bool Cancel);
 
         [DispId(8)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         [PreserveSig]
-        void OnChar([In] int Character, [In] int Count, [In] int Flags, out bool Cancel);
+        void OnChar([In] int Character, [In] int Count, [In] int Flags, ref bool Cancel);
 
         [DispId(9)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         [PreserveSig]
-        void OnScroll([In] int HorzScrollBarCode, [In] int VertScrollBarCode, [In] int Position, [In] int Count, out bool Cancel);
+        void OnScroll([In] int HorzScrollBarCode, [In] int VertScrollBarCode, [In] int Position, [In] int Count, ref bool Cancel);
 
         /// <summary>
         /// ScaleValue is the zoom the viewer is about to apply; Cancel set to true keeps the
@@ -244,12 +244,12 @@ namespace FineReaderVisualComponents {
         [DispId(10)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         [PreserveSig]
-        void OnScale([In] int ScaleValue, out bool Cancel);
+        void OnScale([In] int ScaleValue, ref bool Cancel);
 
         [DispId(11)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         [PreserveSig]
-        void OnCommand([In, ComAliasName("FineReaderVisualComponents.MenuItemEnum")] MenuItemEnum MenuItem, out bool Cancel);
+        void OnCommand([In, ComAliasName("FineReaderVisualComponents.MenuItemEnum")] MenuItemEnum MenuItem, ref bool Cancel);
 
         [DispId(12)]
         [MethodImpl(MethodImplOptions.InternalCall)]

@@ -42,27 +42,27 @@ namespace FineReaderVisualComponents
 
 		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
 		[DispId(6)]
-		void OnKeyDown([In] int KeyCode, [In] int Count, [In] int Flags, out bool Cancel);
+		void OnKeyDown([In] int KeyCode, [In] int Count, [In] int Flags, ref bool Cancel);
 
 		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
 		[DispId(7)]
-		void OnKeyUp([In] int KeyCode, [In] int Count, [In] int Flags, out bool Cancel);
+		void OnKeyUp([In] int KeyCode, [In] int Count, [In] int Flags, ref bool Cancel);
 
 		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
 		[DispId(8)]
-		void OnChar([In] int Character, [In] int Count, [In] int Flags, out bool Cancel);
+		void OnChar([In] int Character, [In] int Count, [In] int Flags, ref bool Cancel);
 
 		[DispId(9)]
 		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-		void OnScroll([In] int HorzScrollBarCode, [In] int VertScrollBarCode, [In] int Position, [In] int Count, out bool Cancel);
+		void OnScroll([In] int HorzScrollBarCode, [In] int VertScrollBarCode, [In] int Position, [In] int Count, ref bool Cancel);
 
 		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
 		[DispId(10)]
-		void OnScale([In] int ScaleValue, out bool Cancel);
+		void OnScale([In] int ScaleValue, ref bool Cancel);
 
 		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
 		[DispId(11)]
-		void OnCommand([In][ComAliasName("FineReaderVisualComponents.MenuItemEnum")] MenuItemEnum MenuItem, out bool Cancel);
+		void OnCommand([In][ComAliasName("FineReaderVisualComponents.MenuItemEnum")] MenuItemEnum MenuItem, ref bool Cancel);
 
 		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
 		[DispId(12)]
@@ -70,7 +70,7 @@ namespace FineReaderVisualComponents
 
 		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
 		[DispId(13)]
-		void OnTextEditorModeChange([In][ComAliasName("FineReaderVisualComponents.TextEditorModeEnum")] TextEditorModeEnum EditorMode, out bool Cancel);
+		void OnTextEditorModeChange([In][ComAliasName("FineReaderVisualComponents.TextEditorModeEnum")] TextEditorModeEnum EditorMode, ref bool Cancel);
 
 		[DispId(14)]
 		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
@@ -161,15 +161,15 @@ namespace FineReaderVisualComponents
 
 		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
 		[DispId(6)]
-		void OnKeyDown([In] int KeyCode, [In] int Count, [In] int Flags, out bool Cancel);
+		void OnKeyDown([In] int KeyCode, [In] int Count, [In] int Flags, ref bool Cancel);
 
 		[DispId(7)]
 		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-		void OnKeyUp([In] int KeyCode, [In] int Count, [In] int Flags, out bool Cancel);
+		void OnKeyUp([In] int KeyCode, [In] int Count, [In] int Flags, ref bool Cancel);
 
 		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
 		[DispId(8)]
-		void OnChar([In] int Character, [In] int Count, [In] int Flags, out bool Cancel);
+		void OnChar([In] int Character, [In] int Count, [In] int Flags, ref bool Cancel);
 
 		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
 		[DispId(9)]
@@ -185,7 +185,7 @@ namespace FineReaderVisualComponents
 
 		[DispId(12)]
 		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-		void OnValidationEvent([ComAliasName("FineReaderVisualComponents.TextValidatorCommandEnum")] out TextValidatorCommandEnum Reaction, [MarshalAs(UnmanagedType.Interface)] out SpellWord Replacement);
+		void OnValidationEvent([ComAliasName("FineReaderVisualComponents.TextValidatorCommandEnum")] ref TextValidatorCommandEnum Reaction, [MarshalAs(UnmanagedType.Interface)] ref SpellWord Replacement);
 	}
 
 	/// <summary>
