@@ -8,6 +8,6 @@ namespace FineReaderVisualComponents {
     [Guid("39169730-D327-47E6-86E6-E3BA5C5B71CA")]
     [CoClass(typeof(DocumentViewerClass))]
     [ComImport()]
-    public interface DocumentViewer : IDocumentViewer, DIDocumentViewerEvents_Event, IDocumentViewerEvents_Event {
+    public interface DocumentViewer : IDocumentViewer, DIDocumentViewerEvents_Event {
     }
 }

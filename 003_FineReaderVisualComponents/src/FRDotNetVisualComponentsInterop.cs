@@ -13,7 +13,7 @@ namespace FineReaderVisualComponents {
     [ClassInterface(ClassInterfaceType.None)]
     [ComSourceInterfaces("FineReaderVisualComponents.DITextEditorEvents\0FineReaderVisualComponents." +
         "ITextEditorEvents\0\0")]
-    public class TextEditorClass : ITextEditor, TextEditor, DITextEditorEvents_Event, ITextEditorEvents_Event {
+    public class TextEditorClass : ITextEditor, TextEditor, DITextEditorEvents_Event {
         
         /// <summary>
         /// Each DispId must match the member id that the component itself uses, or the call reaches
@@ -99,6 +99,27 @@ namespace FineReaderVisualComponents {
         [DispId(27)]
         [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         public virtual extern bool IsCommandActive([In] [ComAliasName("FineReaderVisualComponents.MenuItemEnum")] MenuItemEnum CommandId);
+
+        /// <summary>
+        /// The events of DITextEditorEvents, the default source interface. C# gives a ComImport class
+        /// no way to implement a second event of the same name, so the class does not list
+        /// ITextEditorEvents_Event; those events are reached through ITextEditorEvents_EventProvider.
+        /// </summary>
+        public virtual extern event DITextEditorEvents_OnMouseButtonDownEventHandler OnMouseButtonDown;
+        public virtual extern event DITextEditorEvents_OnMouseButtonUpEventHandler OnMouseButtonUp;
+        public virtual extern event DITextEditorEvents_OnMouseDoubleClickEventHandler OnMouseDoubleClick;
+        public virtual extern event DITextEditorEvents_OnMouseMoveEventHandler OnMouseMove;
+        public virtual extern event DITextEditorEvents_OnMouseWheelEventHandler OnMouseWheel;
+        public virtual extern event DITextEditorEvents_OnKeyDownEventHandler OnKeyDown;
+        public virtual extern event DITextEditorEvents_OnKeyUpEventHandler OnKeyUp;
+        public virtual extern event DITextEditorEvents_OnCharEventHandler OnChar;
+        public virtual extern event DITextEditorEvents_OnScrollEventHandler OnScroll;
+        public virtual extern event DITextEditorEvents_OnScaleEventHandler OnScale;
+        public virtual extern event DITextEditorEvents_OnCommandEventHandler OnCommand;
+        public virtual extern event DITextEditorEvents_OnDrawEventHandler OnDraw;
+        public virtual extern event DITextEditorEvents_OnTextEditorModeChangeEventHandler OnTextEditorModeChange;
+        public virtual extern event DITextEditorEvents_OnEditorBlockChangedEventHandler OnEditorBlockChanged;
+        public virtual extern event DITextEditorEvents_OnSymbolSelectedEventHandler OnSymbolSelected;
     }
     
     /// <summary>
@@ -116,7 +137,7 @@ namespace FineReaderVisualComponents {
     [ClassInterface(ClassInterfaceType.None)]
     [ComSourceInterfaces("FineReaderVisualComponents.DITextValidatorEvents\0FineReaderVisualComponents" +
         ".ITextValidatorEvents\0\0")]
-    public class TextValidatorClass : ITextValidator, TextValidator, DITextValidatorEvents_Event, ITextValidatorEvents_Event {
+    public class TextValidatorClass : ITextValidator, TextValidator, DITextValidatorEvents_Event {
         
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(30)]
@@ -129,6 +150,24 @@ namespace FineReaderVisualComponents {
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(32)]
         public virtual extern void EndSpelling();
+
+        /// <summary>
+        /// The events of DITextValidatorEvents, the default source interface. C# gives a ComImport
+        /// class no way to implement a second event of the same name, so the class does not list
+        /// ITextValidatorEvents_Event; those events are reached through
+        /// ITextValidatorEvents_EventProvider.
+        /// </summary>
+        public virtual extern event DITextValidatorEvents_OnMouseButtonDownEventHandler OnMouseButtonDown;
+        public virtual extern event DITextValidatorEvents_OnMouseButtonUpEventHandler OnMouseButtonUp;
+        public virtual extern event DITextValidatorEvents_OnMouseDoubleClickEventHandler OnMouseDoubleClick;
+        public virtual extern event DITextValidatorEvents_OnMouseMoveEventHandler OnMouseMove;
+        public virtual extern event DITextValidatorEvents_OnKeyDownEventHandler OnKeyDown;
+        public virtual extern event DITextValidatorEvents_OnKeyUpEventHandler OnKeyUp;
+        public virtual extern event DITextValidatorEvents_OnCharEventHandler OnChar;
+        public virtual extern event DITextValidatorEvents_OnSymbolSelectedEventHandler OnSymbolSelected;
+        public virtual extern event DITextValidatorEvents_OnSelectionChangedEventHandler OnSelectionChanged;
+        public virtual extern event DITextValidatorEvents_OnSpellingCompletedEventHandler OnSpellingCompleted;
+        public virtual extern event DITextValidatorEvents_OnValidationEventEventHandler OnValidationEvent;
     }
     
     /// <summary>

@@ -114,7 +114,7 @@ namespace FineReaderVisualComponents
     /// hookup for this class.
     /// </summary>
     [ComImport, ClassInterface(ClassInterfaceType.None), ComSourceInterfaces("FineReaderVisualComponents.DIImageViewerEvents\0FineReaderVisualComponents.IImageViewerEvents\0\0"), Guid("125EC0D5-3FC4-44EC-A9B9-9C1548C93448"), TypeLibType(TypeLibTypeFlags.FCanCreate)]
-    public class ImageViewerClass : IImageViewer, ImageViewer, DIImageViewerEvents_Event, IImageViewerEvents_Event
+    public class ImageViewerClass : IImageViewer, ImageViewer, DIImageViewerEvents_Event
     {
         [DispId(15), MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void ShowDocumentArea([In, MarshalAs(UnmanagedType.Interface)] FRRectangle Value);
@@ -171,6 +171,31 @@ namespace FineReaderVisualComponents
         public virtual extern FRRectangle GetSelectedCells([In] int blockIndex);
         [DispId(40), MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void SetSelectedCells([In] int blockIndex, [In, MarshalAs(UnmanagedType.Interface)] FRRectangle selectedCells);
+        /// <summary>
+        /// The events of DIImageViewerEvents, the default source interface. C# gives a ComImport class
+        /// no way to implement a second event of the same name, so the class does not list
+        /// IImageViewerEvents_Event; those events are reached through IImageViewerEvents_EventProvider.
+        /// </summary>
+        public virtual extern event DIImageViewerEvents_OnMouseButtonDownEventHandler OnMouseButtonDown;
+        public virtual extern event DIImageViewerEvents_OnMouseButtonUpEventHandler OnMouseButtonUp;
+        public virtual extern event DIImageViewerEvents_OnMouseDoubleClickEventHandler OnMouseDoubleClick;
+        public virtual extern event DIImageViewerEvents_OnMouseMoveEventHandler OnMouseMove;
+        public virtual extern event DIImageViewerEvents_OnMouseWheelEventHandler OnMouseWheel;
+        public virtual extern event DIImageViewerEvents_OnKeyDownEventHandler OnKeyDown;
+        public virtual extern event DIImageViewerEvents_OnKeyUpEventHandler OnKeyUp;
+        public virtual extern event DIImageViewerEvents_OnCharEventHandler OnChar;
+        public virtual extern event DIImageViewerEvents_OnScrollEventHandler OnScroll;
+        public virtual extern event DIImageViewerEvents_OnScaleEventHandler OnScale;
+        public virtual extern event DIImageViewerEvents_OnCommandEventHandler OnCommand;
+        public virtual extern event DIImageViewerEvents_OnDrawEventHandler OnDraw;
+        public virtual extern event DIImageViewerEvents_OnVisibleDocumentAreaChangeEventHandler OnVisibleDocumentAreaChange;
+        public virtual extern event DIImageViewerEvents_OnRecognizePageEventHandler OnRecognizePage;
+        public virtual extern event DIImageViewerEvents_OnRecognizeBlocksEventHandler OnRecognizeBlocks;
+        public virtual extern event DIImageViewerEvents_OnAnalyzePageEventHandler OnAnalyzePage;
+        public virtual extern event DIImageViewerEvents_OnAnalyzeBlockEventHandler OnAnalyzeBlock;
+        public virtual extern event DIImageViewerEvents_OnAnalyzeTableEventHandler OnAnalyzeTable;
+        public virtual extern event DIImageViewerEvents_OnBlockSelectionChangedEventHandler OnBlockSelectionChanged;
+        public virtual extern event DIImageViewerEvents_OnTableCellSelectionChangedEventHandler OnTableCellSelectionChanged;
     }
 
     /// <summary>

@@ -8,6 +8,6 @@ namespace FineReaderVisualComponents {
     [Guid("115E49B8-1932-4C2B-9A6A-FCC7078A7A86")]
     [CoClass(typeof(ImageViewerClass))]
     [ComImport()]
-    public interface ImageViewer : IImageViewer, DIImageViewerEvents_Event, IImageViewerEvents_Event {
+    public interface ImageViewer : IImageViewer, DIImageViewerEvents_Event {
     }
 }

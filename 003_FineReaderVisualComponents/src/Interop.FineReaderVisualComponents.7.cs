@@ -236,7 +236,7 @@ namespace FineReaderVisualComponents
 	[ComSourceInterfaces("FineReaderVisualComponents.DIDocumentViewerEvents\0FineReaderVisualComponents.IDocumentViewerEvents\0\0")]
 	[TypeLibType((short)2)]
 	[ComImport]
-	public class DocumentViewerClass : IDocumentViewer, DocumentViewer, DIDocumentViewerEvents_Event, IDocumentViewerEvents_Event
+	public class DocumentViewerClass : IDocumentViewer, DocumentViewer, DIDocumentViewerEvents_Event
 	{
 		/// <summary>
 		/// These DispIds must equal those on IDocumentViewer, because the class members implement
@@ -268,6 +268,27 @@ namespace FineReaderVisualComponents
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
 		[DispId(12)]
 		public virtual extern void DoCommand([In][ComAliasName("FineReaderVisualComponents.MenuItemEnum")] MenuItemEnum Action, [In] bool DoSynchronously);
+
+		/// <summary>
+		/// The events of DIDocumentViewerEvents, the default source interface. C# gives a ComImport
+		/// class no way to implement a second event of the same name, so the class does not list
+		/// IDocumentViewerEvents_Event; those events are reached through
+		/// IDocumentViewerEvents_EventProvider.
+		/// </summary>
+		public virtual extern event DIDocumentViewerEvents_OnMouseButtonDownEventHandler OnMouseButtonDown;
+		public virtual extern event DIDocumentViewerEvents_OnMouseButtonUpEventHandler OnMouseButtonUp;
+		public virtual extern event DIDocumentViewerEvents_OnMouseDoubleClickEventHandler OnMouseDoubleClick;
+		public virtual extern event DIDocumentViewerEvents_OnMouseMoveEventHandler OnMouseMove;
+		public virtual extern event DIDocumentViewerEvents_OnMouseWheelEventHandler OnMouseWheel;
+		public virtual extern event DIDocumentViewerEvents_OnKeyDownEventHandler OnKeyDown;
+		public virtual extern event DIDocumentViewerEvents_OnKeyUpEventHandler OnKeyUp;
+		public virtual extern event DIDocumentViewerEvents_OnCharEventHandler OnChar;
+		public virtual extern event DIDocumentViewerEvents_OnScrollEventHandler OnScroll;
+		public virtual extern event DIDocumentViewerEvents_OnCommandEventHandler OnCommand;
+		public virtual extern event DIDocumentViewerEvents_OnDrawEventHandler OnDraw;
+		public virtual extern event DIDocumentViewerEvents_OnPagesSelectionChangedEventHandler OnPagesSelectionChanged;
+		public virtual extern event DIDocumentViewerEvents_OnActivePageChangedEventHandler OnActivePageChanged;
+		public virtual extern event DIDocumentViewerEvents_OnActivePageChangingEventHandler OnActivePageChanging;
 	}
 
 	/// <summary>

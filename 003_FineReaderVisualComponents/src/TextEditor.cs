@@ -8,6 +8,6 @@ namespace FineReaderVisualComponents {
     [Guid("9F815B91-4C7A-4943-B45E-AB4A1DB383D7")]
     [CoClass(typeof(TextEditorClass))]
     [ComImport()]
-    public interface TextEditor : ITextEditor, DITextEditorEvents_Event, ITextEditorEvents_Event {
+    public interface TextEditor : ITextEditor, DITextEditorEvents_Event {
     }
 }

@@ -8,6 +8,6 @@ namespace FineReaderVisualComponents {
     [Guid("F5A51977-0CCE-4867-9865-5C3A713D2D0B")]
     [CoClass(typeof(TextValidatorClass))]
     [ComImport()]
-    public interface TextValidator : ITextValidator, DITextValidatorEvents_Event, ITextValidatorEvents_Event {
+    public interface TextValidator : ITextValidator, DITextValidatorEvents_Event {
     }
 }
