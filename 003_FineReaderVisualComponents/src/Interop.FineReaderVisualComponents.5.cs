@@ -76,18 +76,18 @@ namespace FineReaderVisualComponents
 
                     ITextEditorEvents_SinkHelper EventSinkHelper = new ITextEditorEvents_SinkHelper();
 
-    				int cookie = 0;
-    				// Advise comes before the cookie and delegate are stored. If it throws, nothing is
-    				// added to the list, and the finally block still releases the lock.
-    				m_ConnectionPoint.Advise(EventSinkHelper, out cookie);
+					int cookie = 0;
+					// Advise comes before the cookie and delegate are stored. If it throws, nothing is
+					// added to the list, and the finally block still releases the lock.
+					m_ConnectionPoint.Advise(EventSinkHelper, out cookie);
 
-    				// A sink holds exactly one delegate. Every other delegate field stays null, so the
-    				// sink ignores all other events it receives on this connection.
-    				EventSinkHelper.m_dwCookie = cookie;
-    				EventSinkHelper.m_OnMouseButtonDownDelegate = value;
-    				m_aEventSinkHelpers.Add(EventSinkHelper);
-    			}
-    			finally
+					// A sink holds exactly one delegate. Every other delegate field stays null, so the
+					// sink ignores all other events it receives on this connection.
+					EventSinkHelper.m_dwCookie = cookie;
+					EventSinkHelper.m_OnMouseButtonDownDelegate = value;
+					m_aEventSinkHelpers.Add(EventSinkHelper);
+				}
+				finally
                 {
                     Monitor.Exit(this);
                 }
@@ -104,45 +104,45 @@ namespace FineReaderVisualComponents
                         int Count = m_aEventSinkHelpers.Count;
                         for(int i=0; i< Count; i++)
                         {
-    						ITextEditorEvents_SinkHelper EventSinkHelper = (ITextEditorEvents_SinkHelper)m_aEventSinkHelpers[i];
+							ITextEditorEvents_SinkHelper EventSinkHelper = (ITextEditorEvents_SinkHelper)m_aEventSinkHelpers[i];
                             // Only the first sink whose delegate for this event equals the handler is
                             // removed. If the same handler was added twice, it has to be removed
                             // twice.
                             if (EventSinkHelper.m_OnMouseButtonDownDelegate != null && EventSinkHelper.m_OnMouseButtonDownDelegate.Equals(value))
-    						{
-    							// The entry leaves the list before Unadvise is called. The loop stops
-    							// at the first match through the break below, so removing an item
-    							// never shifts an index that is still to be visited.
-    							m_aEventSinkHelpers.RemoveAt(i);
-    							// The cookie stored when this sink was advised is the only way to tell
-    							// the server which subscription to drop. That is why every add method
-    							// saves it on the sink helper.
-    							m_ConnectionPoint.Unadvise(EventSinkHelper.m_dwCookie);
+							{
+								// The entry leaves the list before Unadvise is called. The loop stops
+								// at the first match through the break below, so removing an item
+								// never shifts an index that is still to be visited.
+								m_aEventSinkHelpers.RemoveAt(i);
+								// The cookie stored when this sink was advised is the only way to tell
+								// the server which subscription to drop. That is why every add method
+								// saves it on the sink helper.
+								m_ConnectionPoint.Unadvise(EventSinkHelper.m_dwCookie);
 
-    							// Count was read before RemoveAt, so a value of one means the list is
-    							// now empty. The connection point is then released and both fields are
-    							// set to null, and the next add call runs Init again to get a fresh
-    							// connection point.
-    							if (Count == 1)
-    							{
-    								// The connection point is released here, under the lock. Any add
-    								// that follows will get a new one from Init.
-    								Marshal.ReleaseComObject(m_ConnectionPoint);
-    								m_ConnectionPoint = null;
-    								// Setting the list to null is what makes later removals with
-    								// nothing subscribed return at once.
-    								m_aEventSinkHelpers = null;
-    							}
-    							break;
+								// Count was read before RemoveAt, so a value of one means the list is
+								// now empty. The connection point is then released and both fields are
+								// set to null, and the next add call runs Init again to get a fresh
+								// connection point.
+								if (Count == 1)
+								{
+									// The connection point is released here, under the lock. Any add
+									// that follows will get a new one from Init.
+									Marshal.ReleaseComObject(m_ConnectionPoint);
+									m_ConnectionPoint = null;
+									// Setting the list to null is what makes later removals with
+									// nothing subscribed return at once.
+									m_aEventSinkHelpers = null;
+								}
+								break;
 
-    						}
-    					}
-    				}
-    			}
-    			finally
+							}
+						}
+					}
+				}
+				finally
                 {
                     Monitor.Exit(this);
-    			}
+				}
 		    }
 		}
 		/// <summary>
@@ -163,14 +163,14 @@ namespace FineReaderVisualComponents
 
                     ITextEditorEvents_SinkHelper EventSinkHelper = new ITextEditorEvents_SinkHelper();
 
-    				int cookie = 0;
-    				m_ConnectionPoint.Advise(EventSinkHelper, out cookie);
+					int cookie = 0;
+					m_ConnectionPoint.Advise(EventSinkHelper, out cookie);
 
-    				EventSinkHelper.m_dwCookie = cookie;
-    				EventSinkHelper.m_OnMouseButtonUpDelegate = value;
-    				m_aEventSinkHelpers.Add(EventSinkHelper);
-    			}
-    			finally
+					EventSinkHelper.m_dwCookie = cookie;
+					EventSinkHelper.m_OnMouseButtonUpDelegate = value;
+					m_aEventSinkHelpers.Add(EventSinkHelper);
+				}
+				finally
                 {
                     Monitor.Exit(this);
                 }
@@ -190,28 +190,28 @@ namespace FineReaderVisualComponents
                         int Count = m_aEventSinkHelpers.Count;
                         for(int i=0; i< Count; i++)
                         {
-    						ITextEditorEvents_SinkHelper EventSinkHelper = (ITextEditorEvents_SinkHelper)m_aEventSinkHelpers[i];
+							ITextEditorEvents_SinkHelper EventSinkHelper = (ITextEditorEvents_SinkHelper)m_aEventSinkHelpers[i];
                             if (EventSinkHelper.m_OnMouseButtonUpDelegate != null && EventSinkHelper.m_OnMouseButtonUpDelegate.Equals(value))
-    						{
-    							m_aEventSinkHelpers.RemoveAt(i);
-    							m_ConnectionPoint.Unadvise(EventSinkHelper.m_dwCookie);
+							{
+								m_aEventSinkHelpers.RemoveAt(i);
+								m_ConnectionPoint.Unadvise(EventSinkHelper.m_dwCookie);
 
-    							if (Count == 1)
-    							{
-    								Marshal.ReleaseComObject(m_ConnectionPoint);
-    								m_ConnectionPoint = null;
-    								m_aEventSinkHelpers = null;
-    							}
-    							break;
+								if (Count == 1)
+								{
+									Marshal.ReleaseComObject(m_ConnectionPoint);
+									m_ConnectionPoint = null;
+									m_aEventSinkHelpers = null;
+								}
+								break;
 
-    						}
-    					}
-    				}
-    			}
-    			finally
+							}
+						}
+					}
+				}
+				finally
                 {
                     Monitor.Exit(this);
-    			}
+				}
 		    }
 		}
 		/// <summary>
@@ -231,14 +231,14 @@ namespace FineReaderVisualComponents
 
                     ITextEditorEvents_SinkHelper EventSinkHelper = new ITextEditorEvents_SinkHelper();
 
-    				int cookie = 0;
-    				m_ConnectionPoint.Advise(EventSinkHelper, out cookie);
+					int cookie = 0;
+					m_ConnectionPoint.Advise(EventSinkHelper, out cookie);
 
-    				EventSinkHelper.m_dwCookie = cookie;
-    				EventSinkHelper.m_OnMouseDoubleClickDelegate = value;
-    				m_aEventSinkHelpers.Add(EventSinkHelper);
-    			}
-    			finally
+					EventSinkHelper.m_dwCookie = cookie;
+					EventSinkHelper.m_OnMouseDoubleClickDelegate = value;
+					m_aEventSinkHelpers.Add(EventSinkHelper);
+				}
+				finally
                 {
                     Monitor.Exit(this);
                 }
@@ -253,28 +253,28 @@ namespace FineReaderVisualComponents
                         int Count = m_aEventSinkHelpers.Count;
                         for(int i=0; i< Count; i++)
                         {
-    						ITextEditorEvents_SinkHelper EventSinkHelper = (ITextEditorEvents_SinkHelper)m_aEventSinkHelpers[i];
+							ITextEditorEvents_SinkHelper EventSinkHelper = (ITextEditorEvents_SinkHelper)m_aEventSinkHelpers[i];
                             if (EventSinkHelper.m_OnMouseDoubleClickDelegate != null && EventSinkHelper.m_OnMouseDoubleClickDelegate.Equals(value))
-    						{
-    							m_aEventSinkHelpers.RemoveAt(i);
-    							m_ConnectionPoint.Unadvise(EventSinkHelper.m_dwCookie);
+							{
+								m_aEventSinkHelpers.RemoveAt(i);
+								m_ConnectionPoint.Unadvise(EventSinkHelper.m_dwCookie);
 
-    							if (Count == 1)
-    							{
-    								Marshal.ReleaseComObject(m_ConnectionPoint);
-    								m_ConnectionPoint = null;
-    								m_aEventSinkHelpers = null;
-    							}
-    							break;
+								if (Count == 1)
+								{
+									Marshal.ReleaseComObject(m_ConnectionPoint);
+									m_ConnectionPoint = null;
+									m_aEventSinkHelpers = null;
+								}
+								break;
 
-    						}
-    					}
-    				}
-    			}
-    			finally
+							}
+						}
+					}
+				}
+				finally
                 {
                     Monitor.Exit(this);
-    			}
+				}
 		    }
 		}
 		/// <summary>
@@ -295,14 +295,14 @@ namespace FineReaderVisualComponents
 
                     ITextEditorEvents_SinkHelper EventSinkHelper = new ITextEditorEvents_SinkHelper();
 
-    				int cookie = 0;
-    				m_ConnectionPoint.Advise(EventSinkHelper, out cookie);
+					int cookie = 0;
+					m_ConnectionPoint.Advise(EventSinkHelper, out cookie);
 
-    				EventSinkHelper.m_dwCookie = cookie;
-    				EventSinkHelper.m_OnMouseMoveDelegate = value;
-    				m_aEventSinkHelpers.Add(EventSinkHelper);
-    			}
-    			finally
+					EventSinkHelper.m_dwCookie = cookie;
+					EventSinkHelper.m_OnMouseMoveDelegate = value;
+					m_aEventSinkHelpers.Add(EventSinkHelper);
+				}
+				finally
                 {
                     Monitor.Exit(this);
                 }
@@ -317,28 +317,28 @@ namespace FineReaderVisualComponents
                         int Count = m_aEventSinkHelpers.Count;
                         for(int i=0; i< Count; i++)
                         {
-    						ITextEditorEvents_SinkHelper EventSinkHelper = (ITextEditorEvents_SinkHelper)m_aEventSinkHelpers[i];
+							ITextEditorEvents_SinkHelper EventSinkHelper = (ITextEditorEvents_SinkHelper)m_aEventSinkHelpers[i];
                             if (EventSinkHelper.m_OnMouseMoveDelegate != null && EventSinkHelper.m_OnMouseMoveDelegate.Equals(value))
-    						{
-    							m_aEventSinkHelpers.RemoveAt(i);
-    							m_ConnectionPoint.Unadvise(EventSinkHelper.m_dwCookie);
+							{
+								m_aEventSinkHelpers.RemoveAt(i);
+								m_ConnectionPoint.Unadvise(EventSinkHelper.m_dwCookie);
 
-    							if (Count == 1)
-    							{
-    								Marshal.ReleaseComObject(m_ConnectionPoint);
-    								m_ConnectionPoint = null;
-    								m_aEventSinkHelpers = null;
-    							}
-    							break;
+								if (Count == 1)
+								{
+									Marshal.ReleaseComObject(m_ConnectionPoint);
+									m_ConnectionPoint = null;
+									m_aEventSinkHelpers = null;
+								}
+								break;
 
-    						}
-    					}
-    				}
-    			}
-    			finally
+							}
+						}
+					}
+				}
+				finally
                 {
                     Monitor.Exit(this);
-    			}
+				}
 		    }
 		}
 		/// <summary>
@@ -358,14 +358,14 @@ namespace FineReaderVisualComponents
 
                     ITextEditorEvents_SinkHelper EventSinkHelper = new ITextEditorEvents_SinkHelper();
 
-    				int cookie = 0;
-    				m_ConnectionPoint.Advise(EventSinkHelper, out cookie);
+					int cookie = 0;
+					m_ConnectionPoint.Advise(EventSinkHelper, out cookie);
 
-    				EventSinkHelper.m_dwCookie = cookie;
-    				EventSinkHelper.m_OnMouseWheelDelegate = value;
-    				m_aEventSinkHelpers.Add(EventSinkHelper);
-    			}
-    			finally
+					EventSinkHelper.m_dwCookie = cookie;
+					EventSinkHelper.m_OnMouseWheelDelegate = value;
+					m_aEventSinkHelpers.Add(EventSinkHelper);
+				}
+				finally
                 {
                     Monitor.Exit(this);
                 }
@@ -380,28 +380,28 @@ namespace FineReaderVisualComponents
                         int Count = m_aEventSinkHelpers.Count;
                         for(int i=0; i< Count; i++)
                         {
-    						ITextEditorEvents_SinkHelper EventSinkHelper = (ITextEditorEvents_SinkHelper)m_aEventSinkHelpers[i];
+							ITextEditorEvents_SinkHelper EventSinkHelper = (ITextEditorEvents_SinkHelper)m_aEventSinkHelpers[i];
                             if (EventSinkHelper.m_OnMouseWheelDelegate != null && EventSinkHelper.m_OnMouseWheelDelegate.Equals(value))
-    						{
-    							m_aEventSinkHelpers.RemoveAt(i);
-    							m_ConnectionPoint.Unadvise(EventSinkHelper.m_dwCookie);
+							{
+								m_aEventSinkHelpers.RemoveAt(i);
+								m_ConnectionPoint.Unadvise(EventSinkHelper.m_dwCookie);
 
-    							if (Count == 1)
-    							{
-    								Marshal.ReleaseComObject(m_ConnectionPoint);
-    								m_ConnectionPoint = null;
-    								m_aEventSinkHelpers = null;
-    							}
-    							break;
+								if (Count == 1)
+								{
+									Marshal.ReleaseComObject(m_ConnectionPoint);
+									m_ConnectionPoint = null;
+									m_aEventSinkHelpers = null;
+								}
+								break;
 
-    						}
-    					}
-    				}
-    			}
-    			finally
+							}
+						}
+					}
+				}
+				finally
                 {
                     Monitor.Exit(this);
-    			}
+				}
 		    }
 		}
 		/// <summary>
@@ -421,14 +421,14 @@ namespace FineReaderVisualComponents
 
                     ITextEditorEvents_SinkHelper EventSinkHelper = new ITextEditorEvents_SinkHelper();
 
-    				int cookie = 0;
-    				m_ConnectionPoint.Advise(EventSinkHelper, out cookie);
+					int cookie = 0;
+					m_ConnectionPoint.Advise(EventSinkHelper, out cookie);
 
-    				EventSinkHelper.m_dwCookie = cookie;
-    				EventSinkHelper.m_OnKeyDownDelegate = value;
-    				m_aEventSinkHelpers.Add(EventSinkHelper);
-    			}
-    			finally
+					EventSinkHelper.m_dwCookie = cookie;
+					EventSinkHelper.m_OnKeyDownDelegate = value;
+					m_aEventSinkHelpers.Add(EventSinkHelper);
+				}
+				finally
                 {
                     Monitor.Exit(this);
                 }
@@ -443,28 +443,28 @@ namespace FineReaderVisualComponents
                         int Count = m_aEventSinkHelpers.Count;
                         for(int i=0; i< Count; i++)
                         {
-    						ITextEditorEvents_SinkHelper EventSinkHelper = (ITextEditorEvents_SinkHelper)m_aEventSinkHelpers[i];
+							ITextEditorEvents_SinkHelper EventSinkHelper = (ITextEditorEvents_SinkHelper)m_aEventSinkHelpers[i];
                             if (EventSinkHelper.m_OnKeyDownDelegate != null && EventSinkHelper.m_OnKeyDownDelegate.Equals(value))
-    						{
-    							m_aEventSinkHelpers.RemoveAt(i);
-    							m_ConnectionPoint.Unadvise(EventSinkHelper.m_dwCookie);
+							{
+								m_aEventSinkHelpers.RemoveAt(i);
+								m_ConnectionPoint.Unadvise(EventSinkHelper.m_dwCookie);
 
-    							if (Count == 1)
-    							{
-    								Marshal.ReleaseComObject(m_ConnectionPoint);
-    								m_ConnectionPoint = null;
-    								m_aEventSinkHelpers = null;
-    							}
-    							break;
+								if (Count == 1)
+								{
+									Marshal.ReleaseComObject(m_ConnectionPoint);
+									m_ConnectionPoint = null;
+									m_aEventSinkHelpers = null;
+								}
+								break;
 
-    						}
-    					}
-    				}
-    			}
-    			finally
+							}
+						}
+					}
+				}
+				finally
                 {
                     Monitor.Exit(this);
-    			}
+				}
 		    }
 		}
 		/// <summary>
@@ -484,14 +484,14 @@ namespace FineReaderVisualComponents
 
                     ITextEditorEvents_SinkHelper EventSinkHelper = new ITextEditorEvents_SinkHelper();
 
-    				int cookie = 0;
-    				m_ConnectionPoint.Advise(EventSinkHelper, out cookie);
+					int cookie = 0;
+					m_ConnectionPoint.Advise(EventSinkHelper, out cookie);
 
-    				EventSinkHelper.m_dwCookie = cookie;
-    				EventSinkHelper.m_OnKeyUpDelegate = value;
-    				m_aEventSinkHelpers.Add(EventSinkHelper);
-    			}
-    			finally
+					EventSinkHelper.m_dwCookie = cookie;
+					EventSinkHelper.m_OnKeyUpDelegate = value;
+					m_aEventSinkHelpers.Add(EventSinkHelper);
+				}
+				finally
                 {
                     Monitor.Exit(this);
                 }
@@ -506,28 +506,28 @@ namespace FineReaderVisualComponents
                         int Count = m_aEventSinkHelpers.Count;
                         for(int i=0; i< Count; i++)
                         {
-    						ITextEditorEvents_SinkHelper EventSinkHelper = (ITextEditorEvents_SinkHelper)m_aEventSinkHelpers[i];
+							ITextEditorEvents_SinkHelper EventSinkHelper = (ITextEditorEvents_SinkHelper)m_aEventSinkHelpers[i];
                             if (EventSinkHelper.m_OnKeyUpDelegate != null && EventSinkHelper.m_OnKeyUpDelegate.Equals(value))
-    						{
-    							m_aEventSinkHelpers.RemoveAt(i);
-    							m_ConnectionPoint.Unadvise(EventSinkHelper.m_dwCookie);
+							{
+								m_aEventSinkHelpers.RemoveAt(i);
+								m_ConnectionPoint.Unadvise(EventSinkHelper.m_dwCookie);
 
-    							if (Count == 1)
-    							{
-    								Marshal.ReleaseComObject(m_ConnectionPoint);
-    								m_ConnectionPoint = null;
-    								m_aEventSinkHelpers = null;
-    							}
-    							break;
+								if (Count == 1)
+								{
+									Marshal.ReleaseComObject(m_ConnectionPoint);
+									m_ConnectionPoint = null;
+									m_aEventSinkHelpers = null;
+								}
+								break;
 
-    						}
-    					}
-    				}
-    			}
-    			finally
+							}
+						}
+					}
+				}
+				finally
                 {
                     Monitor.Exit(this);
-    			}
+				}
 		    }
 		}
 		/// <summary>
@@ -547,14 +547,14 @@ namespace FineReaderVisualComponents
 
                     ITextEditorEvents_SinkHelper EventSinkHelper = new ITextEditorEvents_SinkHelper();
 
-    				int cookie = 0;
-    				m_ConnectionPoint.Advise(EventSinkHelper, out cookie);
+					int cookie = 0;
+					m_ConnectionPoint.Advise(EventSinkHelper, out cookie);
 
-    				EventSinkHelper.m_dwCookie = cookie;
-    				EventSinkHelper.m_OnCharDelegate = value;
-    				m_aEventSinkHelpers.Add(EventSinkHelper);
-    			}
-    			finally
+					EventSinkHelper.m_dwCookie = cookie;
+					EventSinkHelper.m_OnCharDelegate = value;
+					m_aEventSinkHelpers.Add(EventSinkHelper);
+				}
+				finally
                 {
                     Monitor.Exit(this);
                 }
@@ -569,28 +569,28 @@ namespace FineReaderVisualComponents
                         int Count = m_aEventSinkHelpers.Count;
                         for(int i=0; i< Count; i++)
                         {
-    						ITextEditorEvents_SinkHelper EventSinkHelper = (ITextEditorEvents_SinkHelper)m_aEventSinkHelpers[i];
+							ITextEditorEvents_SinkHelper EventSinkHelper = (ITextEditorEvents_SinkHelper)m_aEventSinkHelpers[i];
                             if (EventSinkHelper.m_OnCharDelegate != null && EventSinkHelper.m_OnCharDelegate.Equals(value))
-    						{
-    							m_aEventSinkHelpers.RemoveAt(i);
-    							m_ConnectionPoint.Unadvise(EventSinkHelper.m_dwCookie);
+							{
+								m_aEventSinkHelpers.RemoveAt(i);
+								m_ConnectionPoint.Unadvise(EventSinkHelper.m_dwCookie);
 
-    							if (Count == 1)
-    							{
-    								Marshal.ReleaseComObject(m_ConnectionPoint);
-    								m_ConnectionPoint = null;
-    								m_aEventSinkHelpers = null;
-    							}
-    							break;
+								if (Count == 1)
+								{
+									Marshal.ReleaseComObject(m_ConnectionPoint);
+									m_ConnectionPoint = null;
+									m_aEventSinkHelpers = null;
+								}
+								break;
 
-    						}
-    					}
-    				}
-    			}
-    			finally
+							}
+						}
+					}
+				}
+				finally
                 {
                     Monitor.Exit(this);
-    			}
+				}
 		    }
 		}
 		/// <summary>
@@ -610,14 +610,14 @@ namespace FineReaderVisualComponents
 
                     ITextEditorEvents_SinkHelper EventSinkHelper = new ITextEditorEvents_SinkHelper();
 
-    				int cookie = 0;
-    				m_ConnectionPoint.Advise(EventSinkHelper, out cookie);
+					int cookie = 0;
+					m_ConnectionPoint.Advise(EventSinkHelper, out cookie);
 
-    				EventSinkHelper.m_dwCookie = cookie;
-    				EventSinkHelper.m_OnScrollDelegate = value;
-    				m_aEventSinkHelpers.Add(EventSinkHelper);
-    			}
-    			finally
+					EventSinkHelper.m_dwCookie = cookie;
+					EventSinkHelper.m_OnScrollDelegate = value;
+					m_aEventSinkHelpers.Add(EventSinkHelper);
+				}
+				finally
                 {
                     Monitor.Exit(this);
                 }
@@ -632,28 +632,28 @@ namespace FineReaderVisualComponents
                         int Count = m_aEventSinkHelpers.Count;
                         for(int i=0; i< Count; i++)
                         {
-    						ITextEditorEvents_SinkHelper EventSinkHelper = (ITextEditorEvents_SinkHelper)m_aEventSinkHelpers[i];
+							ITextEditorEvents_SinkHelper EventSinkHelper = (ITextEditorEvents_SinkHelper)m_aEventSinkHelpers[i];
                             if (EventSinkHelper.m_OnScrollDelegate != null && EventSinkHelper.m_OnScrollDelegate.Equals(value))
-    						{
-    							m_aEventSinkHelpers.RemoveAt(i);
-    							m_ConnectionPoint.Unadvise(EventSinkHelper.m_dwCookie);
+							{
+								m_aEventSinkHelpers.RemoveAt(i);
+								m_ConnectionPoint.Unadvise(EventSinkHelper.m_dwCookie);
 
-    							if (Count == 1)
-    							{
-    								Marshal.ReleaseComObject(m_ConnectionPoint);
-    								m_ConnectionPoint = null;
-    								m_aEventSinkHelpers = null;
-    							}
-    							break;
+								if (Count == 1)
+								{
+									Marshal.ReleaseComObject(m_ConnectionPoint);
+									m_ConnectionPoint = null;
+									m_aEventSinkHelpers = null;
+								}
+								break;
 
-    						}
-    					}
-    				}
-    			}
-    			finally
+							}
+						}
+					}
+				}
+				finally
                 {
                     Monitor.Exit(this);
-    			}
+				}
 		    }
 		}
 		/// <summary>
@@ -673,14 +673,14 @@ namespace FineReaderVisualComponents
 
                     ITextEditorEvents_SinkHelper EventSinkHelper = new ITextEditorEvents_SinkHelper();
 
-    				int cookie = 0;
-    				m_ConnectionPoint.Advise(EventSinkHelper, out cookie);
+					int cookie = 0;
+					m_ConnectionPoint.Advise(EventSinkHelper, out cookie);
 
-    				EventSinkHelper.m_dwCookie = cookie;
-    				EventSinkHelper.m_OnScaleDelegate = value;
-    				m_aEventSinkHelpers.Add(EventSinkHelper);
-    			}
-    			finally
+					EventSinkHelper.m_dwCookie = cookie;
+					EventSinkHelper.m_OnScaleDelegate = value;
+					m_aEventSinkHelpers.Add(EventSinkHelper);
+				}
+				finally
                 {
                     Monitor.Exit(this);
                 }
@@ -695,28 +695,28 @@ namespace FineReaderVisualComponents
                         int Count = m_aEventSinkHelpers.Count;
                         for(int i=0; i< Count; i++)
                         {
-    						ITextEditorEvents_SinkHelper EventSinkHelper = (ITextEditorEvents_SinkHelper)m_aEventSinkHelpers[i];
+							ITextEditorEvents_SinkHelper EventSinkHelper = (ITextEditorEvents_SinkHelper)m_aEventSinkHelpers[i];
                             if (EventSinkHelper.m_OnScaleDelegate != null && EventSinkHelper.m_OnScaleDelegate.Equals(value))
-    						{
-    							m_aEventSinkHelpers.RemoveAt(i);
-    							m_ConnectionPoint.Unadvise(EventSinkHelper.m_dwCookie);
+							{
+								m_aEventSinkHelpers.RemoveAt(i);
+								m_ConnectionPoint.Unadvise(EventSinkHelper.m_dwCookie);
 
-    							if (Count == 1)
-    							{
-    								Marshal.ReleaseComObject(m_ConnectionPoint);
-    								m_ConnectionPoint = null;
-    								m_aEventSinkHelpers = null;
-    							}
-    							break;
+								if (Count == 1)
+								{
+									Marshal.ReleaseComObject(m_ConnectionPoint);
+									m_ConnectionPoint = null;
+									m_aEventSinkHelpers = null;
+								}
+								break;
 
-    						}
-    					}
-    				}
-    			}
-    			finally
+							}
+						}
+					}
+				}
+				finally
                 {
                     Monitor.Exit(this);
-    			}
+				}
 		    }
 		}
 		/// <summary>
@@ -736,14 +736,14 @@ namespace FineReaderVisualComponents
 
                     ITextEditorEvents_SinkHelper EventSinkHelper = new ITextEditorEvents_SinkHelper();
 
-    				int cookie = 0;
-    				m_ConnectionPoint.Advise(EventSinkHelper, out cookie);
+					int cookie = 0;
+					m_ConnectionPoint.Advise(EventSinkHelper, out cookie);
 
-    				EventSinkHelper.m_dwCookie = cookie;
-    				EventSinkHelper.m_OnCommandDelegate = value;
-    				m_aEventSinkHelpers.Add(EventSinkHelper);
-    			}
-    			finally
+					EventSinkHelper.m_dwCookie = cookie;
+					EventSinkHelper.m_OnCommandDelegate = value;
+					m_aEventSinkHelpers.Add(EventSinkHelper);
+				}
+				finally
                 {
                     Monitor.Exit(this);
                 }
@@ -758,28 +758,28 @@ namespace FineReaderVisualComponents
                         int Count = m_aEventSinkHelpers.Count;
                         for(int i=0; i< Count; i++)
                         {
-    						ITextEditorEvents_SinkHelper EventSinkHelper = (ITextEditorEvents_SinkHelper)m_aEventSinkHelpers[i];
+							ITextEditorEvents_SinkHelper EventSinkHelper = (ITextEditorEvents_SinkHelper)m_aEventSinkHelpers[i];
                             if (EventSinkHelper.m_OnCommandDelegate != null && EventSinkHelper.m_OnCommandDelegate.Equals(value))
-    						{
-    							m_aEventSinkHelpers.RemoveAt(i);
-    							m_ConnectionPoint.Unadvise(EventSinkHelper.m_dwCookie);
+							{
+								m_aEventSinkHelpers.RemoveAt(i);
+								m_ConnectionPoint.Unadvise(EventSinkHelper.m_dwCookie);
 
-    							if (Count == 1)
-    							{
-    								Marshal.ReleaseComObject(m_ConnectionPoint);
-    								m_ConnectionPoint = null;
-    								m_aEventSinkHelpers = null;
-    							}
-    							break;
+								if (Count == 1)
+								{
+									Marshal.ReleaseComObject(m_ConnectionPoint);
+									m_ConnectionPoint = null;
+									m_aEventSinkHelpers = null;
+								}
+								break;
 
-    						}
-    					}
-    				}
-    			}
-    			finally
+							}
+						}
+					}
+				}
+				finally
                 {
                     Monitor.Exit(this);
-    			}
+				}
 		    }
 		}
 		/// <summary>
@@ -799,14 +799,14 @@ namespace FineReaderVisualComponents
 
                     ITextEditorEvents_SinkHelper EventSinkHelper = new ITextEditorEvents_SinkHelper();
 
-    				int cookie = 0;
-    				m_ConnectionPoint.Advise(EventSinkHelper, out cookie);
+					int cookie = 0;
+					m_ConnectionPoint.Advise(EventSinkHelper, out cookie);
 
-    				EventSinkHelper.m_dwCookie = cookie;
-    				EventSinkHelper.m_OnDrawDelegate = value;
-    				m_aEventSinkHelpers.Add(EventSinkHelper);
-    			}
-    			finally
+					EventSinkHelper.m_dwCookie = cookie;
+					EventSinkHelper.m_OnDrawDelegate = value;
+					m_aEventSinkHelpers.Add(EventSinkHelper);
+				}
+				finally
                 {
                     Monitor.Exit(this);
                 }
@@ -821,28 +821,28 @@ namespace FineReaderVisualComponents
                         int Count = m_aEventSinkHelpers.Count;
                         for(int i=0; i< Count; i++)
                         {
-    						ITextEditorEvents_SinkHelper EventSinkHelper = (ITextEditorEvents_SinkHelper)m_aEventSinkHelpers[i];
+							ITextEditorEvents_SinkHelper EventSinkHelper = (ITextEditorEvents_SinkHelper)m_aEventSinkHelpers[i];
                             if (EventSinkHelper.m_OnDrawDelegate != null && EventSinkHelper.m_OnDrawDelegate.Equals(value))
-    						{
-    							m_aEventSinkHelpers.RemoveAt(i);
-    							m_ConnectionPoint.Unadvise(EventSinkHelper.m_dwCookie);
+							{
+								m_aEventSinkHelpers.RemoveAt(i);
+								m_ConnectionPoint.Unadvise(EventSinkHelper.m_dwCookie);
 
-    							if (Count == 1)
-    							{
-    								Marshal.ReleaseComObject(m_ConnectionPoint);
-    								m_ConnectionPoint = null;
-    								m_aEventSinkHelpers = null;
-    							}
-    							break;
+								if (Count == 1)
+								{
+									Marshal.ReleaseComObject(m_ConnectionPoint);
+									m_ConnectionPoint = null;
+									m_aEventSinkHelpers = null;
+								}
+								break;
 
-    						}
-    					}
-    				}
-    			}
-    			finally
+							}
+						}
+					}
+				}
+				finally
                 {
                     Monitor.Exit(this);
-    			}
+				}
 		    }
 		}
 		/// <summary>
@@ -862,14 +862,14 @@ namespace FineReaderVisualComponents
 
                     ITextEditorEvents_SinkHelper EventSinkHelper = new ITextEditorEvents_SinkHelper();
 
-    				int cookie = 0;
-    				m_ConnectionPoint.Advise(EventSinkHelper, out cookie);
+					int cookie = 0;
+					m_ConnectionPoint.Advise(EventSinkHelper, out cookie);
 
-    				EventSinkHelper.m_dwCookie = cookie;
-    				EventSinkHelper.m_OnTextEditorModeChangeDelegate = value;
-    				m_aEventSinkHelpers.Add(EventSinkHelper);
-    			}
-    			finally
+					EventSinkHelper.m_dwCookie = cookie;
+					EventSinkHelper.m_OnTextEditorModeChangeDelegate = value;
+					m_aEventSinkHelpers.Add(EventSinkHelper);
+				}
+				finally
                 {
                     Monitor.Exit(this);
                 }
@@ -884,28 +884,28 @@ namespace FineReaderVisualComponents
                         int Count = m_aEventSinkHelpers.Count;
                         for(int i=0; i< Count; i++)
                         {
-    						ITextEditorEvents_SinkHelper EventSinkHelper = (ITextEditorEvents_SinkHelper)m_aEventSinkHelpers[i];
+							ITextEditorEvents_SinkHelper EventSinkHelper = (ITextEditorEvents_SinkHelper)m_aEventSinkHelpers[i];
                             if (EventSinkHelper.m_OnTextEditorModeChangeDelegate != null && EventSinkHelper.m_OnTextEditorModeChangeDelegate.Equals(value))
-    						{
-    							m_aEventSinkHelpers.RemoveAt(i);
-    							m_ConnectionPoint.Unadvise(EventSinkHelper.m_dwCookie);
+							{
+								m_aEventSinkHelpers.RemoveAt(i);
+								m_ConnectionPoint.Unadvise(EventSinkHelper.m_dwCookie);
 
-    							if (Count == 1)
-    							{
-    								Marshal.ReleaseComObject(m_ConnectionPoint);
-    								m_ConnectionPoint = null;
-    								m_aEventSinkHelpers = null;
-    							}
-    							break;
+								if (Count == 1)
+								{
+									Marshal.ReleaseComObject(m_ConnectionPoint);
+									m_ConnectionPoint = null;
+									m_aEventSinkHelpers = null;
+								}
+								break;
 
-    						}
-    					}
-    				}
-    			}
-    			finally
+							}
+						}
+					}
+				}
+				finally
                 {
                     Monitor.Exit(this);
-    			}
+				}
 		    }
 		}
 		/// <summary>
@@ -925,14 +925,14 @@ namespace FineReaderVisualComponents
 
                     ITextEditorEvents_SinkHelper EventSinkHelper = new ITextEditorEvents_SinkHelper();
 
-    				int cookie = 0;
-    				m_ConnectionPoint.Advise(EventSinkHelper, out cookie);
+					int cookie = 0;
+					m_ConnectionPoint.Advise(EventSinkHelper, out cookie);
 
-    				EventSinkHelper.m_dwCookie = cookie;
-    				EventSinkHelper.m_OnEditorBlockChangedDelegate = value;
-    				m_aEventSinkHelpers.Add(EventSinkHelper);
-    			}
-    			finally
+					EventSinkHelper.m_dwCookie = cookie;
+					EventSinkHelper.m_OnEditorBlockChangedDelegate = value;
+					m_aEventSinkHelpers.Add(EventSinkHelper);
+				}
+				finally
                 {
                     Monitor.Exit(this);
                 }
@@ -947,28 +947,28 @@ namespace FineReaderVisualComponents
                         int Count = m_aEventSinkHelpers.Count;
                         for(int i=0; i< Count; i++)
                         {
-    						ITextEditorEvents_SinkHelper EventSinkHelper = (ITextEditorEvents_SinkHelper)m_aEventSinkHelpers[i];
+							ITextEditorEvents_SinkHelper EventSinkHelper = (ITextEditorEvents_SinkHelper)m_aEventSinkHelpers[i];
                             if (EventSinkHelper.m_OnEditorBlockChangedDelegate != null && EventSinkHelper.m_OnEditorBlockChangedDelegate.Equals(value))
-    						{
-    							m_aEventSinkHelpers.RemoveAt(i);
-    							m_ConnectionPoint.Unadvise(EventSinkHelper.m_dwCookie);
+							{
+								m_aEventSinkHelpers.RemoveAt(i);
+								m_ConnectionPoint.Unadvise(EventSinkHelper.m_dwCookie);
 
-    							if (Count == 1)
-    							{
-    								Marshal.ReleaseComObject(m_ConnectionPoint);
-    								m_ConnectionPoint = null;
-    								m_aEventSinkHelpers = null;
-    							}
-    							break;
+								if (Count == 1)
+								{
+									Marshal.ReleaseComObject(m_ConnectionPoint);
+									m_ConnectionPoint = null;
+									m_aEventSinkHelpers = null;
+								}
+								break;
 
-    						}
-    					}
-    				}
-    			}
-    			finally
+							}
+						}
+					}
+				}
+				finally
                 {
                     Monitor.Exit(this);
-    			}
+				}
 		    }
 		}
 		/// <summary>
@@ -988,14 +988,14 @@ namespace FineReaderVisualComponents
 
                     ITextEditorEvents_SinkHelper EventSinkHelper = new ITextEditorEvents_SinkHelper();
 
-    				int cookie = 0;
-    				m_ConnectionPoint.Advise(EventSinkHelper, out cookie);
+					int cookie = 0;
+					m_ConnectionPoint.Advise(EventSinkHelper, out cookie);
 
-    				EventSinkHelper.m_dwCookie = cookie;
-    				EventSinkHelper.m_OnSymbolSelectedDelegate = value;
-    				m_aEventSinkHelpers.Add(EventSinkHelper);
-    			}
-    			finally
+					EventSinkHelper.m_dwCookie = cookie;
+					EventSinkHelper.m_OnSymbolSelectedDelegate = value;
+					m_aEventSinkHelpers.Add(EventSinkHelper);
+				}
+				finally
                 {
                     Monitor.Exit(this);
                 }
@@ -1010,28 +1010,28 @@ namespace FineReaderVisualComponents
                         int Count = m_aEventSinkHelpers.Count;
                         for(int i=0; i< Count; i++)
                         {
-    						ITextEditorEvents_SinkHelper EventSinkHelper = (ITextEditorEvents_SinkHelper)m_aEventSinkHelpers[i];
+							ITextEditorEvents_SinkHelper EventSinkHelper = (ITextEditorEvents_SinkHelper)m_aEventSinkHelpers[i];
                             if (EventSinkHelper.m_OnSymbolSelectedDelegate != null && EventSinkHelper.m_OnSymbolSelectedDelegate.Equals(value))
-    						{
-    							m_aEventSinkHelpers.RemoveAt(i);
-    							m_ConnectionPoint.Unadvise(EventSinkHelper.m_dwCookie);
+							{
+								m_aEventSinkHelpers.RemoveAt(i);
+								m_ConnectionPoint.Unadvise(EventSinkHelper.m_dwCookie);
 
-    							if (Count == 1)
-    							{
-    								Marshal.ReleaseComObject(m_ConnectionPoint);
-    								m_ConnectionPoint = null;
-    								m_aEventSinkHelpers = null;
-    							}
-    							break;
+								if (Count == 1)
+								{
+									Marshal.ReleaseComObject(m_ConnectionPoint);
+									m_ConnectionPoint = null;
+									m_aEventSinkHelpers = null;
+								}
+								break;
 
-    						}
-    					}
-    				}
-    			}
-    			finally
+							}
+						}
+					}
+				}
+				finally
                 {
                     Monitor.Exit(this);
-    			}
+				}
 		    }
 		}
 
