@@ -61,11 +61,11 @@ namespace AxFineReaderVisualComponents
 
         }
         /// <summary>
-        /// Key events are two-way: handlers may set e.cancel, and that value is copied to the out
+        /// Key events are two-way: handlers may set e.cancel, and that value is copied to the ref
         /// parameter only after every handler has run, so the last handler to write it decides
         /// whether the control keeps the keystroke.
         /// </summary>
-        public virtual void OnKeyDown(int keyCode, int count, int flags, out bool cancel)
+        public virtual void OnKeyDown(int keyCode, int count, int flags, ref bool cancel)
         {
             DITextValidatorEvents_OnKeyDownEvent e = new DITextValidatorEvents_OnKeyDownEvent(keyCode, count, flags);
 
@@ -75,7 +75,7 @@ namespace AxFineReaderVisualComponents
             // before any handler saw the event.
             cancel = e.cancel;
         }
-        public virtual void OnKeyUp(int keyCode, int count, int flags, out bool cancel)
+        public virtual void OnKeyUp(int keyCode, int count, int flags, ref bool cancel)
         {
             DITextValidatorEvents_OnKeyUpEvent e = new DITextValidatorEvents_OnKeyUpEvent(keyCode, count, flags);
 
@@ -87,7 +87,7 @@ namespace AxFineReaderVisualComponents
         /// Same cancellation contract as the key down and key up events; the count argument is
         /// passed through exactly as the control reports it.
         /// </summary>
-        public virtual void OnChar(int character, int count, int flags, out bool cancel)
+        public virtual void OnChar(int character, int count, int flags, ref bool cancel)
         {
             DITextValidatorEvents_OnCharEvent e = new DITextValidatorEvents_OnCharEvent(character, count, flags);
 

@@ -733,25 +733,25 @@ namespace AxFineReaderVisualComponents
 		}
 
 		/// <summary>
-		/// The out value is assigned only after RaiseOnOnKeyDown returns. Handlers therefore all
+		/// The ref value is assigned only after RaiseOnOnKeyDown returns. Handlers therefore all
 		/// see cancel as false at first, and with several handlers sharing one e, the last value
 		/// written is what the control receives.
 		/// </summary>
-		public virtual void OnKeyDown( int keyCode,  int count,  int flags, out bool cancel)
+		public virtual void OnKeyDown( int keyCode,  int count,  int flags, ref bool cancel)
 		{
 			AxFineReaderVisualComponents.DIDocumentViewerEvents_OnKeyDownEvent e = new AxFineReaderVisualComponents.DIDocumentViewerEvents_OnKeyDownEvent(keyCode, count, flags);
 			parent.RaiseOnOnKeyDown(parent, e);
 			cancel = e.cancel;
 		}
 
-		public virtual void OnKeyUp( int keyCode,  int count,  int flags, out bool cancel)
+		public virtual void OnKeyUp( int keyCode,  int count,  int flags, ref bool cancel)
 		{
 			AxFineReaderVisualComponents.DIDocumentViewerEvents_OnKeyUpEvent e = new AxFineReaderVisualComponents.DIDocumentViewerEvents_OnKeyUpEvent(keyCode, count, flags);
 			parent.RaiseOnOnKeyUp(parent, e);
 			cancel = e.cancel;
 		}
 
-		public virtual void OnChar( int character,  int count,  int flags, out bool cancel)
+		public virtual void OnChar( int character,  int count,  int flags, ref bool cancel)
 		{
 			AxFineReaderVisualComponents.DIDocumentViewerEvents_OnCharEvent e = new AxFineReaderVisualComponents.DIDocumentViewerEvents_OnCharEvent(character, count, flags);
 			parent.RaiseOnOnChar(parent, e);
@@ -762,7 +762,7 @@ namespace AxFineReaderVisualComponents
 		/// Both scroll bar codes and the position are passed through as received; only cancel goes
 		/// back.
 		/// </summary>
-		public virtual void OnScroll( int horzScrollBarCode,  int vertScrollBarCode,  int position,  int count, out bool cancel)
+		public virtual void OnScroll( int horzScrollBarCode,  int vertScrollBarCode,  int position,  int count, ref bool cancel)
 		{
 			AxFineReaderVisualComponents.DIDocumentViewerEvents_OnScrollEvent e = new AxFineReaderVisualComponents.DIDocumentViewerEvents_OnScrollEvent(horzScrollBarCode, vertScrollBarCode, position, count);
 			parent.RaiseOnOnScroll(parent, e);
@@ -773,7 +773,7 @@ namespace AxFineReaderVisualComponents
 		/// Handlers of OnCommand decide through cancel whether the control's menu command goes
 		/// ahead. The command id is passed through unchanged.
 		/// </summary>
-		public virtual void OnCommand( FineReaderVisualComponents.MenuItemEnum menuItem, out bool cancel)
+		public virtual void OnCommand( FineReaderVisualComponents.MenuItemEnum menuItem, ref bool cancel)
 		{
 			AxFineReaderVisualComponents.DIDocumentViewerEvents_OnCommandEvent e = new AxFineReaderVisualComponents.DIDocumentViewerEvents_OnCommandEvent(menuItem);
 			parent.RaiseOnOnCommand(parent, e);
@@ -805,7 +805,7 @@ namespace AxFineReaderVisualComponents
 		/// Only the changing event can be cancelled. OnActivePageChanged carries no cancel, so
 		/// handlers that may refuse a page switch belong here.
 		/// </summary>
-		public virtual void OnActivePageChanging( int index, out bool cancel)
+		public virtual void OnActivePageChanging( int index, ref bool cancel)
 		{
 			AxFineReaderVisualComponents.DIDocumentViewerEvents_OnActivePageChangingEvent e = new AxFineReaderVisualComponents.DIDocumentViewerEvents_OnActivePageChangingEvent(index);
 			parent.RaiseOnOnActivePageChanging(parent, e);

@@ -60,45 +60,45 @@ namespace AxFineReaderVisualComponents
 
         /// <summary>
         /// The event object starts with cancel false. If a handler sets e.cancel to true, that
-        /// value goes back to the component through the out parameter once every handler has run.
-        /// Every method with an out cancel parameter follows this pattern.
+        /// value goes back to the component through the ref parameter once every handler has run.
+        /// Every method with a ref cancel parameter follows this pattern.
         /// </summary>
-        public virtual void OnKeyDown(int keyCode, int count, int flags, out bool cancel)
+        public virtual void OnKeyDown(int keyCode, int count, int flags, ref bool cancel)
         {
             DITextEditorEvents_OnKeyDownEvent e = new DITextEditorEvents_OnKeyDownEvent(keyCode, count, flags);
             parent.RaiseOnOnKeyDown(parent, e);
             cancel = e.cancel;
         }
 
-        public virtual void OnKeyUp(int keyCode, int count, int flags, out bool cancel)
+        public virtual void OnKeyUp(int keyCode, int count, int flags, ref bool cancel)
         {
             DITextEditorEvents_OnKeyUpEvent e = new DITextEditorEvents_OnKeyUpEvent(keyCode, count, flags);
             parent.RaiseOnOnKeyUp(parent, e);
             cancel = e.cancel;
         }
 
-        public virtual void OnChar(int character, int count, int flags, out bool cancel)
+        public virtual void OnChar(int character, int count, int flags, ref bool cancel)
         {
             DITextEditorEvents_OnCharEvent e = new DITextEditorEvents_OnCharEvent(character, count, flags);
             parent.RaiseOnOnChar(parent, e);
             cancel = e.cancel;
         }
 
-        public virtual void OnScroll(int horzScrollBarCode, int vertScrollBarCode, int position, int count, out bool cancel)
+        public virtual void OnScroll(int horzScrollBarCode, int vertScrollBarCode, int position, int count, ref bool cancel)
         {
             DITextEditorEvents_OnScrollEvent e = new DITextEditorEvents_OnScrollEvent(horzScrollBarCode, vertScrollBarCode, position, count);
             parent.RaiseOnOnScroll(parent, e);
             cancel = e.cancel;
         }
 
-        public virtual void OnScale(int scaleValue, out bool cancel)
+        public virtual void OnScale(int scaleValue, ref bool cancel)
         {
             DITextEditorEvents_OnScaleEvent e = new DITextEditorEvents_OnScaleEvent(scaleValue);
             parent.RaiseOnOnScale(parent, e);
             cancel = e.cancel;
         }
 
-        public virtual void OnCommand(MenuItemEnum menuItem, out bool cancel)
+        public virtual void OnCommand(MenuItemEnum menuItem, ref bool cancel)
         {
             DITextEditorEvents_OnCommandEvent e = new DITextEditorEvents_OnCommandEvent(menuItem);
             parent.RaiseOnOnCommand(parent, e);
@@ -111,7 +111,7 @@ namespace AxFineReaderVisualComponents
             parent.RaiseOnOnDraw(parent, e);
         }
 
-        public virtual void OnTextEditorModeChange(TextEditorModeEnum editorMode, out bool cancel)
+        public virtual void OnTextEditorModeChange(TextEditorModeEnum editorMode, ref bool cancel)
         {
             DITextEditorEvents_OnTextEditorModeChangeEvent e = new DITextEditorEvents_OnTextEditorModeChangeEvent(editorMode);
             parent.RaiseOnOnTextEditorModeChange(parent, e);

@@ -364,45 +364,45 @@ namespace AxFineReaderVisualComponents
       parent.RaiseOnOnMouseWheel(parent, e);
     }  
 
-    public virtual void OnKeyDown(int keyCode, int count, int flags, out bool cancel)
+    public virtual void OnKeyDown(int keyCode, int count, int flags, ref bool cancel)
     {
       DIImageViewerEvents_OnKeyDownEvent e = new DIImageViewerEvents_OnKeyDownEvent(keyCode, count, flags);
       parent.RaiseOnOnKeyDown(parent, e);
-      // Read only after the handlers have run, since the out value must reflect what they set. A
+      // Read only after the handlers have run, since the ref value must reflect what they set. A
       // bool field starts false, so with no handler, or none that sets it, the viewer always
       // receives false.
       cancel = e.cancel;
     }  
 
-    public virtual void OnKeyUp(int keyCode, int count, int flags, out bool cancel)
+    public virtual void OnKeyUp(int keyCode, int count, int flags, ref bool cancel)
     {
       DIImageViewerEvents_OnKeyUpEvent e = new DIImageViewerEvents_OnKeyUpEvent(keyCode, count, flags);
       parent.RaiseOnOnKeyUp(parent, e);
       cancel = e.cancel;
     }  
 
-    public virtual void OnChar(int character, int count, int flags, out bool cancel)
+    public virtual void OnChar(int character, int count, int flags, ref bool cancel)
     {
       DIImageViewerEvents_OnCharEvent e = new DIImageViewerEvents_OnCharEvent(character, count, flags);
       parent.RaiseOnOnChar(parent, e);
       cancel = e.cancel;
     }  
 
-    public virtual void OnScroll(int horzScrollBarCode, int vertScrollBarCode, int position, int count, out bool cancel)
+    public virtual void OnScroll(int horzScrollBarCode, int vertScrollBarCode, int position, int count, ref bool cancel)
     {
       DIImageViewerEvents_OnScrollEvent e = new DIImageViewerEvents_OnScrollEvent(horzScrollBarCode, vertScrollBarCode, position, count);
       parent.RaiseOnOnScroll(parent, e);
       cancel = e.cancel;
     }  
 
-    public virtual void OnScale(int scaleValue, out bool cancel)
+    public virtual void OnScale(int scaleValue, ref bool cancel)
     {
       DIImageViewerEvents_OnScaleEvent e = new DIImageViewerEvents_OnScaleEvent(scaleValue);
       parent.RaiseOnOnScale(parent, e);
       cancel = e.cancel;
     }  
 
-    public virtual void OnCommand(FineReaderVisualComponents.MenuItemEnum menuItem, out bool cancel)
+    public virtual void OnCommand(FineReaderVisualComponents.MenuItemEnum menuItem, ref bool cancel)
     {
       DIImageViewerEvents_OnCommandEvent e = new DIImageViewerEvents_OnCommandEvent(menuItem);
       parent.RaiseOnOnCommand(parent, e);
