@@ -2335,7 +2335,7 @@ namespace FREngine {
     /// <summary>
     /// Последовательности, определяющие модули ядра распознавания
     /// </summary>
-    public enum _FREngineModuleEnum {
+    public enum FREngineModuleEnum {
         
         /// <summary>
         /// Служебная программа обработки изображений
@@ -2422,7 +2422,7 @@ namespace FREngine {
     /// <summary>
     /// Перечисление, содержащее список форматов экспорта в файл
     /// </summary>
-    public enum _FileExportFormatEnum {
+    public enum FileExportFormatEnum {
         
         /// <summary>
         /// Формат Обогащенного текста
@@ -2504,7 +2504,7 @@ namespace FREngine {
     /// <summary>
     /// Представляет возможные семейства шрифтов
     /// </summary>
-    public enum _FontTypeEnum {
+    public enum FontTypeEnum {
         
         /// <summary>
         /// Шрифт с засечками

@@ -83,10 +83,10 @@ namespace FREngine
     
     /// <summary>
     /// This delegate mirrors IFRPagesEvents.PageAdded and exists only for .NET event subscription,
-    /// so it is hidden and not COM-visible. Its parameters must stay identical to those of the
-    /// interface method.
+    /// so it is not COM-visible. Its parameters must stay identical to those of the interface
+    /// method.
     /// </summary>
-    [ComVisible(false), TypeLibType(TypeLibTypeFlags.FHidden)]
+    [ComVisible(false)]
     public delegate void IFRPagesEvents_PageAddedEventHandler(
         [MarshalAs(UnmanagedType.Interface)] FRPages sender, 
         [In] int index);
@@ -95,7 +95,7 @@ namespace FREngine
     /// This delegate mirrors IFRPagesEvents.PageRemoved; keep its parameter list in step with that
     /// method.
     /// </summary>
-    [ComVisible(false), TypeLibType(TypeLibTypeFlags.FHidden)]
+    [ComVisible(false)]
     public delegate void IFRPagesEvents_PageRemovedEventHandler(
         [MarshalAs(UnmanagedType.Interface)] FRPages sender, 
         [In, MarshalAs(UnmanagedType.Interface)] FRPage page, 
@@ -104,7 +104,7 @@ namespace FREngine
     /// <summary>
     /// This delegate mirrors IFRPagesEvents.PagesRenumbered.
     /// </summary>
-    [ComVisible(false), TypeLibType(TypeLibTypeFlags.FHidden)]
+    [ComVisible(false)]
     public delegate void IFRPagesEvents_PagesRenumberedEventHandler(
         [MarshalAs(UnmanagedType.Interface)] FRPages sender);
     
@@ -385,7 +385,7 @@ namespace FREngine
     /// This delegate mirrors IImageDocumentEvents.TransformationMade; its signature must match that
     /// method.
     /// </summary>
-    [ComVisible(false), TypeLibType(TypeLibTypeFlags.FHidden)]
+    [ComVisible(false)]
     public delegate void IImageDocumentEvents_TransformationMadeEventHandler(
         [In, ComAliasName("FREngine.RotationTypeEnum")] RotationTypeEnum Rotation, 
         [In] bool WasMirrored, 
@@ -567,21 +567,17 @@ namespace FREngine
     public interface IImagePasswordCallback
     {
         /// <summary>
-        /// A COM property get that takes parameters appears in C# as an indexer. IndexerName makes
-        /// the accessor get_Password instead of the default get_Item.
+        /// The COM property get Password takes parameters, one of them by reference, which a C#
+        /// indexer cannot take, so it stands here as its accessor method.
         /// </summary>
         [DispId(1)]
-        [IndexerName("Password")]
-        string this[
+        // The password comes back as a BSTR. The implementation also writes isResultValid,
+        // which is passed by reference in both directions.
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        string get_Password(
             [In] bool ownerNeeded, 
-            [In, Out] ref bool isResultValid]
-        { 
-            // The password comes back as a BSTR. The implementation also writes isResultValid,
-            // which is passed by reference in both directions.
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            [return: MarshalAs(UnmanagedType.BStr)]
-            get;
-        }
+            [In, Out] ref bool isResultValid);
 
     }
 }
