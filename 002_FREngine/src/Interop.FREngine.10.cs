@@ -6,7 +6,7 @@ namespace FREngine {
     /// <summary>
     /// Интерфейс для работы с текстом, представленным в документе. Содержит набор методов, позволяющих редактировать текст, экспортировать его в формат RTF, редактировать его свойства и набор аттрибутов
     /// </summary>
-    [Guid("90002012-0000-1056-976E-008048D53AE3")]
+    [Guid("90001012-0000-1056-976E-008048D53AE3")]
     [CoClass(typeof(TextClass))]
     [ComImport()]
     public interface Text : IText {
@@ -179,119 +179,6 @@ namespace FREngine {
     }
     
     /// <summary>
-    /// Интерфейс для работы с текстом, представленным в документе. Содержит набор методов, позволяющих редактировать текст, экспортировать его в формат RTF, редактировать его свойства и набор аттрибутов
-    /// </summary>
-    [Guid("90002012-0000-1056-976E-008048D53AE3")]
-    [ComImport()]
-    [TypeLibType(4176)]
-    [DefaultMember("Font")]
-    public interface IText {
-        
-        /// <summary>
-        /// Вставляет фрагмент текста в указанное место
-        /// </summary>
-        [DispId(8)]
-        void Insert([In] int Paragraph, [In] int pos, [MarshalAs(UnmanagedType.Interface), In()] Text Text);
-        
-        /// <summary>
-        /// Добавляет фрагмент текста к концу текущего текста
-        /// </summary>
-        [DispId(9)]
-        void Append([MarshalAs(UnmanagedType.Interface), In()] Text Text);
-        
-        /// <summary>
-        /// Вставляет разрыв абзаца в указанное место текста
-        /// </summary>
-        [DispId(10)]
-        void InsertParagraphBreak([In()] int Paragraph, [In()] int pos);
-        
-        /// <summary>
-        /// Добавляет конец пустого абзаца в конце текста
-        /// </summary>
-        [DispId(11)]
-        void AppendEmptyParagraph();
-        
-        /// <summary>
-        /// Удаляет фрагмент текста, расположенный после позиции FromPos внутри абзаца FromParagraph и до позиции ToPos внутри абзаца ToParagraph
-        /// </summary>
-        [DispId(12)]
-        void Remove([In()] int FromParagraph, [In()] int FromPos, [In()] int ToParagraph, [In()] int ToPos);
-        
-        /// <summary>
-        /// Удаляет весь текст
-        /// </summary>
-        [DispId(13)]
-        void RemoveAll();
-        
-        /// <summary>
-        /// Разделяет текст с помощью горизонтального разделителя Separator
-        /// </summary>
-        [DispId(14)]
-        void SeparateHorz(
-                        [In()] int Separator, 
-                        [MarshalAs(UnmanagedType.Interface), In(), Out()] ref Text TopPart, 
-                        [MarshalAs(UnmanagedType.Interface), In(), Out()] ref Text BottomPart);
-        
-        /// <summary>
-        /// Разделяет текст с помощью вертикального разделителя Separator
-        /// </summary>
-        [DispId(15)]
-        void SeparateVert(
-                        [In()] int Separator, 
-                        [MarshalAs(UnmanagedType.Interface), In(), Out()] ref Text LeftPart, 
-                        [MarshalAs(UnmanagedType.Interface), In(), Out()] ref Text RightPart);
-        
-        /// <summary>
-        /// Возвращает текст, расположенный после позиции FromPos внутри абзаца FromParagraph и до позиции ToPos внутри абзаца ToParagraph
-        /// </summary>
-        [DispId(16)]
-        [return: MarshalAs(UnmanagedType.Interface)]
-        Text GetRange([In()] int FromParagraph, [In()] int FromPos, [In()] int ToParagraph, [In()] int ToPos);
-        
-        /// <summary>
-        /// Удаляет все прямоугольники у блоков
-        /// </summary>
-        [DispId(17)]
-        void DiscardRectangles();
-        
-        /// <summary>
-        /// Удаляет все расширения атрибутов восстановления
-        /// </summary>
-        [DispId(18)]
-        void DiscardExtendedRecAttributes();
-        
-        /// <summary>
-        /// Загружает данные из источника
-        /// </summary>
-        [DispId(19)]
-        void CopyFrom([MarshalAs(UnmanagedType.Interface), In()] Text From);
-        
-        /// <summary>
-        /// Сохраняет данные в файл
-        /// </summary>
-        [DispId(20)]
-        void SaveToFile([MarshalAs(UnmanagedType.BStr), In()] string Path);
-        
-        /// <summary>
-        /// Загружает данные из файла
-        /// </summary>
-        [DispId(21)]
-        void LoadFromFile([MarshalAs(UnmanagedType.BStr), In()] string Path);
-        
-        /// <summary>
-        /// Сохраняет данные в область глобальной памяти
-        /// </summary>
-        [DispId(22)]
-        int SaveToMemory();
-        
-        /// <summary>
-        /// Загружает данные из области глобальной памяти
-        /// </summary>
-        [DispId(23)]
-        void LoadFromMemory([In()] int HGlobal);
-    }
-    
-    /// <summary>
     /// Представляет возможные параметры ориентации произвольного текста
     /// </summary>
     public enum TextOrientationEnum {
@@ -320,7 +207,7 @@ namespace FREngine {
     /// <summary>
     /// Интерфейс для работы с настроечными параметрами экспорта в текстовый формат
     /// </summary>
-    [Guid("9000202B-0000-1056-976E-008048D53AE3")]
+    [Guid("9000102A-0000-1056-976E-008048D53AE3")]
     [CoClass(typeof(TextExportParamsClass))]
     [ComImport()]
     public interface TextExportParams : ITextExportParams {
@@ -375,49 +262,9 @@ namespace FREngine {
     }
     
     /// <summary>
-    /// Интерфейс для работы с настроечными параметрами экспорта в текстовый формат
-    /// </summary>
-    [Guid("9000202B-0000-1056-976E-008048D53AE3")]
-    [ComImport()]
-    [TypeLibType(4176)]
-    [DefaultMember("ExportBookmarksForEveryPage")]
-    public interface ITextExportParams {
-        
-        /// <summary>
-        /// Загружает данные из источника
-        /// </summary>
-        [DispId(13)]
-        void CopyFrom([MarshalAs(UnmanagedType.Interface), In()] TextExportParams From);
-        
-        /// <summary>
-        /// Сохраняет данные в файл
-        /// </summary>
-        [DispId(14)]
-        void SaveToFile([MarshalAs(UnmanagedType.BStr), In()] string Path);
-        
-        /// <summary>
-        /// Загружает данные из файла
-        /// </summary>
-        [DispId(15)]
-        void LoadFromFile([MarshalAs(UnmanagedType.BStr), In()] string Path);
-        
-        /// <summary>
-        /// Сохраняет данные в область глобальной памяти
-        /// </summary>
-        [DispId(16)]
-        int SaveToMemory();
-        
-        /// <summary>
-        /// Загружает данные из области глобальной памяти
-        /// </summary>
-        [DispId(17)]
-        void LoadFromMemory([In()] int HGlobal);
-    }
-    
-    /// <summary>
     /// Интерфейс для работы с настроечными данными определенного языка
     /// </summary>
-    [Guid("9000200D-0000-1056-976E-008048D53AE3")]
+    [Guid("9000100D-0000-1056-976E-008048D53AE3")]
     [CoClass(typeof(TextLanguageClass))]
     [ComImport()]
     public interface TextLanguage : ITextLanguage {
@@ -513,59 +360,6 @@ namespace FREngine {
         /// Суффиксы слов
         /// </summary>
         TLLS_Suffixes = 3,
-    }
-    
-    /// <summary>
-    /// Интерфейс для работы с настроечными данными определенного языка
-    /// </summary>
-    [Guid("9000200D-0000-1056-976E-008048D53AE3")]
-    [ComImport()]
-    [TypeLibType(4176)]
-    [DefaultMember("UserProperty")]
-    public interface ITextLanguage {
-        
-        /// <summary>
-        /// пользовательские настройки языка
-        /// </summary>
-        [DispId(10)]
-        [return: MarshalAs(UnmanagedType.Struct)]
-        object get_UserProperty([MarshalAs(UnmanagedType.BStr), In()] string Name);
-        
-        /// <summary>
-        /// пользовательские настройки языка
-        /// </summary>
-        [DispId(10)]
-        void set_UserProperty([MarshalAs(UnmanagedType.BStr), In()] string Name, [MarshalAs(UnmanagedType.Struct), In()] object Result);
-        
-        /// <summary>
-        /// Загружает данные из источника
-        /// </summary>
-        [DispId(11)]
-        void CopyFrom([MarshalAs(UnmanagedType.Interface), In()] TextLanguage From);
-        
-        /// <summary>
-        /// Сохраняет данные в файл
-        /// </summary>
-        [DispId(12)]
-        void SaveToFile([MarshalAs(UnmanagedType.BStr), In()] string Path);
-        
-        /// <summary>
-        /// Загружает данные из файла
-        /// </summary>
-        [DispId(13)]
-        void LoadFromFile([MarshalAs(UnmanagedType.BStr), In()] string Path);
-        
-        /// <summary>
-        /// Сохраняет данные в область глобальной памяти
-        /// </summary>
-        [DispId(14)]
-        int SaveToMemory();
-        
-        /// <summary>
-        /// Загружает данные из области глобальной памяти
-        /// </summary>
-        [DispId(15)]
-        void LoadFromMemory([In()] int HGlobal);
     }
     
     /// <summary>
@@ -673,7 +467,7 @@ namespace FREngine {
     /// <summary>
     /// Объект, представляющий группы символов, отделенные друг от друга пробелами, знаками препинания и пр.
     /// </summary>
-    [Guid("9000206C-0000-1056-976E-008048D53AE3")]
+    [Guid("9000107C-0000-1056-976E-008048D53AE3")]
     [CoClass(typeof(WordClass))]
     [ComImport()]
     public interface Word : IWord {
@@ -784,26 +578,9 @@ namespace FREngine {
     }
     
     /// <summary>
-    /// Интерфейс для работы с объектом, описывающим отдельное слово, представленное в документе
-    /// </summary>
-    [Guid("9000206C-0000-1056-976E-008048D53AE3")]
-    [ComImport()]
-    [TypeLibType(4176)]
-    [DefaultMember("Chars")]
-    public interface IWord {
-        
-        /// <summary>
-        /// Возвращает коллекцию вариантов распознавания, соответствующих заданному слову
-        /// </summary>
-        [DispId(2)]
-        [return: MarshalAs(UnmanagedType.Interface)]
-        WordRecognitionVariants GetRecognitionVariants();
-    }
-    
-    /// <summary>
     /// Интерфейс для работы с одним из вариантов распознавания: вариантом словаря с параметрами, соответствующими тому или иному варианту слова
     /// </summary>
-    [Guid("9000205B-0000-1056-976E-008048D53AE3")]
+    [Guid("90001069-0000-1056-976E-008048D53AE3")]
     [CoClass(typeof(WordRecognitionVariantClass))]
     [ComImport()]
     public interface WordRecognitionVariant : IWordRecognitionVariant {
@@ -828,25 +605,9 @@ namespace FREngine {
     }
     
     /// <summary>
-    /// Интерфейс для работы с одним из вариантов распознавания: вариантом словаря с параметрами, соответствующими тому или иному варианту слова
-    /// </summary>
-    [Guid("9000205B-0000-1056-976E-008048D53AE3")]
-    [ComImport()]
-    [TypeLibType(512)]
-    [DefaultMember("RecognizerName")]
-    public interface IWordRecognitionVariant {
-        
-        /// <summary>
-        /// Возвращает параметры символа в позиции pos
-        /// </summary>
-        [DispId(3)]
-        void GetCharParams([In()] int pos, [MarshalAs(UnmanagedType.Interface), In()] CharParams Result);
-    }
-    
-    /// <summary>
     /// Интерфейс, предоставляющий коллекцию вариантов распознавания
     /// </summary>
-    [Guid("9000205C-0000-1056-976E-008048D53AE3")]
+    [Guid("9000106A-0000-1056-976E-008048D53AE3")]
     [CoClass(typeof(WordRecognitionVariantsClass))]
     [ComImport()]
     public interface WordRecognitionVariants : IWordRecognitionVariants {
@@ -871,25 +632,9 @@ namespace FREngine {
     }
     
     /// <summary>
-    /// Интерфейс, предоставляющий коллекцию вариантов распознавания
-    /// </summary>
-    [Guid("9000205C-0000-1056-976E-008048D53AE3")]
-    [ComImport()]
-    [TypeLibType(4160)]
-    public interface IWordRecognitionVariants {
-        
-        /// <summary>
-        /// Возвращает вариант распознавания с указанным индексом
-        /// </summary>
-        [DispId(3)]
-        [return: MarshalAs(UnmanagedType.Interface)]
-        WordRecognitionVariant Item([In()] int index);
-    }
-    
-    /// <summary>
     /// Интерфейс для работы с коллекцией слов, представленных в документе
     /// </summary>
-    [Guid("9000206D-0000-1056-976E-008048D53AE3")]
+    [Guid("9000107D-0000-1056-976E-008048D53AE3")]
     [CoClass(typeof(WordsClass))]
     [ComImport()]
     public interface Words : IWords {
@@ -911,22 +656,6 @@ namespace FREngine {
         [DispId(3)]
         [return: MarshalAs(UnmanagedType.Interface)]
         public virtual extern Word Item([In()] int index);
-    }
-    
-    /// <summary>
-    /// Интерфейс для работы с коллекцией слов, представленных в документе
-    /// </summary>
-    [Guid("9000206D-0000-1056-976E-008048D53AE3")]
-    [ComImport()]
-    [TypeLibType(4160)]
-    public interface IWords {
-        
-        /// <summary>
-        /// Возвращает слово с указанным индексом
-        /// </summary>
-        [DispId(3)]
-        [return: MarshalAs(UnmanagedType.Interface)]
-        Word Item([In()] int index);
     }
     
     /// <summary>
@@ -1104,47 +833,7 @@ namespace FREngine {
     /// <summary>
     /// Интерфейс для работы с настроечными параметрами экспорта в формат XLS
     /// </summary>
-    [Guid("9000202C-0000-1056-976E-008048D53AE3")]
-    [ComImport()]
-    [TypeLibType(512)]
-    [DefaultMember("FileFormat")]
-    public interface IXLExportParams {
-        
-        /// <summary>
-        /// Загружает данные из источника
-        /// </summary>
-        [DispId(6)]
-        void CopyFrom([MarshalAs(UnmanagedType.Interface), In()] XLExportParams From);
-        
-        /// <summary>
-        /// Сохраняет данные в файл
-        /// </summary>
-        [DispId(7)]
-        void SaveToFile([MarshalAs(UnmanagedType.BStr), In()] string Path);
-        
-        /// <summary>
-        /// Загружает данные из файла
-        /// </summary>
-        [DispId(8)]
-        void LoadFromFile([MarshalAs(UnmanagedType.BStr), In()] string Path);
-        
-        /// <summary>
-        /// Сохраняет данные в область глобальной памяти
-        /// </summary>
-        [DispId(9)]
-        int SaveToMemory();
-        
-        /// <summary>
-        /// Загружает данные из области глобальной памяти
-        /// </summary>
-        [DispId(10)]
-        void LoadFromMemory([In()] int HGlobal);
-    }
-    
-    /// <summary>
-    /// Интерфейс для работы с настроечными параметрами экспорта в формат XLS
-    /// </summary>
-    [Guid("9000202c-0000-1056-976e-008048d53ae3")]
+    [Guid("9000102B-0000-1056-976E-008048D53AE3")]
     [CoClass(typeof(XLExportParamsClass))]
     [ComImport()]
     public interface XLExportParams : IXLExportParams {
@@ -1294,7 +983,7 @@ namespace FREngine {
     /// <summary>
     /// Интерфейс для работы с настроечными параметрами экспорта в формат XML
     /// </summary>
-    [Guid("90002044-0000-1056-976E-008048D53AE3")]
+    [Guid("90001050-0000-1056-976E-008048D53AE3")]
     [CoClass(typeof(XMLExportParamsClass))]
     [ComImport()]
     public interface XMLExportParams : IXMLExportParams {
@@ -1343,46 +1032,6 @@ namespace FREngine {
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(7)]
         public virtual extern void LoadFromMemory([In()] int HGlobal);
-    }
-    
-    /// <summary>
-    /// Интерфейс для работы с настроечными параметрами экспорта в формат XML
-    /// </summary>
-    [Guid("90002044-0000-1056-976E-008048D53AE3")]
-    [ComImport()]
-    [TypeLibType(512)]
-    [DefaultMember("ErrorHilighting")]
-    public interface IXMLExportParams {
-        
-        /// <summary>
-        /// Загружает данные из источника
-        /// </summary>
-        [DispId(3)]
-        void CopyFrom([MarshalAs(UnmanagedType.Interface), In()] XMLExportParams From);
-        
-        /// <summary>
-        /// Сохраняет данные в файл
-        /// </summary>
-        [DispId(4)]
-        void SaveToFile([MarshalAs(UnmanagedType.BStr), In()] string Path);
-        
-        /// <summary>
-        /// Загружает данные из файла
-        /// </summary>
-        [DispId(5)]
-        void LoadFromFile([MarshalAs(UnmanagedType.BStr), In()] string Path);
-        
-        /// <summary>
-        /// Сохраняет данные в область глобальной памяти
-        /// </summary>
-        [DispId(6)]
-        int SaveToMemory();
-        
-        /// <summary>
-        /// Загружает данные из области глобальной памяти
-        /// </summary>
-        [DispId(7)]
-        void LoadFromMemory([In()] int HGlobal);
     }
     
     /// <summary>

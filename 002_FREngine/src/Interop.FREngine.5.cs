@@ -433,6 +433,7 @@ namespace FREngine
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("90001012-0000-1056-976E-008048D53AE3")]
     [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4304)))]
+    [System.Reflection.DefaultMemberAttribute("Font")]
     public interface IText
     {
         /// <summary>
@@ -531,6 +532,7 @@ namespace FREngine
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4304)))]
     [System.Runtime.InteropServices.GuidAttribute("9000102A-0000-1056-976E-008048D53AE3")]
+    [System.Reflection.DefaultMemberAttribute("ExportBookmarksForEveryPage")]
     public interface ITextExportParams
     {
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]

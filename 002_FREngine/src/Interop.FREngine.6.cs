@@ -110,6 +110,7 @@ namespace FREngine
     [Guid("9000100D-0000-1056-976E-008048D53AE3")]
     [ComImport()]
     [TypeLibType(0x10C0)]
+    [System.Reflection.DefaultMember("UserProperty")]
     public interface ITextLanguage
     {
         /// <summary>
@@ -175,6 +176,7 @@ namespace FREngine
     [Guid("9000107C-0000-1056-976E-008048D53AE3")]
     [ComImport()]
     [TypeLibType(0x10D0)]
+    [System.Reflection.DefaultMember("Chars")]
     public interface IWord
     {
         /// <summary>
@@ -192,6 +194,7 @@ namespace FREngine
     [Guid("90001069-0000-1056-976E-008048D53AE3")]
     [ComImport()]
     [TypeLibType(0x10D0)]
+    [System.Reflection.DefaultMember("RecognizerName")]
     public interface IWordRecognitionVariant
     {
         /// <summary>
@@ -241,6 +244,7 @@ namespace FREngine
     [Guid("9000102B-0000-1056-976E-008048D53AE3")]
     [ComImport()]
     [TypeLibType(0x10D0)]
+    [System.Reflection.DefaultMember("FileFormat")]
     public interface IXLExportParams
     {
         /// <summary>
@@ -276,6 +280,7 @@ namespace FREngine
     [Guid("90001050-0000-1056-976E-008048D53AE3")]
     [ComImport()]
     [TypeLibType(0x10D0)]
+    [System.Reflection.DefaultMember("ErrorHilighting")]
     public interface IXMLExportParams
     {
         /// <summary>
