@@ -3,7 +3,8 @@ namespace FREngine {
     
     
     /// <summary>
-    /// Coclass interface of EngineClass, with the members of IEngine; its GUID is IEngine's.
+    /// Coclass interface of EngineClass, with the members of IEngine; its GUID is IEngine's, which
+    /// was not taken from the type library.
     /// </summary>
     [Guid("90001000-0000-1056-976E-008048D53AE3")]
     [CoClass(typeof(EngineClass))]
