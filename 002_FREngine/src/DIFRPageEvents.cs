@@ -4,8 +4,8 @@ namespace FREngine
     using System.Runtime.InteropServices;
 
     /// <summary>
-    /// Dispatch event interface; the flag here is named shouldContinue and is an out value every
-    /// handler must assign.
+    /// Dispatch event interface; the flag here is named shouldContinue and is handed back to the
+    /// engine by ref.
     /// </summary>
     [GuidAttribute("90001084-0000-1056-976E-008048D53AE3"), TypeLibType(TypeLibTypeFlags.FDispatchable), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), ComImport]
     public interface DIFRPageEvents
@@ -13,10 +13,10 @@ namespace FREngine
         [DispId(4), MethodImpl(MethodImplOptions.InternalCall)]
         void OnPageProcessed([In, MarshalAs(UnmanagedType.Interface)] FRPage sender, [In, ComAliasName("FREngine.PageProcessingStageEnum")] PageProcessingStageEnum stage);
         [MethodImpl(MethodImplOptions.InternalCall), DispId(1)]
-        void OnProgress([In, MarshalAs(UnmanagedType.Interface)] FRPage sender, [In] int Percentage, out bool shouldContinue);
+        void OnProgress([In, MarshalAs(UnmanagedType.Interface)] FRPage sender, [In] int Percentage, ref bool shouldContinue);
         [DispId(2), MethodImpl(MethodImplOptions.InternalCall)]
-        void OnRecognizerTip([In, MarshalAs(UnmanagedType.Interface)] FRPage sender, [In, MarshalAs(UnmanagedType.BStr)] string tip, out bool shouldContinue);
+        void OnRecognizerTip([In, MarshalAs(UnmanagedType.Interface)] FRPage sender, [In, MarshalAs(UnmanagedType.BStr)] string tip, ref bool shouldContinue);
         [MethodImpl(MethodImplOptions.InternalCall), DispId(3)]
-        void OnRegionProcessed([In, MarshalAs(UnmanagedType.Interface)] FRPage sender, [In] int RecognitionPassNumber, [In, MarshalAs(UnmanagedType.Interface)] Region Region, out bool shouldContinue);
+        void OnRegionProcessed([In, MarshalAs(UnmanagedType.Interface)] FRPage sender, [In] int RecognitionPassNumber, [In, MarshalAs(UnmanagedType.Interface)] Region Region, ref bool shouldContinue);
     }
 }

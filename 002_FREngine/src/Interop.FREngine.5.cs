@@ -116,16 +116,14 @@ namespace FREngine
     
     // Delegates to be used as typesafe callbacks
     
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(16)))]
     [System.Runtime.InteropServices.ComVisible(false)]
     public delegate void IScanManagerEvents_NewImageEventHandler([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string scannedImage, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.Out()] ref bool CancelScanning);
     
     /// <summary>
-    /// Hidden (TypeLibType 16) and not visible to COM. These delegates exist only for managed
+    /// Not visible to COM. These delegates exist only for managed
     /// subscribers, and each signature has to match its IScanManagerEvents method exactly,
     /// including the ref CancelScanning.
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(16)))]
     [System.Runtime.InteropServices.ComVisible(false)]
     public delegate void IScanManagerEvents_ScanStoppedEventHandler();
     

@@ -83,10 +83,10 @@ namespace FREngine
     
     /// <summary>
     /// This delegate mirrors IFRPagesEvents.PageAdded and exists only for .NET event subscription,
-    /// so it is hidden and not COM-visible. Its parameters must stay identical to those of the
+    /// so it is not COM-visible. Its parameters must stay identical to those of the
     /// interface method.
     /// </summary>
-    [ComVisible(false), TypeLibType(TypeLibTypeFlags.FHidden)]
+    [ComVisible(false)]
     public delegate void IFRPagesEvents_PageAddedEventHandler(
         [MarshalAs(UnmanagedType.Interface)] FRPages sender, 
         [In] int index);
@@ -95,7 +95,7 @@ namespace FREngine
     /// This delegate mirrors IFRPagesEvents.PageRemoved; keep its parameter list in step with that
     /// method.
     /// </summary>
-    [ComVisible(false), TypeLibType(TypeLibTypeFlags.FHidden)]
+    [ComVisible(false)]
     public delegate void IFRPagesEvents_PageRemovedEventHandler(
         [MarshalAs(UnmanagedType.Interface)] FRPages sender, 
         [In, MarshalAs(UnmanagedType.Interface)] FRPage page, 
@@ -104,7 +104,7 @@ namespace FREngine
     /// <summary>
     /// This delegate mirrors IFRPagesEvents.PagesRenumbered.
     /// </summary>
-    [ComVisible(false), TypeLibType(TypeLibTypeFlags.FHidden)]
+    [ComVisible(false)]
     public delegate void IFRPagesEvents_PagesRenumberedEventHandler(
         [MarshalAs(UnmanagedType.Interface)] FRPages sender);
     
@@ -385,7 +385,7 @@ namespace FREngine
     /// This delegate mirrors IImageDocumentEvents.TransformationMade; its signature must match that
     /// method.
     /// </summary>
-    [ComVisible(false), TypeLibType(TypeLibTypeFlags.FHidden)]
+    [ComVisible(false)]
     public delegate void IImageDocumentEvents_TransformationMadeEventHandler(
         [In, ComAliasName("FREngine.RotationTypeEnum")] RotationTypeEnum Rotation, 
         [In] bool WasMirrored, 
