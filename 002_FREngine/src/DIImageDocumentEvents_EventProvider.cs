@@ -49,56 +49,91 @@ namespace FREngine
         /// <summary>
         /// Each call advises its own sink under the lock, so a handler added twice fires twice.
         /// </summary>
-        public void add_TransformationMade(DIImageDocumentEvents_TransformationMadeEventHandler eventHandler)
+        public event DIImageDocumentEvents_TransformationMadeEventHandler TransformationMade
         {
-			lock(this)
-			{
-				if(m_ConnectionPoint == null)
-					Init();
-
-				DIImageDocumentEvents_SinkHelper helper = new DIImageDocumentEvents_SinkHelper();
-
-				int dwCookie;
-				m_ConnectionPoint.Advise(helper, out dwCookie);
-				helper.m_dwCookie = dwCookie;
-				helper.m_TransformationMadeDelegate = eventHandler;
-				m_aEventSinkHelpers.Add(helper);
-			}
-        }
-
-        /// <summary>
-        /// Drops the first sink whose delegate equals the handler. limit is counted before removal,
-        /// so 1 means none remain: the connection point is released and the fields nulled, and the
-        /// next add calls Init.
-        /// </summary>
-        public void remove_TransformationMade(DIImageDocumentEvents_TransformationMadeEventHandler eventHandler)
-        {
-			lock(this)
-			{
-				int limit = m_aEventSinkHelpers.Count;
-				for(int index = 0;index < limit;index++)
+            add
+            {
+				lock(this)
 				{
-					DIImageDocumentEvents_SinkHelper helper = (DIImageDocumentEvents_SinkHelper) m_aEventSinkHelpers[index];
-					if((helper.m_TransformationMadeDelegate != null) && helper.m_TransformationMadeDelegate.Equals(eventHandler))
+					if(m_ConnectionPoint == null)
+						Init();
+
+					DIImageDocumentEvents_SinkHelper helper = new DIImageDocumentEvents_SinkHelper();
+
+					int dwCookie;
+					m_ConnectionPoint.Advise(helper, out dwCookie);
+					helper.m_dwCookie = dwCookie;
+					helper.m_TransformationMadeDelegate = value;
+					m_aEventSinkHelpers.Add(helper);
+				}
+            }
+
+            // Drops the first sink whose delegate equals the handler. limit is counted before removal,
+            // so 1 means none remain: the connection point is released and the fields nulled, and the
+            // next add calls Init.
+            remove
+            {
+				lock(this)
+				{
+					int limit = m_aEventSinkHelpers.Count;
+					for(int index = 0;index < limit;index++)
 					{
-						m_aEventSinkHelpers.RemoveAt(index);
-						m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-						if(limit == 1)
+						DIImageDocumentEvents_SinkHelper helper = (DIImageDocumentEvents_SinkHelper) m_aEventSinkHelpers[index];
+						if((helper.m_TransformationMadeDelegate != null) && helper.m_TransformationMadeDelegate.Equals(value))
 						{
-							Marshal.ReleaseComObject(m_ConnectionPoint);
-							m_ConnectionPoint = null;
-							m_aEventSinkHelpers = null;
+							m_aEventSinkHelpers.RemoveAt(index);
+							m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+							if(limit == 1)
+							{
+								Marshal.ReleaseComObject(m_ConnectionPoint);
+								m_ConnectionPoint = null;
+								m_aEventSinkHelpers = null;
+							}
+							break;
 						}
-						break;
 					}
 				}
-			}
+            }
         }
         
 
         public DIImageDocumentEvents_EventProvider(object container)
         {
             m_ConnectionPointContainer = (UCOMIConnectionPointContainer) container;
+        }
+
+        /// <summary>
+        /// Teardown: unadvises every sink still in the list, then releases the connection point. Each
+        /// step is guarded on its own, so a failing call does not stop the rest.
+        /// </summary>
+        public void Finalize()
+        {
+            lock (this)
+            {
+                if (m_ConnectionPoint == null)
+                {
+                    return;
+                }
+                foreach (DIImageDocumentEvents_SinkHelper helper in m_aEventSinkHelpers)
+                {
+                    try
+                    {
+                        m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                    }
+                    catch (Exception)
+                    {
+                    }
+                }
+                try
+                {
+                    Marshal.ReleaseComObject(m_ConnectionPoint);
+                }
+                catch (Exception)
+                {
+                }
+                m_ConnectionPoint = null;
+                m_aEventSinkHelpers = null;
+            }
         }
 
         public void Dispose()

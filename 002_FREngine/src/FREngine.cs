@@ -204,6 +204,40 @@ namespace FREngine
         }
 
         /// <summary>
+        /// Teardown: unadvises every sink still in the list, then releases the connection point. Each
+        /// step is guarded on its own, so a failing call does not stop the rest.
+        /// </summary>
+        public void Finalize()
+        {
+            lock (this)
+            {
+                if (m_ConnectionPoint == null)
+                {
+                    return;
+                }
+                foreach (DIFRPageEvents_SinkHelper helper in m_aEventSinkHelpers)
+                {
+                    try
+                    {
+                        m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                    }
+                    catch (Exception)
+                    {
+                    }
+                }
+                try
+                {
+                    Marshal.ReleaseComObject(m_ConnectionPoint);
+                }
+                catch (Exception)
+                {
+                }
+                m_ConnectionPoint = null;
+                m_aEventSinkHelpers = null;
+            }
+        }
+
+        /// <summary>
         /// Calls the class's Finalize directly, then SuppressFinalize keeps the GC from calling it
         /// a second time.
         /// </summary>
@@ -407,6 +441,40 @@ namespace FREngine
             }
         }
 
+        /// <summary>
+        /// Teardown: unadvises every sink still in the list, then releases the connection point. Each
+        /// step is guarded on its own, so a failing call does not stop the rest.
+        /// </summary>
+        public void Finalize()
+        {
+            lock (this)
+            {
+                if (m_ConnectionPoint == null)
+                {
+                    return;
+                }
+                foreach (DIFRDocumentEvents_SinkHelper helper in m_aEventSinkHelpers)
+                {
+                    try
+                    {
+                        m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                    }
+                    catch (Exception)
+                    {
+                    }
+                }
+                try
+                {
+                    Marshal.ReleaseComObject(m_ConnectionPoint);
+                }
+                catch (Exception)
+                {
+                }
+                m_ConnectionPoint = null;
+                m_aEventSinkHelpers = null;
+            }
+        }
+
         public void Dispose()
         {
             Finalize();
@@ -595,6 +663,40 @@ namespace FREngine
             }
         }
 
+        /// <summary>
+        /// Teardown: unadvises every sink still in the list, then releases the connection point. Each
+        /// step is guarded on its own, so a failing call does not stop the rest.
+        /// </summary>
+        public void Finalize()
+        {
+            lock (this)
+            {
+                if (m_ConnectionPoint == null)
+                {
+                    return;
+                }
+                foreach (DIFRPagesEvents_SinkHelper helper in m_aEventSinkHelpers)
+                {
+                    try
+                    {
+                        m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                    }
+                    catch (Exception)
+                    {
+                    }
+                }
+                try
+                {
+                    Marshal.ReleaseComObject(m_ConnectionPoint);
+                }
+                catch (Exception)
+                {
+                }
+                m_ConnectionPoint = null;
+                m_aEventSinkHelpers = null;
+            }
+        }
+
         public void Dispose()
         {
             Finalize();
@@ -702,6 +804,40 @@ namespace FREngine
                         }
                     }
                 }
+            }
+        }
+
+        /// <summary>
+        /// Teardown: unadvises every sink still in the list, then releases the connection point. Each
+        /// step is guarded on its own, so a failing call does not stop the rest.
+        /// </summary>
+        public void Finalize()
+        {
+            lock (this)
+            {
+                if (m_ConnectionPoint == null)
+                {
+                    return;
+                }
+                foreach (DIExporterEvents_SinkHelper helper in m_aEventSinkHelpers)
+                {
+                    try
+                    {
+                        m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                    }
+                    catch (Exception)
+                    {
+                    }
+                }
+                try
+                {
+                    Marshal.ReleaseComObject(m_ConnectionPoint);
+                }
+                catch (Exception)
+                {
+                }
+                m_ConnectionPoint = null;
+                m_aEventSinkHelpers = null;
             }
         }
 

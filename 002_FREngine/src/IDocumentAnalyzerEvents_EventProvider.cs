@@ -50,139 +50,180 @@ namespace FREngine
         /// Every add advises a new sink under the lock, so the same handler added twice runs twice
         /// per event and needs two removes.
         /// </summary>
-        public void add_ReportRecognizerTip(IDocumentAnalyzerEvents_ReportRecognizerTipEventHandler eventHandler)
+        public event IDocumentAnalyzerEvents_ReportRecognizerTipEventHandler ReportRecognizerTip
         {
-			lock(this)
-			{
-				if(m_ConnectionPoint == null)
-					Init();
-
-				IDocumentAnalyzerEvents_SinkHelper helper = new IDocumentAnalyzerEvents_SinkHelper();
-
-				int dwCookie;
-				m_ConnectionPoint.Advise(helper, out dwCookie);
-				helper.m_dwCookie = dwCookie;
-				// Set after Advise. A callback arriving first sees a null delegate and does
-				// nothing.
-				helper.m_ReportRecognizerTipDelegate = eventHandler;
-				m_aEventSinkHelpers.Add(helper);
-			}
-        }
-
-        /// <summary>
-        /// Removes only the first sink whose delegate equals the handler, meaning the same target
-        /// and method. An unmatched handler is ignored.
-        /// </summary>
-        public void remove_ReportRecognizerTip(IDocumentAnalyzerEvents_ReportRecognizerTipEventHandler eventHandler)
-        {
-			lock(this)
-			{
-				int limit = m_aEventSinkHelpers.Count;
-				for(int index = 0;index < limit;index++)
+            add
+            {
+				lock(this)
 				{
-					IDocumentAnalyzerEvents_SinkHelper helper = (IDocumentAnalyzerEvents_SinkHelper) m_aEventSinkHelpers[index];
-					if((helper.m_ReportRecognizerTipDelegate != null) && helper.m_ReportRecognizerTipDelegate.Equals(eventHandler))
+					if(m_ConnectionPoint == null)
+						Init();
+
+					IDocumentAnalyzerEvents_SinkHelper helper = new IDocumentAnalyzerEvents_SinkHelper();
+
+					int dwCookie;
+					m_ConnectionPoint.Advise(helper, out dwCookie);
+					helper.m_dwCookie = dwCookie;
+					// Set after Advise. A callback arriving first sees a null delegate and does
+					// nothing.
+					helper.m_ReportRecognizerTipDelegate = value;
+					m_aEventSinkHelpers.Add(helper);
+				}
+            }
+
+            // Removes only the first sink whose delegate equals the handler, meaning the same target
+            // and method. An unmatched handler is ignored.
+            remove
+            {
+				lock(this)
+				{
+					int limit = m_aEventSinkHelpers.Count;
+					for(int index = 0;index < limit;index++)
 					{
-						m_aEventSinkHelpers.RemoveAt(index);
-						m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-						if(limit == 1)
+						IDocumentAnalyzerEvents_SinkHelper helper = (IDocumentAnalyzerEvents_SinkHelper) m_aEventSinkHelpers[index];
+						if((helper.m_ReportRecognizerTipDelegate != null) && helper.m_ReportRecognizerTipDelegate.Equals(value))
 						{
-							Marshal.ReleaseComObject(m_ConnectionPoint);
-							m_ConnectionPoint = null;
-							m_aEventSinkHelpers = null;
+							m_aEventSinkHelpers.RemoveAt(index);
+							m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+							if(limit == 1)
+							{
+								Marshal.ReleaseComObject(m_ConnectionPoint);
+								m_ConnectionPoint = null;
+								m_aEventSinkHelpers = null;
+							}
+							break;
 						}
-						break;
 					}
 				}
-			}
+            }
         }
 
-        public void add_ReportPercentage(IDocumentAnalyzerEvents_ReportPercentageEventHandler eventHandler)
+        public event IDocumentAnalyzerEvents_ReportPercentageEventHandler ReportPercentage
         {
-			lock(this)
-			{
-				if(m_ConnectionPoint == null)
-					Init();
-
-				IDocumentAnalyzerEvents_SinkHelper helper = new IDocumentAnalyzerEvents_SinkHelper();
-
-				int dwCookie;
-				m_ConnectionPoint.Advise(helper, out dwCookie);
-				helper.m_dwCookie = dwCookie;
-				helper.m_ReportPercentageDelegate = eventHandler;
-				m_aEventSinkHelpers.Add(helper);
-			}
-        }
-
-        public void remove_ReportPercentage(IDocumentAnalyzerEvents_ReportPercentageEventHandler eventHandler)
-        {
-			lock(this)
-			{
-				int limit = m_aEventSinkHelpers.Count;
-				for(int index = 0;index < limit;index++)
+            add
+            {
+				lock(this)
 				{
-					IDocumentAnalyzerEvents_SinkHelper helper = (IDocumentAnalyzerEvents_SinkHelper) m_aEventSinkHelpers[index];
-					if((helper.m_ReportPercentageDelegate != null) && helper.m_ReportPercentageDelegate.Equals(eventHandler))
+					if(m_ConnectionPoint == null)
+						Init();
+
+					IDocumentAnalyzerEvents_SinkHelper helper = new IDocumentAnalyzerEvents_SinkHelper();
+
+					int dwCookie;
+					m_ConnectionPoint.Advise(helper, out dwCookie);
+					helper.m_dwCookie = dwCookie;
+					helper.m_ReportPercentageDelegate = value;
+					m_aEventSinkHelpers.Add(helper);
+				}
+            }
+
+            remove
+            {
+				lock(this)
+				{
+					int limit = m_aEventSinkHelpers.Count;
+					for(int index = 0;index < limit;index++)
 					{
-						m_aEventSinkHelpers.RemoveAt(index);
-						m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-						if(limit == 1)
+						IDocumentAnalyzerEvents_SinkHelper helper = (IDocumentAnalyzerEvents_SinkHelper) m_aEventSinkHelpers[index];
+						if((helper.m_ReportPercentageDelegate != null) && helper.m_ReportPercentageDelegate.Equals(value))
 						{
-							Marshal.ReleaseComObject(m_ConnectionPoint);
-							m_ConnectionPoint = null;
-							m_aEventSinkHelpers = null;
+							m_aEventSinkHelpers.RemoveAt(index);
+							m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+							if(limit == 1)
+							{
+								Marshal.ReleaseComObject(m_ConnectionPoint);
+								m_ConnectionPoint = null;
+								m_aEventSinkHelpers = null;
+							}
+							break;
 						}
-						break;
 					}
 				}
-			}
+            }
         }
 
-        public void add_ReportRecognizedRect(IDocumentAnalyzerEvents_ReportRecognizedRectEventHandler eventHandler)
+        public event IDocumentAnalyzerEvents_ReportRecognizedRectEventHandler ReportRecognizedRect
         {
-			lock(this)
-			{
-				if(m_ConnectionPoint == null)
-					Init();
-
-				IDocumentAnalyzerEvents_SinkHelper helper = new IDocumentAnalyzerEvents_SinkHelper();
-
-				int dwCookie;
-				m_ConnectionPoint.Advise(helper, out dwCookie);
-				helper.m_dwCookie = dwCookie;
-				helper.m_ReportRecognizedRectDelegate = eventHandler;
-				m_aEventSinkHelpers.Add(helper);
-			}
-        }
-
-        public void remove_ReportRecognizedRect(IDocumentAnalyzerEvents_ReportRecognizedRectEventHandler eventHandler)
-        {
-			lock(this)
-			{
-				int limit = m_aEventSinkHelpers.Count;
-				for(int index = 0;index < limit;index++)
+            add
+            {
+				lock(this)
 				{
-					IDocumentAnalyzerEvents_SinkHelper helper = (IDocumentAnalyzerEvents_SinkHelper) m_aEventSinkHelpers[index];
-					if((helper.m_ReportRecognizedRectDelegate != null) && helper.m_ReportRecognizedRectDelegate.Equals(eventHandler))
+					if(m_ConnectionPoint == null)
+						Init();
+
+					IDocumentAnalyzerEvents_SinkHelper helper = new IDocumentAnalyzerEvents_SinkHelper();
+
+					int dwCookie;
+					m_ConnectionPoint.Advise(helper, out dwCookie);
+					helper.m_dwCookie = dwCookie;
+					helper.m_ReportRecognizedRectDelegate = value;
+					m_aEventSinkHelpers.Add(helper);
+				}
+            }
+
+            remove
+            {
+				lock(this)
+				{
+					int limit = m_aEventSinkHelpers.Count;
+					for(int index = 0;index < limit;index++)
 					{
-						m_aEventSinkHelpers.RemoveAt(index);
-						m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-						if(limit == 1)
+						IDocumentAnalyzerEvents_SinkHelper helper = (IDocumentAnalyzerEvents_SinkHelper) m_aEventSinkHelpers[index];
+						if((helper.m_ReportRecognizedRectDelegate != null) && helper.m_ReportRecognizedRectDelegate.Equals(value))
 						{
-							Marshal.ReleaseComObject(m_ConnectionPoint);
-							m_ConnectionPoint = null;
-							m_aEventSinkHelpers = null;
+							m_aEventSinkHelpers.RemoveAt(index);
+							m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+							if(limit == 1)
+							{
+								Marshal.ReleaseComObject(m_ConnectionPoint);
+								m_ConnectionPoint = null;
+								m_aEventSinkHelpers = null;
+							}
+							break;
 						}
-						break;
 					}
 				}
-			}
+            }
         }
         
 
         public IDocumentAnalyzerEvents_EventProvider(object container)
         {
             m_ConnectionPointContainer = (UCOMIConnectionPointContainer) container;
+        }
+
+        /// <summary>
+        /// Teardown: unadvises every sink still in the list, then releases the connection point. Each
+        /// step is guarded on its own, so a failing call does not stop the rest.
+        /// </summary>
+        public void Finalize()
+        {
+            lock (this)
+            {
+                if (m_ConnectionPoint == null)
+                {
+                    return;
+                }
+                foreach (IDocumentAnalyzerEvents_SinkHelper helper in m_aEventSinkHelpers)
+                {
+                    try
+                    {
+                        m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                    }
+                    catch (Exception)
+                    {
+                    }
+                }
+                try
+                {
+                    Marshal.ReleaseComObject(m_ConnectionPoint);
+                }
+                catch (Exception)
+                {
+                }
+                m_ConnectionPoint = null;
+                m_aEventSinkHelpers = null;
+            }
         }
 
         /// <summary>

@@ -42,176 +42,183 @@ namespace FREngine
 		/// Every call advises a new sink, so adding the same handler twice delivers its events
 		/// twice and needs two removals. Locking on this serialises all add and remove calls.
 		/// </summary>
-		public void add_OnPageProcessed(IFRDocumentEvents_OnPageProcessedEventHandler handler)
+		public event IFRDocumentEvents_OnPageProcessedEventHandler OnPageProcessed
 		{
-			Monitor.Enter(this);
-			try
+			add
 			{
-				if (m_ConnectionPoint == null)
+				Monitor.Enter(this);
+				try
 				{
-					Init();
-				}
-				IFRDocumentEvents_SinkHelper tmp = new IFRDocumentEvents_SinkHelper();
-				int cookie = 0;
-				m_ConnectionPoint.Advise(tmp, out cookie);
-				// The cookie is kept on the helper because Unadvise needs it when the handler is
-				// removed.
-				tmp.m_dwCookie = cookie;
-				tmp.m_OnPageProcessedDelegate = handler;
-				m_aEventSinkHelpers.Add(tmp);
-			}
-			finally
-			{
-				Monitor.Exit(this);
-			}
-		}
-		/// <summary>
-		/// Unadvises only the first helper whose delegate equals the handler; an unknown handler is
-		/// ignored. Removing the last helper releases the connection point, so the next add runs
-		/// Init again.
-		/// </summary>
-		public void remove_OnPageProcessed(IFRDocumentEvents_OnPageProcessedEventHandler handler)
-		{
-			Monitor.Enter(this);
-			try
-			{
-				int cnt = m_aEventSinkHelpers.Count;
-				for (int i = 0; i < cnt; i++)
-				{
-					IFRDocumentEvents_SinkHelper tmp = (IFRDocumentEvents_SinkHelper)m_aEventSinkHelpers[i];
-					if (
-						(tmp.m_OnPageProcessedDelegate != null) && 
-						(tmp.m_OnPageProcessedDelegate.Equals(handler))
-						)
+					if (m_ConnectionPoint == null)
 					{
-						m_aEventSinkHelpers.RemoveAt(i);
-						m_ConnectionPoint.Unadvise(tmp.m_dwCookie);
-						// cnt holds the count before removal, so 1 means the list is now empty.
-						if (cnt == 1)
+						Init();
+					}
+					IFRDocumentEvents_SinkHelper tmp = new IFRDocumentEvents_SinkHelper();
+					int cookie = 0;
+					m_ConnectionPoint.Advise(tmp, out cookie);
+					// The cookie is kept on the helper because Unadvise needs it when the handler is
+					// removed.
+					tmp.m_dwCookie = cookie;
+					tmp.m_OnPageProcessedDelegate = value;
+					m_aEventSinkHelpers.Add(tmp);
+				}
+				finally
+				{
+					Monitor.Exit(this);
+				}
+			}
+			// Unadvises only the first helper whose delegate equals the handler; an unknown handler is
+			// ignored. Removing the last helper releases the connection point, so the next add runs
+			// Init again.
+			remove
+			{
+				Monitor.Enter(this);
+				try
+				{
+					int cnt = m_aEventSinkHelpers.Count;
+					for (int i = 0; i < cnt; i++)
+					{
+						IFRDocumentEvents_SinkHelper tmp = (IFRDocumentEvents_SinkHelper)m_aEventSinkHelpers[i];
+						if (
+							(tmp.m_OnPageProcessedDelegate != null) && 
+							(tmp.m_OnPageProcessedDelegate.Equals(value))
+							)
 						{
-							Marshal.ReleaseComObject(m_ConnectionPoint);
-							m_ConnectionPoint = null;
-							m_aEventSinkHelpers = null;
+							m_aEventSinkHelpers.RemoveAt(i);
+							m_ConnectionPoint.Unadvise(tmp.m_dwCookie);
+							// cnt holds the count before removal, so 1 means the list is now empty.
+							if (cnt == 1)
+							{
+								Marshal.ReleaseComObject(m_ConnectionPoint);
+								m_ConnectionPoint = null;
+								m_aEventSinkHelpers = null;
+							}
+							break;
 						}
-						break;
 					}
 				}
-			}
-			finally
-			{
-				Monitor.Exit(this);
+				finally
+				{
+					Monitor.Exit(this);
+				}
 			}
 		}
 		/// <summary>
 		/// Same pattern as add_OnPageProcessed, for tip events.
 		/// </summary>
-		public void add_OnRecognizerTip(IFRDocumentEvents_OnRecognizerTipEventHandler handler)
+		public event IFRDocumentEvents_OnRecognizerTipEventHandler OnRecognizerTip
 		{
-			Monitor.Enter(this);
-			try
+			add
 			{
-				if (m_ConnectionPoint == null)
+				Monitor.Enter(this);
+				try
 				{
-					Init();
-				}
-				IFRDocumentEvents_SinkHelper tmp = new IFRDocumentEvents_SinkHelper();
-				int cookie = 0;
-				m_ConnectionPoint.Advise(tmp, out cookie);
-				tmp.m_dwCookie = cookie;
-				tmp.m_OnRecognizerTipDelegate = handler;
-				m_aEventSinkHelpers.Add(tmp);
-			}
-			finally
-			{
-				Monitor.Exit(this);
-			}
-		}
-		public void remove_OnRecognizerTip(IFRDocumentEvents_OnRecognizerTipEventHandler handler)
-		{
-			Monitor.Enter(this);
-			try
-			{
-				int cnt = m_aEventSinkHelpers.Count;
-				for (int i = 0; i < cnt; i++)
-				{
-					IFRDocumentEvents_SinkHelper tmp = (IFRDocumentEvents_SinkHelper)m_aEventSinkHelpers[i];
-					if (
-						(tmp.m_OnRecognizerTipDelegate != null) && 
-						(tmp.m_OnRecognizerTipDelegate.Equals(handler))
-						)
+					if (m_ConnectionPoint == null)
 					{
-						m_aEventSinkHelpers.RemoveAt(i);
-						m_ConnectionPoint.Unadvise(tmp.m_dwCookie);
-						if (cnt == 1)
+						Init();
+					}
+					IFRDocumentEvents_SinkHelper tmp = new IFRDocumentEvents_SinkHelper();
+					int cookie = 0;
+					m_ConnectionPoint.Advise(tmp, out cookie);
+					tmp.m_dwCookie = cookie;
+					tmp.m_OnRecognizerTipDelegate = value;
+					m_aEventSinkHelpers.Add(tmp);
+				}
+				finally
+				{
+					Monitor.Exit(this);
+				}
+			}
+			remove
+			{
+				Monitor.Enter(this);
+				try
+				{
+					int cnt = m_aEventSinkHelpers.Count;
+					for (int i = 0; i < cnt; i++)
+					{
+						IFRDocumentEvents_SinkHelper tmp = (IFRDocumentEvents_SinkHelper)m_aEventSinkHelpers[i];
+						if (
+							(tmp.m_OnRecognizerTipDelegate != null) && 
+							(tmp.m_OnRecognizerTipDelegate.Equals(value))
+							)
 						{
-							Marshal.ReleaseComObject(m_ConnectionPoint);
-							m_ConnectionPoint = null;
-							m_aEventSinkHelpers = null;
+							m_aEventSinkHelpers.RemoveAt(i);
+							m_ConnectionPoint.Unadvise(tmp.m_dwCookie);
+							if (cnt == 1)
+							{
+								Marshal.ReleaseComObject(m_ConnectionPoint);
+								m_ConnectionPoint = null;
+								m_aEventSinkHelpers = null;
+							}
+							break;
 						}
-						break;
 					}
 				}
-			}
-			finally
-			{
-				Monitor.Exit(this);
+				finally
+				{
+					Monitor.Exit(this);
+				}
 			}
 		}
 		
 		/// <summary>
 		/// Same pattern as add_OnPageProcessed, for progress events.
 		/// </summary>
-		public void add_OnProgress(IFRDocumentEvents_OnProgressEventHandler handler)
+		public event IFRDocumentEvents_OnProgressEventHandler OnProgress
 		{
-			Monitor.Enter(this);
-			try
+			add
 			{
-				if (m_ConnectionPoint == null)
+				Monitor.Enter(this);
+				try
 				{
-					Init();
-				}
-				IFRDocumentEvents_SinkHelper tmp = new IFRDocumentEvents_SinkHelper();
-				int cookie = 0;
-				m_ConnectionPoint.Advise(tmp, out cookie);
-				tmp.m_dwCookie = cookie;
-				tmp.m_OnProgressDelegate = handler;
-				m_aEventSinkHelpers.Add(tmp);
-			}
-			finally
-			{
-				Monitor.Exit(this);
-			}
-		}
-
-		public void remove_OnProgress(IFRDocumentEvents_OnProgressEventHandler handler)
-		{
-			Monitor.Enter(this);
-			try
-			{
-				int cnt = m_aEventSinkHelpers.Count;
-				for (int i = 0; i < cnt; i++)
-				{
-					IFRDocumentEvents_SinkHelper tmp = (IFRDocumentEvents_SinkHelper)m_aEventSinkHelpers[i];
-					if (
-						(tmp.m_OnProgressDelegate != null) && 
-						(tmp.m_OnProgressDelegate.Equals(handler))
-						)
+					if (m_ConnectionPoint == null)
 					{
-						m_aEventSinkHelpers.RemoveAt(i);
-						m_ConnectionPoint.Unadvise(tmp.m_dwCookie);
-						if (cnt == 1)
+						Init();
+					}
+					IFRDocumentEvents_SinkHelper tmp = new IFRDocumentEvents_SinkHelper();
+					int cookie = 0;
+					m_ConnectionPoint.Advise(tmp, out cookie);
+					tmp.m_dwCookie = cookie;
+					tmp.m_OnProgressDelegate = value;
+					m_aEventSinkHelpers.Add(tmp);
+				}
+				finally
+				{
+					Monitor.Exit(this);
+				}
+			}
+
+			remove
+			{
+				Monitor.Enter(this);
+				try
+				{
+					int cnt = m_aEventSinkHelpers.Count;
+					for (int i = 0; i < cnt; i++)
+					{
+						IFRDocumentEvents_SinkHelper tmp = (IFRDocumentEvents_SinkHelper)m_aEventSinkHelpers[i];
+						if (
+							(tmp.m_OnProgressDelegate != null) && 
+							(tmp.m_OnProgressDelegate.Equals(value))
+							)
 						{
-							Marshal.ReleaseComObject(m_ConnectionPoint);
-							m_ConnectionPoint = null;
-							m_aEventSinkHelpers = null;
+							m_aEventSinkHelpers.RemoveAt(i);
+							m_ConnectionPoint.Unadvise(tmp.m_dwCookie);
+							if (cnt == 1)
+							{
+								Marshal.ReleaseComObject(m_ConnectionPoint);
+								m_ConnectionPoint = null;
+								m_aEventSinkHelpers = null;
+							}
+							break;
 						}
-						break;
 					}
 				}
-			}
-			finally
-			{
-				Monitor.Exit(this);
+				finally
+				{
+					Monitor.Exit(this);
+				}
 			}
 		}
 
@@ -223,6 +230,40 @@ namespace FREngine
 		{
 			m_ConnectionPointContainer = (UCOMIConnectionPointContainer)ConnectionPointContainerObject;
 		}
+		/// <summary>
+		/// Teardown: unadvises every sink still in the list, then releases the connection point. Each
+		/// step is guarded on its own, so a failing call does not stop the rest.
+		/// </summary>
+		public void Finalize()
+		{
+			lock (this)
+			{
+				if (m_ConnectionPoint == null)
+				{
+					return;
+				}
+				foreach (IFRDocumentEvents_SinkHelper helper in m_aEventSinkHelpers)
+				{
+					try
+					{
+						m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+					}
+					catch (Exception)
+					{
+					}
+				}
+				try
+				{
+					Marshal.ReleaseComObject(m_ConnectionPoint);
+				}
+				catch (Exception)
+				{
+				}
+				m_ConnectionPoint = null;
+				m_aEventSinkHelpers = null;
+			}
+		}
+
 		public void Dispose()
 		{
 			Finalize();

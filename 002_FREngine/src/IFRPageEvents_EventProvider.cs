@@ -51,185 +51,229 @@ namespace FREngine
         /// Every add advises a separate sink. A handler added twice therefore runs twice per event
         /// and needs two removes.
         /// </summary>
-        public void add_OnPageProcessed(IFRPageEvents_OnPageProcessedEventHandler eventHandler)
+        public event IFRPageEvents_OnPageProcessedEventHandler OnPageProcessed
         {
-			// The lock keeps Init and list changes from interleaving with the other add and remove
-			// methods.
-			lock(this)
-			{
-				if(m_ConnectionPoint == null)
-					Init();
-
-				IFRPageEvents_SinkHelper helper = new IFRPageEvents_SinkHelper();
-
-				int dwCookie;
-				m_ConnectionPoint.Advise(helper, out dwCookie);
-				helper.m_dwCookie = dwCookie;
-				// The delegate is set after Advise. A callback arriving in between finds it null
-				// and does nothing.
-				helper.m_OnPageProcessedDelegate = eventHandler;
-				m_aEventSinkHelpers.Add(helper);
-			}
-        }
-
-        /// <summary>
-        /// Drops only the first sink whose delegate equals the handler, meaning the same target and
-        /// method. A handler that matches nothing is ignored.
-        /// </summary>
-        public void remove_OnPageProcessed(IFRPageEvents_OnPageProcessedEventHandler eventHandler)
-        {
-			lock(this)
-			{
-				int limit = m_aEventSinkHelpers.Count;
-				for(int index = 0;index < limit;index++)
+            add
+            {
+				// The lock keeps Init and list changes from interleaving with the other add and remove
+				// methods.
+				lock(this)
 				{
-					IFRPageEvents_SinkHelper helper = (IFRPageEvents_SinkHelper) m_aEventSinkHelpers[index];
-					if((helper.m_OnPageProcessedDelegate != null) && helper.m_OnPageProcessedDelegate.Equals(eventHandler))
+					if(m_ConnectionPoint == null)
+						Init();
+
+					IFRPageEvents_SinkHelper helper = new IFRPageEvents_SinkHelper();
+
+					int dwCookie;
+					m_ConnectionPoint.Advise(helper, out dwCookie);
+					helper.m_dwCookie = dwCookie;
+					// The delegate is set after Advise. A callback arriving in between finds it null
+					// and does nothing.
+					helper.m_OnPageProcessedDelegate = value;
+					m_aEventSinkHelpers.Add(helper);
+				}
+            }
+
+            // Drops only the first sink whose delegate equals the handler, meaning the same target and
+            // method. A handler that matches nothing is ignored.
+            remove
+            {
+				lock(this)
+				{
+					int limit = m_aEventSinkHelpers.Count;
+					for(int index = 0;index < limit;index++)
 					{
-						m_aEventSinkHelpers.RemoveAt(index);
-						m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-						// limit is the count before removal, so 1 means no sinks remain. The
-						// connection point is released and both fields cleared, so the next add
-						// runs Init again.
-						if(limit == 1)
+						IFRPageEvents_SinkHelper helper = (IFRPageEvents_SinkHelper) m_aEventSinkHelpers[index];
+						if((helper.m_OnPageProcessedDelegate != null) && helper.m_OnPageProcessedDelegate.Equals(value))
 						{
-							Marshal.ReleaseComObject(m_ConnectionPoint);
-							m_ConnectionPoint = null;
-							m_aEventSinkHelpers = null;
+							m_aEventSinkHelpers.RemoveAt(index);
+							m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+							// limit is the count before removal, so 1 means no sinks remain. The
+							// connection point is released and both fields cleared, so the next add
+							// runs Init again.
+							if(limit == 1)
+							{
+								Marshal.ReleaseComObject(m_ConnectionPoint);
+								m_ConnectionPoint = null;
+								m_aEventSinkHelpers = null;
+							}
+							break;
 						}
-						break;
 					}
 				}
-			}
+            }
         }
 
-        public void add_OnRegionProcessed(IFRPageEvents_OnRegionProcessedEventHandler eventHandler)
+        public event IFRPageEvents_OnRegionProcessedEventHandler OnRegionProcessed
         {
-			lock(this)
-			{
-				if(m_ConnectionPoint == null)
-					Init();
-
-				IFRPageEvents_SinkHelper helper = new IFRPageEvents_SinkHelper();
-
-				int dwCookie;
-				m_ConnectionPoint.Advise(helper, out dwCookie);
-				helper.m_dwCookie = dwCookie;
-				helper.m_OnRegionProcessedDelegate = eventHandler;
-				m_aEventSinkHelpers.Add(helper);
-			}
-        }
-
-        public void remove_OnRegionProcessed(IFRPageEvents_OnRegionProcessedEventHandler eventHandler)
-        {
-			lock(this)
-			{
-				int limit = m_aEventSinkHelpers.Count;
-				for(int index = 0;index < limit;index++)
+            add
+            {
+				lock(this)
 				{
-					IFRPageEvents_SinkHelper helper = (IFRPageEvents_SinkHelper) m_aEventSinkHelpers[index];
-					if((helper.m_OnRegionProcessedDelegate != null) && helper.m_OnRegionProcessedDelegate.Equals(eventHandler))
+					if(m_ConnectionPoint == null)
+						Init();
+
+					IFRPageEvents_SinkHelper helper = new IFRPageEvents_SinkHelper();
+
+					int dwCookie;
+					m_ConnectionPoint.Advise(helper, out dwCookie);
+					helper.m_dwCookie = dwCookie;
+					helper.m_OnRegionProcessedDelegate = value;
+					m_aEventSinkHelpers.Add(helper);
+				}
+            }
+
+            remove
+            {
+				lock(this)
+				{
+					int limit = m_aEventSinkHelpers.Count;
+					for(int index = 0;index < limit;index++)
 					{
-						m_aEventSinkHelpers.RemoveAt(index);
-						m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-						if(limit == 1)
+						IFRPageEvents_SinkHelper helper = (IFRPageEvents_SinkHelper) m_aEventSinkHelpers[index];
+						if((helper.m_OnRegionProcessedDelegate != null) && helper.m_OnRegionProcessedDelegate.Equals(value))
 						{
-							Marshal.ReleaseComObject(m_ConnectionPoint);
-							m_ConnectionPoint = null;
-							m_aEventSinkHelpers = null;
+							m_aEventSinkHelpers.RemoveAt(index);
+							m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+							if(limit == 1)
+							{
+								Marshal.ReleaseComObject(m_ConnectionPoint);
+								m_ConnectionPoint = null;
+								m_aEventSinkHelpers = null;
+							}
+							break;
 						}
-						break;
 					}
 				}
-			}
+            }
         }
 
-        public void add_OnRecognizerTip(IFRPageEvents_OnRecognizerTipEventHandler eventHandler)
+        public event IFRPageEvents_OnRecognizerTipEventHandler OnRecognizerTip
         {
-			lock(this)
-			{
-				if(m_ConnectionPoint == null)
-					Init();
-
-				IFRPageEvents_SinkHelper helper = new IFRPageEvents_SinkHelper();
-
-				int dwCookie;
-				m_ConnectionPoint.Advise(helper, out dwCookie);
-				helper.m_dwCookie = dwCookie;
-				helper.m_OnRecognizerTipDelegate = eventHandler;
-				m_aEventSinkHelpers.Add(helper);
-			}
-        }
-
-        public void remove_OnRecognizerTip(IFRPageEvents_OnRecognizerTipEventHandler eventHandler)
-        {
-			lock(this)
-			{
-				int limit = m_aEventSinkHelpers.Count;
-				for(int index = 0;index < limit;index++)
+            add
+            {
+				lock(this)
 				{
-					IFRPageEvents_SinkHelper helper = (IFRPageEvents_SinkHelper) m_aEventSinkHelpers[index];
-					if((helper.m_OnRecognizerTipDelegate != null) && helper.m_OnRecognizerTipDelegate.Equals(eventHandler))
+					if(m_ConnectionPoint == null)
+						Init();
+
+					IFRPageEvents_SinkHelper helper = new IFRPageEvents_SinkHelper();
+
+					int dwCookie;
+					m_ConnectionPoint.Advise(helper, out dwCookie);
+					helper.m_dwCookie = dwCookie;
+					helper.m_OnRecognizerTipDelegate = value;
+					m_aEventSinkHelpers.Add(helper);
+				}
+            }
+
+            remove
+            {
+				lock(this)
+				{
+					int limit = m_aEventSinkHelpers.Count;
+					for(int index = 0;index < limit;index++)
 					{
-						m_aEventSinkHelpers.RemoveAt(index);
-						m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-						if(limit == 1)
+						IFRPageEvents_SinkHelper helper = (IFRPageEvents_SinkHelper) m_aEventSinkHelpers[index];
+						if((helper.m_OnRecognizerTipDelegate != null) && helper.m_OnRecognizerTipDelegate.Equals(value))
 						{
-							Marshal.ReleaseComObject(m_ConnectionPoint);
-							m_ConnectionPoint = null;
-							m_aEventSinkHelpers = null;
+							m_aEventSinkHelpers.RemoveAt(index);
+							m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+							if(limit == 1)
+							{
+								Marshal.ReleaseComObject(m_ConnectionPoint);
+								m_ConnectionPoint = null;
+								m_aEventSinkHelpers = null;
+							}
+							break;
 						}
-						break;
 					}
 				}
-			}
+            }
         }
 
-        public void add_OnProgress(IFRPageEvents_OnProgressEventHandler eventHandler)
+        public event IFRPageEvents_OnProgressEventHandler OnProgress
         {
-			lock(this)
-			{
-				if(m_ConnectionPoint == null)
-					Init();
-
-				IFRPageEvents_SinkHelper helper = new IFRPageEvents_SinkHelper();
-
-				int dwCookie;
-				m_ConnectionPoint.Advise(helper, out dwCookie);
-				helper.m_dwCookie = dwCookie;
-				helper.m_OnProgressDelegate = eventHandler;
-				m_aEventSinkHelpers.Add(helper);
-			}
-        }
-
-        public void remove_OnProgress(IFRPageEvents_OnProgressEventHandler eventHandler)
-        {
-			lock(this)
-			{
-				int limit = m_aEventSinkHelpers.Count;
-				for(int index = 0;index < limit;index++)
+            add
+            {
+				lock(this)
 				{
-					IFRPageEvents_SinkHelper helper = (IFRPageEvents_SinkHelper) m_aEventSinkHelpers[index];
-					if((helper.m_OnProgressDelegate != null) && helper.m_OnProgressDelegate.Equals(eventHandler))
+					if(m_ConnectionPoint == null)
+						Init();
+
+					IFRPageEvents_SinkHelper helper = new IFRPageEvents_SinkHelper();
+
+					int dwCookie;
+					m_ConnectionPoint.Advise(helper, out dwCookie);
+					helper.m_dwCookie = dwCookie;
+					helper.m_OnProgressDelegate = value;
+					m_aEventSinkHelpers.Add(helper);
+				}
+            }
+
+            remove
+            {
+				lock(this)
+				{
+					int limit = m_aEventSinkHelpers.Count;
+					for(int index = 0;index < limit;index++)
 					{
-						m_aEventSinkHelpers.RemoveAt(index);
-						m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-						if(limit == 1)
+						IFRPageEvents_SinkHelper helper = (IFRPageEvents_SinkHelper) m_aEventSinkHelpers[index];
+						if((helper.m_OnProgressDelegate != null) && helper.m_OnProgressDelegate.Equals(value))
 						{
-							Marshal.ReleaseComObject(m_ConnectionPoint);
-							m_ConnectionPoint = null;
-							m_aEventSinkHelpers = null;
+							m_aEventSinkHelpers.RemoveAt(index);
+							m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+							if(limit == 1)
+							{
+								Marshal.ReleaseComObject(m_ConnectionPoint);
+								m_ConnectionPoint = null;
+								m_aEventSinkHelpers = null;
+							}
+							break;
 						}
-						break;
 					}
 				}
-			}
+            }
         }
         
 
         public IFRPageEvents_EventProvider(object container)
         {
             m_ConnectionPointContainer = (UCOMIConnectionPointContainer) container;
+        }
+
+        /// <summary>
+        /// Teardown: unadvises every sink still in the list, then releases the connection point. Each
+        /// step is guarded on its own, so a failing call does not stop the rest.
+        /// </summary>
+        public void Finalize()
+        {
+            lock (this)
+            {
+                if (m_ConnectionPoint == null)
+                {
+                    return;
+                }
+                foreach (IFRPageEvents_SinkHelper helper in m_aEventSinkHelpers)
+                {
+                    try
+                    {
+                        m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                    }
+                    catch (Exception)
+                    {
+                    }
+                }
+                try
+                {
+                    Marshal.ReleaseComObject(m_ConnectionPoint);
+                }
+                catch (Exception)
+                {
+                }
+                m_ConnectionPoint = null;
+                m_aEventSinkHelpers = null;
+            }
         }
 
         /// <summary>

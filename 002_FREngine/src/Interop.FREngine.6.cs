@@ -386,6 +386,8 @@ namespace FREngine
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(33)]
         public virtual extern int SaveImageDocToMemory();
+        
+        public virtual extern event DIImageDocumentEvents_TransformationMadeEventHandler TransformationMade;
     }
     
     // Definition of class ImageDocumentsCollectionClass

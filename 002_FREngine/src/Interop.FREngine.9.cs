@@ -317,6 +317,10 @@ namespace FREngine {
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
         public virtual extern StringsCollection Scan([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string ScanSource, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string DestinationFolder, [System.Runtime.InteropServices.In()] bool ScanMultiplePages);
+        
+        public virtual extern event DIScanManagerEvents_ScanStoppedEventHandler ScanStopped;
+        
+        public virtual extern event DIScanManagerEvents_NewImageEventHandler NewImage;
     }
     
     /// <summary>

@@ -27,86 +27,88 @@ namespace FREngine {
             m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
         
-        public void add_TransformationMade(IImageDocumentEvents_TransformationMadeEventHandler handler) {
-            // Locking on this serializes all adds and removes of this provider across its events,
-            // since they share the connection point and the list.
-            System.Threading.Monitor.Enter(this);
-            try {
-                // The connection point is looked up lazily on the first add, and again after the
-                // last remove released it.
-                if ((m_ConnectionPoint == null)) {
-                    Init();
+        public event IImageDocumentEvents_TransformationMadeEventHandler TransformationMade {
+            add {
+                // Locking on this serializes all adds and removes of this provider across its events,
+                // since they share the connection point and the list.
+                System.Threading.Monitor.Enter(this);
+                try {
+                    // The connection point is looked up lazily on the first add, and again after the
+                    // last remove released it.
+                    if ((m_ConnectionPoint == null)) {
+                        Init();
+                    }
+                    IImageDocumentEvents_SinkHelper sinkHelper;
+                    int cookie;
+                    // Each add gets its own sink with a single delegate set. The engine calls every
+                    // advised sink for every event, and each sink forwards only the event whose
+                    // delegate it holds.
+                    sinkHelper = new IImageDocumentEvents_SinkHelper();
+                    cookie = 0;
+                    // Advise runs before the sink is stored, so if it throws, nothing is recorded and
+                    // the finally still releases the lock.
+                    m_ConnectionPoint.Advise(sinkHelper, out cookie);
+                    sinkHelper.m_dwCookie = cookie;
+                    // The delegate is set after Advise, so an event raised in between finds a null
+                    // field and the sink drops it.
+                    sinkHelper.m_TransformationMadeDelegate = value;
+                    // The sink is kept so that remove can find it by delegate and pass its cookie to
+                    // Unadvise.
+                    m_aEventSinkHelpers.Add(sinkHelper);
                 }
-                IImageDocumentEvents_SinkHelper sinkHelper;
-                int cookie;
-                // Each add gets its own sink with a single delegate set. The engine calls every
-                // advised sink for every event, and each sink forwards only the event whose
-                // delegate it holds.
-                sinkHelper = new IImageDocumentEvents_SinkHelper();
-                cookie = 0;
-                // Advise runs before the sink is stored, so if it throws, nothing is recorded and
-                // the finally still releases the lock.
-                m_ConnectionPoint.Advise(sinkHelper, out cookie);
-                sinkHelper.m_dwCookie = cookie;
-                // The delegate is set after Advise, so an event raised in between finds a null
-                // field and the sink drops it.
-                sinkHelper.m_TransformationMadeDelegate = handler;
-                // The sink is kept so that remove can find it by delegate and pass its cookie to
-                // Unadvise.
-                m_aEventSinkHelpers.Add(sinkHelper);
+                finally {
+                    System.Threading.Monitor.Exit(this);
+                }
             }
-            finally {
-                System.Threading.Monitor.Exit(this);
-            }
-        }
         
-        public void remove_TransformationMade(IImageDocumentEvents_TransformationMadeEventHandler handler) {
-            System.Threading.Monitor.Enter(this);
-            try {
-                int count;
-                int index;
-                count = m_aEventSinkHelpers.Count;
-                index = 0;
-                // With an empty list the loop is skipped and the call returns without change.
-                if ((0 < count)) {
-                    for (
-                    ; (index < count); 
-                    index = (index + 1)
-                    ) {
-                        IImageDocumentEvents_SinkHelper sinkHelper;
-                        sinkHelper = ((IImageDocumentEvents_SinkHelper)(m_aEventSinkHelpers[index]));
-                        // Delegate Equals compares target and method, so a newly built delegate
-                        // for the same method on the same object matches. A sink for another event
-                        // has a null field here and is skipped. A handler never added, or null,
-                        // matches nothing, and the call does nothing.
-                        if ((null != sinkHelper.m_TransformationMadeDelegate)
-                                    && sinkHelper.m_TransformationMadeDelegate.Equals(handler)) {
-                            // Only the first matching sink is removed, and the method returns at
-                            // once. So the shift from RemoveAt never skips an entry, and a handler
-                            // added twice needs two removals.
-                            m_aEventSinkHelpers.RemoveAt(index);
-                            // The cookie from Advise names this one sink to the engine. Unadvise
-                            // with it stops calls to this sink only.
-                            m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
-                            // count was read before RemoveAt, so count > 1 means sinks for this or
-                            // other events of the interface are still advised. The shared
-                            // connection point must stay.
-                            if ((count > 1)) {
+            remove {
+                System.Threading.Monitor.Enter(this);
+                try {
+                    int count;
+                    int index;
+                    count = m_aEventSinkHelpers.Count;
+                    index = 0;
+                    // With an empty list the loop is skipped and the call returns without change.
+                    if ((0 < count)) {
+                        for (
+                        ; (index < count); 
+                        index = (index + 1)
+                        ) {
+                            IImageDocumentEvents_SinkHelper sinkHelper;
+                            sinkHelper = ((IImageDocumentEvents_SinkHelper)(m_aEventSinkHelpers[index]));
+                            // Delegate Equals compares target and method, so a newly built delegate
+                            // for the same method on the same object matches. A sink for another event
+                            // has a null field here and is skipped. A handler never added, or null,
+                            // matches nothing, and the call does nothing.
+                            if ((null != sinkHelper.m_TransformationMadeDelegate)
+                                        && sinkHelper.m_TransformationMadeDelegate.Equals(value)) {
+                                // Only the first matching sink is removed, and the method returns at
+                                // once. So the shift from RemoveAt never skips an entry, and a handler
+                                // added twice needs two removals.
+                                m_aEventSinkHelpers.RemoveAt(index);
+                                // The cookie from Advise names this one sink to the engine. Unadvise
+                                // with it stops calls to this sink only.
+                                m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                                // count was read before RemoveAt, so count > 1 means sinks for this or
+                                // other events of the interface are still advised. The shared
+                                // connection point must stay.
+                                if ((count > 1)) {
+                                    return;
+                                }
+                                // The last sink is gone, so the connection point is released and the
+                                // list dropped. The next add runs Init again and fetches the
+                                // connection point anew.
+                                System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                                m_ConnectionPoint = null;
+                                m_aEventSinkHelpers = null;
                                 return;
                             }
-                            // The last sink is gone, so the connection point is released and the
-                            // list dropped. The next add runs Init again and fetches the
-                            // connection point anew.
-                            System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
-                            m_ConnectionPoint = null;
-                            m_aEventSinkHelpers = null;
-                            return;
                         }
                     }
                 }
-            }
-            finally {
-                System.Threading.Monitor.Exit(this);
+                finally {
+                    System.Threading.Monitor.Exit(this);
+                }
             }
         }
         
@@ -116,6 +118,36 @@ namespace FREngine {
             m_ConnectionPointContainer = ((System.Runtime.InteropServices.UCOMIConnectionPointContainer)(container));
         }
         
+        /// <summary>
+        /// Teardown: unadvises every sink still in the list, then releases the connection point. Each
+        /// step is guarded on its own, so a failing call does not stop the rest.
+        /// </summary>
+        public void Finalize() {
+            System.Threading.Monitor.Enter(this);
+            try {
+                if ((m_ConnectionPoint == null)) {
+                    return;
+                }
+                foreach (IImageDocumentEvents_SinkHelper sinkHelper in m_aEventSinkHelpers) {
+                    try {
+                        m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                    }
+                    catch (System.Exception) {
+                    }
+                }
+                try {
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                }
+                catch (System.Exception) {
+                }
+                m_ConnectionPoint = null;
+                m_aEventSinkHelpers = null;
+            }
+            finally {
+                System.Threading.Monitor.Exit(this);
+            }
+        }
+
         public void Dispose() {
             this.Finalize();
             System.GC.SuppressFinalize(this);
@@ -182,61 +214,61 @@ namespace FREngine {
         /// Locks this, finds the connection point on first use, then advises a new sink holding
         /// only this handler.
         /// </summary>
-        public void add_ReportPercentage(IExporterEvents_ReportPercentageEventHandler handler) {
-            System.Threading.Monitor.Enter(this);
-            try {
-                if ((m_ConnectionPoint == null)) {
-                    Init();
+        public event IExporterEvents_ReportPercentageEventHandler ReportPercentage {
+            add {
+                System.Threading.Monitor.Enter(this);
+                try {
+                    if ((m_ConnectionPoint == null)) {
+                        Init();
+                    }
+                    IExporterEvents_SinkHelper sinkHelper;
+                    int cookie;
+                    sinkHelper = new IExporterEvents_SinkHelper();
+                    cookie = 0;
+                    m_ConnectionPoint.Advise(sinkHelper, out cookie);
+                    sinkHelper.m_dwCookie = cookie;
+                    sinkHelper.m_ReportPercentageDelegate = value;
+                    m_aEventSinkHelpers.Add(sinkHelper);
                 }
-                IExporterEvents_SinkHelper sinkHelper;
-                int cookie;
-                sinkHelper = new IExporterEvents_SinkHelper();
-                cookie = 0;
-                m_ConnectionPoint.Advise(sinkHelper, out cookie);
-                sinkHelper.m_dwCookie = cookie;
-                sinkHelper.m_ReportPercentageDelegate = handler;
-                m_aEventSinkHelpers.Add(sinkHelper);
+                finally {
+                    System.Threading.Monitor.Exit(this);
+                }
             }
-            finally {
-                System.Threading.Monitor.Exit(this);
-            }
-        }
         
-        /// <summary>
-        /// Removes the first sink whose handler is equal, and releases the connection point when
-        /// that sink was the last.
-        /// </summary>
-        public void remove_ReportPercentage(IExporterEvents_ReportPercentageEventHandler handler) {
-            System.Threading.Monitor.Enter(this);
-            try {
-                int count;
-                int index;
-                count = m_aEventSinkHelpers.Count;
-                index = 0;
-                if ((0 < count)) {
-                    for (
-                    ; (index < count); 
-                    index = (index + 1)
-                    ) {
-                        IExporterEvents_SinkHelper sinkHelper;
-                        sinkHelper = ((IExporterEvents_SinkHelper)(m_aEventSinkHelpers[index]));
-                        if ((null != sinkHelper.m_ReportPercentageDelegate) && sinkHelper.m_ReportPercentageDelegate.Equals(handler)) {
-                            m_aEventSinkHelpers.RemoveAt(index);
-                            m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
-                            // count predates RemoveAt, so 1 here means the list is now empty.
-                            if ((count > 1)) {
+            // Removes the first sink whose handler is equal, and releases the connection point when
+            // that sink was the last.
+            remove {
+                System.Threading.Monitor.Enter(this);
+                try {
+                    int count;
+                    int index;
+                    count = m_aEventSinkHelpers.Count;
+                    index = 0;
+                    if ((0 < count)) {
+                        for (
+                        ; (index < count); 
+                        index = (index + 1)
+                        ) {
+                            IExporterEvents_SinkHelper sinkHelper;
+                            sinkHelper = ((IExporterEvents_SinkHelper)(m_aEventSinkHelpers[index]));
+                            if ((null != sinkHelper.m_ReportPercentageDelegate) && sinkHelper.m_ReportPercentageDelegate.Equals(value)) {
+                                m_aEventSinkHelpers.RemoveAt(index);
+                                m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                                // count predates RemoveAt, so 1 here means the list is now empty.
+                                if ((count > 1)) {
+                                    return;
+                                }
+                                System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                                m_ConnectionPoint = null;
+                                m_aEventSinkHelpers = null;
                                 return;
                             }
-                            System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
-                            m_ConnectionPoint = null;
-                            m_aEventSinkHelpers = null;
-                            return;
                         }
                     }
                 }
-            }
-            finally {
-                System.Threading.Monitor.Exit(this);
+                finally {
+                    System.Threading.Monitor.Exit(this);
+                }
             }
         }
         
@@ -244,6 +276,36 @@ namespace FREngine {
             m_ConnectionPointContainer = ((System.Runtime.InteropServices.UCOMIConnectionPointContainer)(container));
         }
         
+        /// <summary>
+        /// Teardown: unadvises every sink still in the list, then releases the connection point. Each
+        /// step is guarded on its own, so a failing call does not stop the rest.
+        /// </summary>
+        public void Finalize() {
+            System.Threading.Monitor.Enter(this);
+            try {
+                if ((m_ConnectionPoint == null)) {
+                    return;
+                }
+                foreach (IExporterEvents_SinkHelper sinkHelper in m_aEventSinkHelpers) {
+                    try {
+                        m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                    }
+                    catch (System.Exception) {
+                    }
+                }
+                try {
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                }
+                catch (System.Exception) {
+                }
+                m_ConnectionPoint = null;
+                m_aEventSinkHelpers = null;
+            }
+            finally {
+                System.Threading.Monitor.Exit(this);
+            }
+        }
+
         public void Dispose() {
             this.Finalize();
             System.GC.SuppressFinalize(this);
@@ -376,168 +438,174 @@ namespace FREngine {
         /// Each subscription advises its own sink, so the engine calls as many sinks as there are
         /// handlers of all three kinds.
         /// </summary>
-        public void add_ReportRecognizerTip(DIDocumentAnalyzerEvents_ReportRecognizerTipEventHandler handler) {
-            System.Threading.Monitor.Enter(this);
-            try {
-                if ((m_ConnectionPoint == null)) {
-                    Init();
+        public event DIDocumentAnalyzerEvents_ReportRecognizerTipEventHandler ReportRecognizerTip {
+            add {
+                System.Threading.Monitor.Enter(this);
+                try {
+                    if ((m_ConnectionPoint == null)) {
+                        Init();
+                    }
+                    DIDocumentAnalyzerEvents_SinkHelper sinkHelper;
+                    int cookie;
+                    sinkHelper = new DIDocumentAnalyzerEvents_SinkHelper();
+                    cookie = 0;
+                    m_ConnectionPoint.Advise(sinkHelper, out cookie);
+                    sinkHelper.m_dwCookie = cookie;
+                    sinkHelper.m_ReportRecognizerTipDelegate = value;
+                    m_aEventSinkHelpers.Add(sinkHelper);
                 }
-                DIDocumentAnalyzerEvents_SinkHelper sinkHelper;
-                int cookie;
-                sinkHelper = new DIDocumentAnalyzerEvents_SinkHelper();
-                cookie = 0;
-                m_ConnectionPoint.Advise(sinkHelper, out cookie);
-                sinkHelper.m_dwCookie = cookie;
-                sinkHelper.m_ReportRecognizerTipDelegate = handler;
-                m_aEventSinkHelpers.Add(sinkHelper);
+                finally {
+                    System.Threading.Monitor.Exit(this);
+                }
             }
-            finally {
-                System.Threading.Monitor.Exit(this);
-            }
-        }
         
-        public void remove_ReportRecognizerTip(DIDocumentAnalyzerEvents_ReportRecognizerTipEventHandler handler) {
-            System.Threading.Monitor.Enter(this);
-            try {
-                int count;
-                int index;
-                count = m_aEventSinkHelpers.Count;
-                index = 0;
-                if ((0 < count)) {
-                    for (
-                    ; (index < count); 
-                    index = (index + 1)
-                    ) {
-                        DIDocumentAnalyzerEvents_SinkHelper sinkHelper;
-                        sinkHelper = ((DIDocumentAnalyzerEvents_SinkHelper)(m_aEventSinkHelpers[index]));
-                        if ((null != sinkHelper.m_ReportRecognizerTipDelegate)
-                                    && sinkHelper.m_ReportRecognizerTipDelegate.Equals(handler)) {
-                            m_aEventSinkHelpers.RemoveAt(index);
-                            m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
-                            // count predates RemoveAt, so sinks for the other two events keep the
-                            // connection point alive.
-                            if ((count > 1)) {
+            remove {
+                System.Threading.Monitor.Enter(this);
+                try {
+                    int count;
+                    int index;
+                    count = m_aEventSinkHelpers.Count;
+                    index = 0;
+                    if ((0 < count)) {
+                        for (
+                        ; (index < count); 
+                        index = (index + 1)
+                        ) {
+                            DIDocumentAnalyzerEvents_SinkHelper sinkHelper;
+                            sinkHelper = ((DIDocumentAnalyzerEvents_SinkHelper)(m_aEventSinkHelpers[index]));
+                            if ((null != sinkHelper.m_ReportRecognizerTipDelegate)
+                                        && sinkHelper.m_ReportRecognizerTipDelegate.Equals(value)) {
+                                m_aEventSinkHelpers.RemoveAt(index);
+                                m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                                // count predates RemoveAt, so sinks for the other two events keep the
+                                // connection point alive.
+                                if ((count > 1)) {
+                                    return;
+                                }
+                                System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                                m_ConnectionPoint = null;
+                                m_aEventSinkHelpers = null;
                                 return;
                             }
-                            System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
-                            m_ConnectionPoint = null;
-                            m_aEventSinkHelpers = null;
-                            return;
                         }
                     }
                 }
-            }
-            finally {
-                System.Threading.Monitor.Exit(this);
-            }
-        }
-        
-        public void add_ReportPercentage(DIDocumentAnalyzerEvents_ReportPercentageEventHandler handler) {
-            System.Threading.Monitor.Enter(this);
-            try {
-                if ((m_ConnectionPoint == null)) {
-                    Init();
+                finally {
+                    System.Threading.Monitor.Exit(this);
                 }
-                DIDocumentAnalyzerEvents_SinkHelper sinkHelper;
-                int cookie;
-                sinkHelper = new DIDocumentAnalyzerEvents_SinkHelper();
-                cookie = 0;
-                m_ConnectionPoint.Advise(sinkHelper, out cookie);
-                sinkHelper.m_dwCookie = cookie;
-                sinkHelper.m_ReportPercentageDelegate = handler;
-                m_aEventSinkHelpers.Add(sinkHelper);
-            }
-            finally {
-                System.Threading.Monitor.Exit(this);
             }
         }
         
-        public void remove_ReportPercentage(DIDocumentAnalyzerEvents_ReportPercentageEventHandler handler) {
-            System.Threading.Monitor.Enter(this);
-            try {
-                int count;
-                int index;
-                count = m_aEventSinkHelpers.Count;
-                index = 0;
-                if ((0 < count)) {
-                    for (
-                    ; (index < count); 
-                    index = (index + 1)
-                    ) {
-                        DIDocumentAnalyzerEvents_SinkHelper sinkHelper;
-                        sinkHelper = ((DIDocumentAnalyzerEvents_SinkHelper)(m_aEventSinkHelpers[index]));
-                        if ((null != sinkHelper.m_ReportPercentageDelegate) && sinkHelper.m_ReportPercentageDelegate.Equals(handler)) {
-                            m_aEventSinkHelpers.RemoveAt(index);
-                            m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
-                            if ((count > 1)) {
+        public event DIDocumentAnalyzerEvents_ReportPercentageEventHandler ReportPercentage {
+            add {
+                System.Threading.Monitor.Enter(this);
+                try {
+                    if ((m_ConnectionPoint == null)) {
+                        Init();
+                    }
+                    DIDocumentAnalyzerEvents_SinkHelper sinkHelper;
+                    int cookie;
+                    sinkHelper = new DIDocumentAnalyzerEvents_SinkHelper();
+                    cookie = 0;
+                    m_ConnectionPoint.Advise(sinkHelper, out cookie);
+                    sinkHelper.m_dwCookie = cookie;
+                    sinkHelper.m_ReportPercentageDelegate = value;
+                    m_aEventSinkHelpers.Add(sinkHelper);
+                }
+                finally {
+                    System.Threading.Monitor.Exit(this);
+                }
+            }
+        
+            remove {
+                System.Threading.Monitor.Enter(this);
+                try {
+                    int count;
+                    int index;
+                    count = m_aEventSinkHelpers.Count;
+                    index = 0;
+                    if ((0 < count)) {
+                        for (
+                        ; (index < count); 
+                        index = (index + 1)
+                        ) {
+                            DIDocumentAnalyzerEvents_SinkHelper sinkHelper;
+                            sinkHelper = ((DIDocumentAnalyzerEvents_SinkHelper)(m_aEventSinkHelpers[index]));
+                            if ((null != sinkHelper.m_ReportPercentageDelegate) && sinkHelper.m_ReportPercentageDelegate.Equals(value)) {
+                                m_aEventSinkHelpers.RemoveAt(index);
+                                m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                                if ((count > 1)) {
+                                    return;
+                                }
+                                System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                                m_ConnectionPoint = null;
+                                m_aEventSinkHelpers = null;
                                 return;
                             }
-                            System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
-                            m_ConnectionPoint = null;
-                            m_aEventSinkHelpers = null;
-                            return;
                         }
                     }
                 }
-            }
-            finally {
-                System.Threading.Monitor.Exit(this);
-            }
-        }
-        
-        public void add_ReportRecognizedRect(DIDocumentAnalyzerEvents_ReportRecognizedRectEventHandler handler) {
-            System.Threading.Monitor.Enter(this);
-            try {
-                if ((m_ConnectionPoint == null)) {
-                    Init();
+                finally {
+                    System.Threading.Monitor.Exit(this);
                 }
-                DIDocumentAnalyzerEvents_SinkHelper sinkHelper;
-                int cookie;
-                sinkHelper = new DIDocumentAnalyzerEvents_SinkHelper();
-                cookie = 0;
-                m_ConnectionPoint.Advise(sinkHelper, out cookie);
-                sinkHelper.m_dwCookie = cookie;
-                sinkHelper.m_ReportRecognizedRectDelegate = handler;
-                m_aEventSinkHelpers.Add(sinkHelper);
-            }
-            finally {
-                System.Threading.Monitor.Exit(this);
             }
         }
         
-        public void remove_ReportRecognizedRect(DIDocumentAnalyzerEvents_ReportRecognizedRectEventHandler handler) {
-            System.Threading.Monitor.Enter(this);
-            try {
-                int count;
-                int index;
-                count = m_aEventSinkHelpers.Count;
-                index = 0;
-                if ((0 < count)) {
-                    for (
-                    ; (index < count); 
-                    index = (index + 1)
-                    ) {
-                        DIDocumentAnalyzerEvents_SinkHelper sinkHelper;
-                        sinkHelper = ((DIDocumentAnalyzerEvents_SinkHelper)(m_aEventSinkHelpers[index]));
-                        // Sinks added for tips or percentages hold a null rect delegate and are
-                        // passed over.
-                        if ((null != sinkHelper.m_ReportRecognizedRectDelegate)
-                                    && sinkHelper.m_ReportRecognizedRectDelegate.Equals(handler)) {
-                            m_aEventSinkHelpers.RemoveAt(index);
-                            m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
-                            if ((count > 1)) {
+        public event DIDocumentAnalyzerEvents_ReportRecognizedRectEventHandler ReportRecognizedRect {
+            add {
+                System.Threading.Monitor.Enter(this);
+                try {
+                    if ((m_ConnectionPoint == null)) {
+                        Init();
+                    }
+                    DIDocumentAnalyzerEvents_SinkHelper sinkHelper;
+                    int cookie;
+                    sinkHelper = new DIDocumentAnalyzerEvents_SinkHelper();
+                    cookie = 0;
+                    m_ConnectionPoint.Advise(sinkHelper, out cookie);
+                    sinkHelper.m_dwCookie = cookie;
+                    sinkHelper.m_ReportRecognizedRectDelegate = value;
+                    m_aEventSinkHelpers.Add(sinkHelper);
+                }
+                finally {
+                    System.Threading.Monitor.Exit(this);
+                }
+            }
+        
+            remove {
+                System.Threading.Monitor.Enter(this);
+                try {
+                    int count;
+                    int index;
+                    count = m_aEventSinkHelpers.Count;
+                    index = 0;
+                    if ((0 < count)) {
+                        for (
+                        ; (index < count); 
+                        index = (index + 1)
+                        ) {
+                            DIDocumentAnalyzerEvents_SinkHelper sinkHelper;
+                            sinkHelper = ((DIDocumentAnalyzerEvents_SinkHelper)(m_aEventSinkHelpers[index]));
+                            // Sinks added for tips or percentages hold a null rect delegate and are
+                            // passed over.
+                            if ((null != sinkHelper.m_ReportRecognizedRectDelegate)
+                                        && sinkHelper.m_ReportRecognizedRectDelegate.Equals(value)) {
+                                m_aEventSinkHelpers.RemoveAt(index);
+                                m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                                if ((count > 1)) {
+                                    return;
+                                }
+                                System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                                m_ConnectionPoint = null;
+                                m_aEventSinkHelpers = null;
                                 return;
                             }
-                            System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
-                            m_ConnectionPoint = null;
-                            m_aEventSinkHelpers = null;
-                            return;
                         }
                     }
                 }
-            }
-            finally {
-                System.Threading.Monitor.Exit(this);
+                finally {
+                    System.Threading.Monitor.Exit(this);
+                }
             }
         }
         
@@ -545,6 +613,36 @@ namespace FREngine {
             m_ConnectionPointContainer = ((System.Runtime.InteropServices.UCOMIConnectionPointContainer)(container));
         }
         
+        /// <summary>
+        /// Teardown: unadvises every sink still in the list, then releases the connection point. Each
+        /// step is guarded on its own, so a failing call does not stop the rest.
+        /// </summary>
+        public void Finalize() {
+            System.Threading.Monitor.Enter(this);
+            try {
+                if ((m_ConnectionPoint == null)) {
+                    return;
+                }
+                foreach (DIDocumentAnalyzerEvents_SinkHelper sinkHelper in m_aEventSinkHelpers) {
+                    try {
+                        m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                    }
+                    catch (System.Exception) {
+                    }
+                }
+                try {
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                }
+                catch (System.Exception) {
+                }
+                m_ConnectionPoint = null;
+                m_aEventSinkHelpers = null;
+            }
+            finally {
+                System.Threading.Monitor.Exit(this);
+            }
+        }
+
         public void Dispose() {
             this.Finalize();
             System.GC.SuppressFinalize(this);
@@ -620,164 +718,170 @@ namespace FREngine {
             m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
         
-        public void add_PagesRenumbered(IFRPagesEvents_PagesRenumberedEventHandler handler) {
-            System.Threading.Monitor.Enter(this);
-            try {
-                if ((m_ConnectionPoint == null)) {
-                    Init();
+        public event IFRPagesEvents_PagesRenumberedEventHandler PagesRenumbered {
+            add {
+                System.Threading.Monitor.Enter(this);
+                try {
+                    if ((m_ConnectionPoint == null)) {
+                        Init();
+                    }
+                    IFRPagesEvents_SinkHelper sinkHelper;
+                    int cookie;
+                    sinkHelper = new IFRPagesEvents_SinkHelper();
+                    cookie = 0;
+                    m_ConnectionPoint.Advise(sinkHelper, out cookie);
+                    sinkHelper.m_dwCookie = cookie;
+                    sinkHelper.m_PagesRenumberedDelegate = value;
+                    m_aEventSinkHelpers.Add(sinkHelper);
                 }
-                IFRPagesEvents_SinkHelper sinkHelper;
-                int cookie;
-                sinkHelper = new IFRPagesEvents_SinkHelper();
-                cookie = 0;
-                m_ConnectionPoint.Advise(sinkHelper, out cookie);
-                sinkHelper.m_dwCookie = cookie;
-                sinkHelper.m_PagesRenumberedDelegate = handler;
-                m_aEventSinkHelpers.Add(sinkHelper);
+                finally {
+                    System.Threading.Monitor.Exit(this);
+                }
             }
-            finally {
-                System.Threading.Monitor.Exit(this);
-            }
-        }
         
-        public void remove_PagesRenumbered(IFRPagesEvents_PagesRenumberedEventHandler handler) {
-            System.Threading.Monitor.Enter(this);
-            try {
-                int count;
-                int index;
-                count = m_aEventSinkHelpers.Count;
-                index = 0;
-                if ((0 < count)) {
-                    for (
-                    ; (index < count); 
-                    index = (index + 1)
-                    ) {
-                        IFRPagesEvents_SinkHelper sinkHelper;
-                        sinkHelper = ((IFRPagesEvents_SinkHelper)(m_aEventSinkHelpers[index]));
-                        if ((null != sinkHelper.m_PagesRenumberedDelegate) && sinkHelper.m_PagesRenumberedDelegate.Equals(handler)) {
-                            m_aEventSinkHelpers.RemoveAt(index);
-                            m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
-                            // count was read before removal, so any other remaining page sink
-                            // keeps the connection point.
-                            if ((count > 1)) {
+            remove {
+                System.Threading.Monitor.Enter(this);
+                try {
+                    int count;
+                    int index;
+                    count = m_aEventSinkHelpers.Count;
+                    index = 0;
+                    if ((0 < count)) {
+                        for (
+                        ; (index < count); 
+                        index = (index + 1)
+                        ) {
+                            IFRPagesEvents_SinkHelper sinkHelper;
+                            sinkHelper = ((IFRPagesEvents_SinkHelper)(m_aEventSinkHelpers[index]));
+                            if ((null != sinkHelper.m_PagesRenumberedDelegate) && sinkHelper.m_PagesRenumberedDelegate.Equals(value)) {
+                                m_aEventSinkHelpers.RemoveAt(index);
+                                m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                                // count was read before removal, so any other remaining page sink
+                                // keeps the connection point.
+                                if ((count > 1)) {
+                                    return;
+                                }
+                                System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                                m_ConnectionPoint = null;
+                                m_aEventSinkHelpers = null;
                                 return;
                             }
-                            System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
-                            m_ConnectionPoint = null;
-                            m_aEventSinkHelpers = null;
-                            return;
                         }
                     }
                 }
-            }
-            finally {
-                System.Threading.Monitor.Exit(this);
-            }
-        }
-        
-        public void add_PageAdded(IFRPagesEvents_PageAddedEventHandler handler) {
-            System.Threading.Monitor.Enter(this);
-            try {
-                if ((m_ConnectionPoint == null)) {
-                    Init();
+                finally {
+                    System.Threading.Monitor.Exit(this);
                 }
-                IFRPagesEvents_SinkHelper sinkHelper;
-                int cookie;
-                sinkHelper = new IFRPagesEvents_SinkHelper();
-                cookie = 0;
-                m_ConnectionPoint.Advise(sinkHelper, out cookie);
-                sinkHelper.m_dwCookie = cookie;
-                sinkHelper.m_PageAddedDelegate = handler;
-                m_aEventSinkHelpers.Add(sinkHelper);
-            }
-            finally {
-                System.Threading.Monitor.Exit(this);
             }
         }
         
-        public void remove_PageAdded(IFRPagesEvents_PageAddedEventHandler handler) {
-            System.Threading.Monitor.Enter(this);
-            try {
-                int count;
-                int index;
-                count = m_aEventSinkHelpers.Count;
-                index = 0;
-                if ((0 < count)) {
-                    for (
-                    ; (index < count); 
-                    index = (index + 1)
-                    ) {
-                        IFRPagesEvents_SinkHelper sinkHelper;
-                        sinkHelper = ((IFRPagesEvents_SinkHelper)(m_aEventSinkHelpers[index]));
-                        if ((null != sinkHelper.m_PageAddedDelegate) && sinkHelper.m_PageAddedDelegate.Equals(handler)) {
-                            m_aEventSinkHelpers.RemoveAt(index);
-                            m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
-                            if ((count > 1)) {
+        public event IFRPagesEvents_PageAddedEventHandler PageAdded {
+            add {
+                System.Threading.Monitor.Enter(this);
+                try {
+                    if ((m_ConnectionPoint == null)) {
+                        Init();
+                    }
+                    IFRPagesEvents_SinkHelper sinkHelper;
+                    int cookie;
+                    sinkHelper = new IFRPagesEvents_SinkHelper();
+                    cookie = 0;
+                    m_ConnectionPoint.Advise(sinkHelper, out cookie);
+                    sinkHelper.m_dwCookie = cookie;
+                    sinkHelper.m_PageAddedDelegate = value;
+                    m_aEventSinkHelpers.Add(sinkHelper);
+                }
+                finally {
+                    System.Threading.Monitor.Exit(this);
+                }
+            }
+        
+            remove {
+                System.Threading.Monitor.Enter(this);
+                try {
+                    int count;
+                    int index;
+                    count = m_aEventSinkHelpers.Count;
+                    index = 0;
+                    if ((0 < count)) {
+                        for (
+                        ; (index < count); 
+                        index = (index + 1)
+                        ) {
+                            IFRPagesEvents_SinkHelper sinkHelper;
+                            sinkHelper = ((IFRPagesEvents_SinkHelper)(m_aEventSinkHelpers[index]));
+                            if ((null != sinkHelper.m_PageAddedDelegate) && sinkHelper.m_PageAddedDelegate.Equals(value)) {
+                                m_aEventSinkHelpers.RemoveAt(index);
+                                m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                                if ((count > 1)) {
+                                    return;
+                                }
+                                System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                                m_ConnectionPoint = null;
+                                m_aEventSinkHelpers = null;
                                 return;
                             }
-                            System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
-                            m_ConnectionPoint = null;
-                            m_aEventSinkHelpers = null;
-                            return;
                         }
                     }
                 }
-            }
-            finally {
-                System.Threading.Monitor.Exit(this);
-            }
-        }
-        
-        public void add_PageRemoved(IFRPagesEvents_PageRemovedEventHandler handler) {
-            System.Threading.Monitor.Enter(this);
-            try {
-                if ((m_ConnectionPoint == null)) {
-                    Init();
+                finally {
+                    System.Threading.Monitor.Exit(this);
                 }
-                IFRPagesEvents_SinkHelper sinkHelper;
-                int cookie;
-                sinkHelper = new IFRPagesEvents_SinkHelper();
-                cookie = 0;
-                m_ConnectionPoint.Advise(sinkHelper, out cookie);
-                sinkHelper.m_dwCookie = cookie;
-                sinkHelper.m_PageRemovedDelegate = handler;
-                m_aEventSinkHelpers.Add(sinkHelper);
-            }
-            finally {
-                System.Threading.Monitor.Exit(this);
             }
         }
         
-        public void remove_PageRemoved(IFRPagesEvents_PageRemovedEventHandler handler) {
-            System.Threading.Monitor.Enter(this);
-            try {
-                int count;
-                int index;
-                count = m_aEventSinkHelpers.Count;
-                index = 0;
-                if ((0 < count)) {
-                    for (
-                    ; (index < count); 
-                    index = (index + 1)
-                    ) {
-                        IFRPagesEvents_SinkHelper sinkHelper;
-                        sinkHelper = ((IFRPagesEvents_SinkHelper)(m_aEventSinkHelpers[index]));
-                        if ((null != sinkHelper.m_PageRemovedDelegate) && sinkHelper.m_PageRemovedDelegate.Equals(handler)) {
-                            m_aEventSinkHelpers.RemoveAt(index);
-                            m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
-                            if ((count > 1)) {
+        public event IFRPagesEvents_PageRemovedEventHandler PageRemoved {
+            add {
+                System.Threading.Monitor.Enter(this);
+                try {
+                    if ((m_ConnectionPoint == null)) {
+                        Init();
+                    }
+                    IFRPagesEvents_SinkHelper sinkHelper;
+                    int cookie;
+                    sinkHelper = new IFRPagesEvents_SinkHelper();
+                    cookie = 0;
+                    m_ConnectionPoint.Advise(sinkHelper, out cookie);
+                    sinkHelper.m_dwCookie = cookie;
+                    sinkHelper.m_PageRemovedDelegate = value;
+                    m_aEventSinkHelpers.Add(sinkHelper);
+                }
+                finally {
+                    System.Threading.Monitor.Exit(this);
+                }
+            }
+        
+            remove {
+                System.Threading.Monitor.Enter(this);
+                try {
+                    int count;
+                    int index;
+                    count = m_aEventSinkHelpers.Count;
+                    index = 0;
+                    if ((0 < count)) {
+                        for (
+                        ; (index < count); 
+                        index = (index + 1)
+                        ) {
+                            IFRPagesEvents_SinkHelper sinkHelper;
+                            sinkHelper = ((IFRPagesEvents_SinkHelper)(m_aEventSinkHelpers[index]));
+                            if ((null != sinkHelper.m_PageRemovedDelegate) && sinkHelper.m_PageRemovedDelegate.Equals(value)) {
+                                m_aEventSinkHelpers.RemoveAt(index);
+                                m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                                if ((count > 1)) {
+                                    return;
+                                }
+                                System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                                m_ConnectionPoint = null;
+                                m_aEventSinkHelpers = null;
                                 return;
                             }
-                            System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
-                            m_ConnectionPoint = null;
-                            m_aEventSinkHelpers = null;
-                            return;
                         }
                     }
                 }
-            }
-            finally {
-                System.Threading.Monitor.Exit(this);
+                finally {
+                    System.Threading.Monitor.Exit(this);
+                }
             }
         }
         
@@ -785,6 +889,36 @@ namespace FREngine {
             m_ConnectionPointContainer = ((System.Runtime.InteropServices.UCOMIConnectionPointContainer)(container));
         }
         
+        /// <summary>
+        /// Teardown: unadvises every sink still in the list, then releases the connection point. Each
+        /// step is guarded on its own, so a failing call does not stop the rest.
+        /// </summary>
+        public void Finalize() {
+            System.Threading.Monitor.Enter(this);
+            try {
+                if ((m_ConnectionPoint == null)) {
+                    return;
+                }
+                foreach (IFRPagesEvents_SinkHelper sinkHelper in m_aEventSinkHelpers) {
+                    try {
+                        m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                    }
+                    catch (System.Exception) {
+                    }
+                }
+                try {
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                }
+                catch (System.Exception) {
+                }
+                m_ConnectionPoint = null;
+                m_aEventSinkHelpers = null;
+            }
+            finally {
+                System.Threading.Monitor.Exit(this);
+            }
+        }
+
         public void Dispose() {
             this.Finalize();
             System.GC.SuppressFinalize(this);

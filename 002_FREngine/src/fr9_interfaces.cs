@@ -83,8 +83,8 @@ namespace FREngine
     
     /// <summary>
     /// This delegate mirrors IFRPagesEvents.PageAdded and exists only for .NET event subscription,
-    /// so it is not COM-visible. Its parameters must stay identical to those of the
-    /// interface method.
+    /// so it is not COM-visible. Its parameters must stay identical to those of the interface
+    /// method.
     /// </summary>
     [ComVisible(false)]
     public delegate void IFRPagesEvents_PageAddedEventHandler(
