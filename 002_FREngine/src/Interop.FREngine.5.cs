@@ -120,9 +120,8 @@ namespace FREngine
     public delegate void IScanManagerEvents_NewImageEventHandler([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string scannedImage, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.Out()] ref bool CancelScanning);
     
     /// <summary>
-    /// Not visible to COM. These delegates exist only for managed
-    /// subscribers, and each signature has to match its IScanManagerEvents method exactly,
-    /// including the ref CancelScanning.
+    /// Not visible to COM. These delegates exist only for managed subscribers, and each signature
+    /// has to match its IScanManagerEvents method exactly, including the ref CancelScanning.
     /// </summary>
     [System.Runtime.InteropServices.ComVisible(false)]
     public delegate void IScanManagerEvents_ScanStoppedEventHandler();
