@@ -8,6 +8,6 @@ namespace FREngine {
     [Guid("90001023-0000-1056-976E-008048D53AE3")]
     [CoClass(typeof(ImageDocumentClass))]
     [ComImport()]
-    public interface ImageDocument : IImageDocument, DIImageDocumentEvents_Event, IImageDocumentEvents_Event {
+    public interface ImageDocument : IImageDocument, DIImageDocumentEvents_Event {
     }
 }

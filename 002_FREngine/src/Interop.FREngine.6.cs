@@ -311,12 +311,13 @@ namespace FREngine
             [In()] int HGlobal);
     }
     
-    // Definition of class ImageDocumentClass
+    // Definition of class ImageDocumentClass. It lists only the dispatch events' _Event interface: C# cannot
+    // give a ComImport class a second, explicit TransformationMade; IImageDocumentEvents_Event is had by a cast.
     [ClassInterface(ClassInterfaceType.None)]
     [ComSourceInterfacesAttribute("FREngine.DIImageDocumentEvents\0FREngine.IImageDocumentEvents\0\0")]
     [Guid("90002024-0000-1056-976E-008048D53AE3")]
     [ComImport()]
-    public class ImageDocumentClass : IImageDocument, ImageDocument, DIImageDocumentEvents_Event, IImageDocumentEvents_Event
+    public class ImageDocumentClass : IImageDocument, ImageDocument, DIImageDocumentEvents_Event
     {
         /// <summary>
         /// Every member here is extern with InternalCall, so the runtime forwards each call to the

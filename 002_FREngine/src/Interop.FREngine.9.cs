@@ -298,6 +298,8 @@ namespace FREngine {
         SBC_Manual = 2,
     }
     
+    // Lists only the dispatch events' _Event interface: C# cannot give a ComImport class a second, explicit
+    // NewImage and ScanStopped; IScanManagerEvents_Event is had by a cast.
     /// <summary>
     /// COM class wrapper for scanning; ComSourceInterfaces names the dispatch and vtable event
     /// interfaces, separated and ended by null characters, so handlers for scanner events can be
@@ -307,7 +309,7 @@ namespace FREngine {
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.ComSourceInterfacesAttribute("FREngine.DIScanManagerEvents\0FREngine.IScanManagerEvents\0\0")]
     [System.Runtime.InteropServices.GuidAttribute("9000203C-0000-1056-976E-008048D53AE3")]
-    public class ScanManagerClass : IScanManager, ScanManager, DIScanManagerEvents_Event, IScanManagerEvents_Event {
+    public class ScanManagerClass : IScanManager, ScanManager, DIScanManagerEvents_Event {
         
         /// <summary>
         /// Scans from ScanSource into DestinationFolder and returns a collection of strings; when

@@ -8,6 +8,6 @@ namespace FREngine {
     [Guid("90001043-0000-1056-976E-008048D53AE3")]
     [CoClass(typeof(ScanManagerClass))]
     [ComImport()]
-    public interface ScanManager : IScanManager, DIScanManagerEvents_Event, IScanManagerEvents_Event {
+    public interface ScanManager : IScanManager, DIScanManagerEvents_Event {
     }
 }
