@@ -116,16 +116,13 @@ namespace FREngine
     
     // Delegates to be used as typesafe callbacks
     
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(16)))]
     [System.Runtime.InteropServices.ComVisible(false)]
     public delegate void IScanManagerEvents_NewImageEventHandler([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string scannedImage, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.Out()] ref bool CancelScanning);
     
     /// <summary>
-    /// Hidden (TypeLibType 16) and not visible to COM. These delegates exist only for managed
-    /// subscribers, and each signature has to match its IScanManagerEvents method exactly,
-    /// including the ref CancelScanning.
+    /// Not visible to COM. These delegates exist only for managed subscribers, and each signature
+    /// has to match its IScanManagerEvents method exactly, including the ref CancelScanning.
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(16)))]
     [System.Runtime.InteropServices.ComVisible(false)]
     public delegate void IScanManagerEvents_ScanStoppedEventHandler();
     
@@ -435,6 +432,7 @@ namespace FREngine
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("90001012-0000-1056-976E-008048D53AE3")]
     [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4304)))]
+    [System.Reflection.DefaultMemberAttribute("Font")]
     public interface IText
     {
         /// <summary>
@@ -533,6 +531,7 @@ namespace FREngine
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4304)))]
     [System.Runtime.InteropServices.GuidAttribute("9000102A-0000-1056-976E-008048D53AE3")]
+    [System.Reflection.DefaultMemberAttribute("ExportBookmarksForEveryPage")]
     public interface ITextExportParams
     {
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]

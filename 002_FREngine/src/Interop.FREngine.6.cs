@@ -110,6 +110,7 @@ namespace FREngine
     [Guid("9000100D-0000-1056-976E-008048D53AE3")]
     [ComImport()]
     [TypeLibType(0x10C0)]
+    [System.Reflection.DefaultMember("UserProperty")]
     public interface ITextLanguage
     {
         /// <summary>
@@ -175,6 +176,7 @@ namespace FREngine
     [Guid("9000107C-0000-1056-976E-008048D53AE3")]
     [ComImport()]
     [TypeLibType(0x10D0)]
+    [System.Reflection.DefaultMember("Chars")]
     public interface IWord
     {
         /// <summary>
@@ -192,6 +194,7 @@ namespace FREngine
     [Guid("90001069-0000-1056-976E-008048D53AE3")]
     [ComImport()]
     [TypeLibType(0x10D0)]
+    [System.Reflection.DefaultMember("RecognizerName")]
     public interface IWordRecognitionVariant
     {
         /// <summary>
@@ -241,6 +244,7 @@ namespace FREngine
     [Guid("9000102B-0000-1056-976E-008048D53AE3")]
     [ComImport()]
     [TypeLibType(0x10D0)]
+    [System.Reflection.DefaultMember("FileFormat")]
     public interface IXLExportParams
     {
         /// <summary>
@@ -276,6 +280,7 @@ namespace FREngine
     [Guid("90001050-0000-1056-976E-008048D53AE3")]
     [ComImport()]
     [TypeLibType(0x10D0)]
+    [System.Reflection.DefaultMember("ErrorHilighting")]
     public interface IXMLExportParams
     {
         /// <summary>
@@ -306,12 +311,13 @@ namespace FREngine
             [In()] int HGlobal);
     }
     
-    // Definition of class ImageDocumentClass
+    // Definition of class ImageDocumentClass. It lists only the dispatch events' _Event interface: C# cannot
+    // give a ComImport class a second, explicit TransformationMade; IImageDocumentEvents_Event is had by a cast.
     [ClassInterface(ClassInterfaceType.None)]
     [ComSourceInterfacesAttribute("FREngine.DIImageDocumentEvents\0FREngine.IImageDocumentEvents\0\0")]
     [Guid("90002024-0000-1056-976E-008048D53AE3")]
     [ComImport()]
-    public class ImageDocumentClass : IImageDocument, ImageDocument, DIImageDocumentEvents_Event, IImageDocumentEvents_Event
+    public class ImageDocumentClass : IImageDocument, ImageDocument, DIImageDocumentEvents_Event
     {
         /// <summary>
         /// Every member here is extern with InternalCall, so the runtime forwards each call to the
@@ -386,6 +392,8 @@ namespace FREngine
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(33)]
         public virtual extern int SaveImageDocToMemory();
+        
+        public virtual extern event DIImageDocumentEvents_TransformationMadeEventHandler TransformationMade;
     }
     
     // Definition of class ImageDocumentsCollectionClass
