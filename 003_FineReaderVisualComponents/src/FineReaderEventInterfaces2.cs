@@ -32,7 +32,7 @@ namespace FineReaderVisualComponents
         [MethodImpl(MethodImplOptions.InternalCall)]
         void OnMouseWheel([In] int Flags, [In] int ZDelta, [In] int X, [In] int Y);
         /// <summary>
-        /// Handlers that take an out Cancel must always assign it before returning, as C# requires;
+        /// Cancel is passed by ref, so the editor's value comes back unless a handler sets it;
         /// setting it true asks the editor not to carry out its default handling.
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall)]

@@ -34,9 +34,9 @@ namespace FineReaderVisualComponents
 		void OnMouseWheel([In] int Flags, [In] int ZDelta, [In] int X, [In] int Y);
 
 		/// <summary>
-		/// Setting Cancel to true asks the viewer not to act on the event. Every "out bool Cancel"
-		/// in these interfaces and delegates follows this rule. A handler must assign it on every
-		/// path, because C# requires an out parameter to be set before returning.
+		/// Setting Cancel to true asks the viewer not to act on the event. Every Cancel in these
+		/// interfaces ("ref bool") and delegates ("out bool") follows this rule. A sink that leaves it
+		/// unassigned hands the viewer's value back.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		void OnKeyDown([In] int KeyCode, [In] int Count, [In] int Flags, ref bool Cancel);
@@ -380,8 +380,8 @@ namespace FineReaderVisualComponents
 	}
 
 	/// <summary>
-	/// These delegates follow the IImageViewerEvents signatures one for one. Cancel here is "out
-	/// bool", unlike the IntPtr form the OnTool* interface methods use.
+	/// These delegates follow the IImageViewerEvents signatures one for one, but Cancel here is
+	/// "out bool" (ref in the interface), unlike the IntPtr form the OnTool* interface methods use.
 	/// </summary>
 	[ComVisible(false)]
 	public delegate void IImageViewerEvents_OnAnalyzeBlockEventHandler([In] int blockIndex, out bool Cancel);

@@ -22,8 +22,8 @@ namespace FineReaderVisualComponents
         [MethodImpl(MethodImplOptions.InternalCall)]
         void OnMouseMove([In] int Flags, [In] int X, [In] int Y);
         /// <summary>
-        /// Cancel is an out parameter, so a handler must always assign it; the same holds for
-        /// OnKeyUp and OnChar.
+        /// Cancel is passed by ref, so the sender's value comes back unless a handler sets it; the
+        /// same holds for OnKeyUp and OnChar.
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall)]
         void OnKeyDown([In] int KeyCode, [In] int Count, [In] int Flags, ref bool Cancel);

@@ -119,8 +119,8 @@ namespace FineReaderVisualComponents {
         void OnMouseWheel([In] int Flags, [In] int ZDelta, [In] int X, [In] int Y);
         
         /// <summary>
-        /// Cancel is an out parameter, so each handler must assign it; assigning true asks the
-        /// control to skip its default handling of the key.
+        /// Cancel is passed by ref; assigning true asks the control to skip its default handling of
+        /// the key.
         /// </summary>
         [DispId(9)]
         [MethodImpl(MethodImplOptions.InternalCall)]
