@@ -128,19 +128,19 @@ namespace AxFineReaderVisualComponents
 
         }
         /// <summary>
-        /// The control supplies no input here; it reads back the out values after handlers run.
+        /// The control's values are not handed to the handlers; it reads both back after they run.
         /// Handlers set e.reaction and e.replacement, and whatever the event object holds once the
         /// raise returns is what goes back to the control, including its initial values if no
         /// handler assigns them.
         /// </summary>
-        public virtual void OnValidationEvent(out FineReaderVisualComponents.TextValidatorCommandEnum reaction, out FineReaderVisualComponents.SpellWord replacement)
+        public virtual void OnValidationEvent(ref FineReaderVisualComponents.TextValidatorCommandEnum reaction, ref FineReaderVisualComponents.SpellWord replacement)
         {
             DITextValidatorEvents_OnValidationEventEvent e = new DITextValidatorEvents_OnValidationEventEvent();
 
             parent.RaiseOnOnValidationEvent(parent, e);
 
-            // Both out parameters have to be assigned on every path before return, so these reads
-            // follow the raise and come straight from the event object.
+            // Both values go back to the control, so these reads follow the raise and come straight
+            // from the event object.
             reaction = e.reaction;
             replacement = e.replacement;
         }

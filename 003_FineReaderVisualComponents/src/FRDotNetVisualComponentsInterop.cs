@@ -14,6 +14,78 @@ namespace FineReaderVisualComponents {
     [ComSourceInterfaces("FineReaderVisualComponents.DITextEditorEvents\0FineReaderVisualComponents." +
         "ITextEditorEvents\0\0")]
     public class TextEditorClass : ITextEditor, TextEditor, DITextEditorEvents_Event {
+        [DispId(2)]
+        public virtual extern FREngine.FRPage FRPage
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [return: MarshalAs(UnmanagedType.Interface)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: MarshalAs(UnmanagedType.Interface)]
+            set;
+        }
+
+        [DispId(4)]
+        public virtual extern int ViewScale
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            set;
+        }
+
+        [DispId(6)]
+        public virtual extern FREngine.FRRectangle SymbolRect
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [return: MarshalAs(UnmanagedType.Interface)]
+            get;
+        }
+
+        [DispId(7)]
+        public virtual extern EditorPosition CursorPosition
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [return: MarshalAs(UnmanagedType.Interface)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: MarshalAs(UnmanagedType.Interface)]
+            set;
+        }
+
+        [DispId(8)]
+        public virtual extern FREngine.FRRectangle VisibleDocumentArea
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [return: MarshalAs(UnmanagedType.Interface)]
+            get;
+        }
+
+        [DispId(9)]
+        public virtual extern TextEditorModeEnum TextEditorMode
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            set;
+        }
+
+        [DispId(10)]
+        public virtual extern Toolbar Toolbar
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [return: MarshalAs(UnmanagedType.Interface)]
+            get;
+        }
+
+        [DispId(11)]
+        public virtual extern FRContextMenu ContextMenu
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [return: MarshalAs(UnmanagedType.Interface)]
+            get;
+        }
+
         
         /// <summary>
         /// Each DispId must match the member id that the component itself uses, or the call reaches
@@ -138,6 +210,143 @@ namespace FineReaderVisualComponents {
     [ComSourceInterfaces("FineReaderVisualComponents.DITextValidatorEvents\0FineReaderVisualComponents" +
         ".ITextValidatorEvents\0\0")]
     public class TextValidatorClass : ITextValidator, TextValidator, DITextValidatorEvents_Event {
+        [DispId(1)]
+        public virtual extern FREngine.FRPage FRPage
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [return: MarshalAs(UnmanagedType.Interface)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: MarshalAs(UnmanagedType.Interface)]
+            set;
+        }
+
+        [DispId(2)]
+        public virtual extern FRContextMenu ContextMenu
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [return: MarshalAs(UnmanagedType.Interface)]
+            get;
+        }
+
+        [DispId(3)]
+        public virtual extern ValidatorError ValidatorError
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [return: MarshalAs(UnmanagedType.Interface)]
+            get;
+        }
+
+        [DispId(10)]
+        public virtual extern bool StopAtUncertain
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            set;
+        }
+
+        [DispId(11)]
+        public virtual extern bool StopAtNonDictionary
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            set;
+        }
+
+        [DispId(12)]
+        public virtual extern bool StopAtCompound
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            set;
+        }
+
+        [DispId(13)]
+        public virtual extern bool StopAtGarbage
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            set;
+        }
+
+        [DispId(14)]
+        public virtual extern bool SkipPromptingWordForms
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            set;
+        }
+
+        [DispId(15)]
+        public virtual extern bool CorrectSpaces
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            set;
+        }
+
+        [DispId(20)]
+        public virtual extern SpellWordCollection IgnoredWords
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [return: MarshalAs(UnmanagedType.Interface)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: MarshalAs(UnmanagedType.Interface)]
+            set;
+        }
+
+        [DispId(21)]
+        public virtual extern SpellReplacementCollection ReplaceWords
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [return: MarshalAs(UnmanagedType.Interface)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: MarshalAs(UnmanagedType.Interface)]
+            set;
+        }
+
+        [DispId(22)]
+        public virtual extern SpellReplacementCollection AutoReplaceWords
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [return: MarshalAs(UnmanagedType.Interface)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: MarshalAs(UnmanagedType.Interface)]
+            set;
+        }
+
+        [DispId(23)]
+        public virtual extern SpellWordCollection SuggestedWords
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [return: MarshalAs(UnmanagedType.Interface)]
+            get;
+        }
+
+        [DispId(24)]
+        public virtual extern SpellWordCollection AddedWords
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [return: MarshalAs(UnmanagedType.Interface)]
+            get;
+        }
+
+        [DispId(33)]
+        public virtual extern bool IsSpellingInProgress
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
+
         
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(30)]
