@@ -118,14 +118,17 @@ namespace Stubs
 
         internal int Advise(IntPtr unknown, out int cookie)
         {
-            IntPtr sink;
-            Guid iid = Iid;
             cookie = 0;
-            if (Marshal.QueryInterface(unknown, ref iid, out sink) != EventSource.S_OK)
+            // The sink's events interface is looked up by its GUID on the managed sink rather than
+            // through QueryInterface: Mono cannot build a COM view of every events interface (an
+            // [Out] IntPtr parameter aborts it), and Fire calls the managed sink anyway.
+            object sink = Marshal.GetObjectForIUnknown(unknown);
+            if (!sink.GetType().GetInterfaces().Any(i => i.GUID == Iid))
                 return EventSource.CONNECT_E_CANNOTCONNECT;
+            Marshal.AddRef(unknown);
             cookie = m_NextCookie++;
-            m_SinkPointers[cookie] = sink;
-            m_Sinks[cookie] = Marshal.GetObjectForIUnknown(sink);
+            m_SinkPointers[cookie] = unknown;
+            m_Sinks[cookie] = sink;
             return EventSource.S_OK;
         }
 
