@@ -76,7 +76,7 @@ public class ControlEventsTests
     public void TextValidatorEvents()
     {
         var src = Source<DITextValidatorEvents, ITextValidatorEvents>();
-        SpellWord word = StandIn.For<SpellWord>();
+        SpellWord word = new ControlStandIn<SpellWord>().Control;
         var got = new List<string>();
         var di = EventJoin.For<DITextValidatorEvents_Event>(src.ComObject);
         var vt = EventJoin.For<ITextValidatorEvents_Event>(src.ComObject);

@@ -37,8 +37,8 @@ public class EngineEventsTests
     public void FRPageEvents()
     {
         var src = Source<DIFRPageEvents, IFRPageEvents>();
-        FRPage page = StandIn.For<FRPage>();
-        Region region = StandIn.For<Region>();
+        FRPage page = new ControlStandIn<FRPage>().Control;
+        Region region = new ControlStandIn<Region>().Control;
         var got = new List<string>();
         var di = EventJoin.For<DIFRPageEvents_Event>(src.ComObject);
         var vt = EventJoin.For<IFRPageEvents_Event>(src.ComObject);
@@ -64,7 +64,7 @@ public class EngineEventsTests
     public void FRDocumentEvents()
     {
         var src = Source<DIFRDocumentEvents, IFRDocumentEvents>();
-        FRDocument document = StandIn.For<FRDocument>();
+        FRDocument document = new ControlStandIn<FRDocument>().Control;
         var got = new List<string>();
         var di = EventJoin.For<DIFRDocumentEvents_Event>(src.ComObject);
         var vt = EventJoin.For<IFRDocumentEvents_Event>(src.ComObject);
@@ -86,8 +86,8 @@ public class EngineEventsTests
     public void FRPagesEvents()
     {
         var src = Source<DIFRPagesEvents, IFRPagesEvents>();
-        FRPages pages = StandIn.For<FRPages>();
-        FRPage page = StandIn.For<FRPage>();
+        FRPages pages = new ControlStandIn<FRPages>().Control;
+        FRPage page = new ControlStandIn<FRPage>().Control;
         var got = new List<string>();
         var di = EventJoin.For<DIFRPagesEvents_Event>(src.ComObject);
         var vt = EventJoin.For<IFRPagesEvents_Event>(src.ComObject);
