@@ -1,3 +1,4 @@
+// Stand-in for AxHost's activation of an ActiveX control, which Mono lacks.
 using System;
 using System.Reflection;
 using System.Windows.Forms;

@@ -1,3 +1,5 @@
+// Stand-in for a control's COM object (and any COM object a test hands on): keeps what is set on it
+// and records the methods called on it.
 using System;
 using System.Collections.Generic;
 using System.Reflection;
@@ -36,10 +38,10 @@ namespace Stubs
             object result = null;
             if (method.IsSpecialName && method.Name.StartsWith("set_"))
             {
-                properties[PropertyKey(method.Name, args, args.Length - 1)] = args[args.Length - 1];
+                properties[method.Name.Substring(4)] = args[args.Length - 1];
             }
             else if (method.IsSpecialName && method.Name.StartsWith("get_")
-                && properties.TryGetValue(PropertyKey(method.Name, args, args.Length), out result))
+                && properties.TryGetValue(method.Name.Substring(4), out result))
             {
             }
             else
@@ -59,17 +61,6 @@ namespace Stubs
                 result = Default(method.ReturnType);
             }
             return new ReturnMessage(result, args, args.Length, call.LogicalCallContext, call);
-        }
-
-        /// <summary>A property with index arguments keeps one value for each index.</summary>
-        private static string PropertyKey(string accessor, object[] args, int indexCount)
-        {
-            string key = accessor.Substring(4);
-            for (int i = 0; i < indexCount; i++)
-            {
-                key += "[" + args[i] + "]";
-            }
-            return key;
         }
 
         private static object Default(Type type)

@@ -90,24 +90,12 @@ namespace Stubs
         internal NativeObject Native { get; }
 
         /// <summary>The events interface this point serves.</summary>
-        public Guid Iid { get; }
+        internal Guid Iid { get; }
 
         /// <summary>The managed sinks now advised, by cookie.</summary>
         public IReadOnlyDictionary<int, object> Sinks
         {
             get { return new Dictionary<int, object>(m_Sinks); }
-        }
-
-        /// <summary>References held on this point by its callers (FindConnectionPoint adds one).</summary>
-        public int RefCount
-        {
-            get { return Native.RefCount; }
-        }
-
-        /// <summary>Release calls received.</summary>
-        public int Releases
-        {
-            get { return Native.Releases; }
         }
 
         /// <summary>True once it was handed out and every reference to it has been released.</summary>
