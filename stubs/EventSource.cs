@@ -111,13 +111,19 @@ namespace Stubs
             // through QueryInterface: Mono cannot build a COM view of every events interface (an
             // [Out] IntPtr parameter aborts it), and Fire calls the managed sink anyway.
             object sink = Marshal.GetObjectForIUnknown(unknown);
-            if (!sink.GetType().GetInterfaces().Any(i => i.GUID == Iid))
+            if (EventsOf(sink) == null)
                 return EventSource.CONNECT_E_CANNOTCONNECT;
             Marshal.AddRef(unknown);
             cookie = m_NextCookie++;
             m_SinkPointers[cookie] = unknown;
             m_Sinks[cookie] = sink;
             return EventSource.S_OK;
+        }
+
+        /// <summary>The sink's interface that this point serves, or null.</summary>
+        Type EventsOf(object sink)
+        {
+            return sink.GetType().GetInterfaces().FirstOrDefault(i => i.GUID == Iid);
         }
 
         internal int Unadvise(int cookie)
@@ -135,8 +141,7 @@ namespace Stubs
         {
             foreach (object sink in m_Sinks.Values.ToList())
             {
-                Type events = sink.GetType().GetInterfaces().First(i => i.GUID == Iid);
-                var method = events.GetMethod(eventName);
+                var method = EventsOf(sink).GetMethod(eventName);
                 if (method != null)
                     method.Invoke(sink, args);
             }

@@ -2,6 +2,7 @@ using System.Collections.Generic;
 using FineReaderVisualComponents;
 using Stubs;
 using Xunit;
+using static BothForms;
 
 /// <summary>
 /// The controls' events through the interop's providers, each control's dispatch and vtable forms
@@ -9,18 +10,6 @@ using Xunit;
 /// </summary>
 public class ControlEventsTests
 {
-    static EventSource Source<TDispatch, TVtable>()
-    {
-        return new EventSource(typeof(TDispatch).GUID, typeof(TVtable).GUID);
-    }
-
-    static void AssertBoth(List<string> got, string expected)
-    {
-        got.Sort();
-        Assert.Equal(new[] { "DI " + expected, "I " + expected }, got);
-        got.Clear();
-    }
-
     [Fact]
     public void DocumentViewerEvents()
     {

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using FREngine;
 using Stubs;
 using Xunit;
+using static BothForms;
 
 /// <summary>
 /// Engine events through the interop's providers: the stand-in source fires as the engine would, and
@@ -10,18 +11,6 @@ using Xunit;
 /// </summary>
 public class EngineEventsTests
 {
-    static EventSource Source<TDispatch, TVtable>()
-    {
-        return new EventSource(typeof(TDispatch).GUID, typeof(TVtable).GUID);
-    }
-
-    static void AssertBoth(List<string> got, string expected)
-    {
-        got.Sort();
-        Assert.Equal(new[] { "DI " + expected, "I " + expected }, got);
-        got.Clear();
-    }
-
     [Fact]
     public void ImageDocumentTransformationMade()
     {
