@@ -75,6 +75,7 @@ namespace FREngine
             {
 				lock(this)
 				{
+					if(m_aEventSinkHelpers == null) return;
 					int limit = m_aEventSinkHelpers.Count;
 					for(int index = 0;index < limit;index++)
 					{

@@ -73,6 +73,7 @@ namespace FREngine
             {
                 lock (this)
                 {
+                    if (m_aEventSinkHelpers == null) return;
                     int count = m_aEventSinkHelpers.Count;
                     for (int i = 0; i < count; i++)
                     {
@@ -102,6 +103,7 @@ namespace FREngine
             {
                 lock (this)
                 {
+                    if (m_aEventSinkHelpers == null) return;
                     int count = m_aEventSinkHelpers.Count;
                     for (int i = 0; i < count; i++)
                     {

@@ -98,6 +98,7 @@ namespace FREngine
                     // Only the first helper whose delegate equals value is detached, so a handler
                     // added twice needs two removals. Removing a handler that matches nothing
                     // changes nothing.
+                    if (m_aEventSinkHelpers == null) return;
                     int count = m_aEventSinkHelpers.Count;
                     for (int i = 0; i < count; i++)
                     {
@@ -131,6 +132,7 @@ namespace FREngine
             {
                 lock (this)
                 {
+                    if (m_aEventSinkHelpers == null) return;
                     int count = m_aEventSinkHelpers.Count;
                     for (int i = 0; i < count; i++)
                     {
@@ -160,6 +162,7 @@ namespace FREngine
             {
                 lock (this)
                 {
+                    if (m_aEventSinkHelpers == null) return;
                     int count = m_aEventSinkHelpers.Count;
                     for (int i = 0; i < count; i++)
                     {
@@ -189,6 +192,7 @@ namespace FREngine
             {
                 lock (this)
                 {
+                    if (m_aEventSinkHelpers == null) return;
                     int count = m_aEventSinkHelpers.Count;
                     for (int i = 0; i < count; i++)
                     {
@@ -369,6 +373,7 @@ namespace FREngine
             {
                 lock (this)
                 {
+                    if (m_aEventSinkHelpers == null) return;
                     int count = m_aEventSinkHelpers.Count;
                     for (int i = 0; i < count; i++)
                     {
@@ -398,6 +403,7 @@ namespace FREngine
             {
                 lock (this)
                 {
+                    if (m_aEventSinkHelpers == null) return;
                     int count = m_aEventSinkHelpers.Count;
                     for (int i = 0; i < count; i++)
                     {
@@ -427,6 +433,7 @@ namespace FREngine
             {
                 lock (this)
                 {
+                    if (m_aEventSinkHelpers == null) return;
                     int count = m_aEventSinkHelpers.Count;
                     for (int i = 0; i < count; i++)
                     {
@@ -591,6 +598,7 @@ namespace FREngine
             {
                 lock (this)
                 {
+                    if (m_aEventSinkHelpers == null) return;
                     int count = m_aEventSinkHelpers.Count;
                     for (int i = 0; i < count; i++)
                     {
@@ -620,6 +628,7 @@ namespace FREngine
             {
                 lock (this)
                 {
+                    if (m_aEventSinkHelpers == null) return;
                     int count = m_aEventSinkHelpers.Count;
                     for (int i = 0; i < count; i++)
                     {
@@ -649,6 +658,7 @@ namespace FREngine
             {
                 lock (this)
                 {
+                    if (m_aEventSinkHelpers == null) return;
                     int count = m_aEventSinkHelpers.Count;
                     for (int i = 0; i < count; i++)
                     {
@@ -784,6 +794,7 @@ namespace FREngine
                 {
                     // count is taken before RemoveAt, so count <= 1 means the list held only this
                     // helper.
+                    if (m_aEventSinkHelpers == null) return;
                     int count = m_aEventSinkHelpers.Count;
                     for (int i = 0; i < count; i++)
                     {

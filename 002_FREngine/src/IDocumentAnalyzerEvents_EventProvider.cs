@@ -77,6 +77,7 @@ namespace FREngine
             {
 				lock(this)
 				{
+					if(m_aEventSinkHelpers == null) return;
 					int limit = m_aEventSinkHelpers.Count;
 					for(int index = 0;index < limit;index++)
 					{
@@ -121,6 +122,7 @@ namespace FREngine
             {
 				lock(this)
 				{
+					if(m_aEventSinkHelpers == null) return;
 					int limit = m_aEventSinkHelpers.Count;
 					for(int index = 0;index < limit;index++)
 					{
@@ -165,6 +167,7 @@ namespace FREngine
             {
 				lock(this)
 				{
+					if(m_aEventSinkHelpers == null) return;
 					int limit = m_aEventSinkHelpers.Count;
 					for(int index = 0;index < limit;index++)
 					{

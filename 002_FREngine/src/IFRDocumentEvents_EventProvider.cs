@@ -75,6 +75,7 @@ namespace FREngine
 				Monitor.Enter(this);
 				try
 				{
+					if (m_aEventSinkHelpers == null) return;
 					int cnt = m_aEventSinkHelpers.Count;
 					for (int i = 0; i < cnt; i++)
 					{
@@ -134,6 +135,7 @@ namespace FREngine
 				Monitor.Enter(this);
 				try
 				{
+					if (m_aEventSinkHelpers == null) return;
 					int cnt = m_aEventSinkHelpers.Count;
 					for (int i = 0; i < cnt; i++)
 					{
@@ -194,6 +196,7 @@ namespace FREngine
 				Monitor.Enter(this);
 				try
 				{
+					if (m_aEventSinkHelpers == null) return;
 					int cnt = m_aEventSinkHelpers.Count;
 					for (int i = 0; i < cnt; i++)
 					{

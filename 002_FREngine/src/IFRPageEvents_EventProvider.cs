@@ -80,6 +80,7 @@ namespace FREngine
             {
 				lock(this)
 				{
+					if(m_aEventSinkHelpers == null) return;
 					int limit = m_aEventSinkHelpers.Count;
 					for(int index = 0;index < limit;index++)
 					{
@@ -127,6 +128,7 @@ namespace FREngine
             {
 				lock(this)
 				{
+					if(m_aEventSinkHelpers == null) return;
 					int limit = m_aEventSinkHelpers.Count;
 					for(int index = 0;index < limit;index++)
 					{
@@ -171,6 +173,7 @@ namespace FREngine
             {
 				lock(this)
 				{
+					if(m_aEventSinkHelpers == null) return;
 					int limit = m_aEventSinkHelpers.Count;
 					for(int index = 0;index < limit;index++)
 					{
@@ -215,6 +218,7 @@ namespace FREngine
             {
 				lock(this)
 				{
+					if(m_aEventSinkHelpers == null) return;
 					int limit = m_aEventSinkHelpers.Count;
 					for(int index = 0;index < limit;index++)
 					{

@@ -66,6 +66,7 @@ namespace FREngine {
                 try {
                     int count;
                     int index;
+                    if ((m_aEventSinkHelpers == null)) return;
                     count = m_aEventSinkHelpers.Count;
                     index = 0;
                     // With an empty list the loop is skipped and the call returns without change.
@@ -242,6 +243,7 @@ namespace FREngine {
                 try {
                     int count;
                     int index;
+                    if ((m_aEventSinkHelpers == null)) return;
                     count = m_aEventSinkHelpers.Count;
                     index = 0;
                     if ((0 < count)) {
@@ -464,6 +466,7 @@ namespace FREngine {
                 try {
                     int count;
                     int index;
+                    if ((m_aEventSinkHelpers == null)) return;
                     count = m_aEventSinkHelpers.Count;
                     index = 0;
                     if ((0 < count)) {
@@ -522,6 +525,7 @@ namespace FREngine {
                 try {
                     int count;
                     int index;
+                    if ((m_aEventSinkHelpers == null)) return;
                     count = m_aEventSinkHelpers.Count;
                     index = 0;
                     if ((0 < count)) {
@@ -577,6 +581,7 @@ namespace FREngine {
                 try {
                     int count;
                     int index;
+                    if ((m_aEventSinkHelpers == null)) return;
                     count = m_aEventSinkHelpers.Count;
                     index = 0;
                     if ((0 < count)) {
@@ -744,6 +749,7 @@ namespace FREngine {
                 try {
                     int count;
                     int index;
+                    if ((m_aEventSinkHelpers == null)) return;
                     count = m_aEventSinkHelpers.Count;
                     index = 0;
                     if ((0 < count)) {
@@ -801,6 +807,7 @@ namespace FREngine {
                 try {
                     int count;
                     int index;
+                    if ((m_aEventSinkHelpers == null)) return;
                     count = m_aEventSinkHelpers.Count;
                     index = 0;
                     if ((0 < count)) {
@@ -856,6 +863,7 @@ namespace FREngine {
                 try {
                     int count;
                     int index;
+                    if ((m_aEventSinkHelpers == null)) return;
                     count = m_aEventSinkHelpers.Count;
                     index = 0;
                     if ((0 < count)) {

@@ -1040,11 +1040,50 @@ namespace FineReaderVisualComponents
         #region IDisposable Member
 
         /// <summary>
-        /// Dispose only suppresses finalization. It does not touch m_ConnectionPoint or the sink
-        /// list.
+        /// Teardown: unadvises every sink still in the list, then releases the connection point. Each
+        /// step is guarded on its own, so a failing call does not stop the rest.
+        /// </summary>
+        public void Finalize()
+        {
+            Monitor.Enter(this);
+            try
+            {
+                if (m_ConnectionPoint == null)
+                {
+                    return;
+                }
+                foreach (ITextEditorEvents_SinkHelper EventSinkHelper in m_aEventSinkHelpers)
+                {
+                    try
+                    {
+                        m_ConnectionPoint.Unadvise(EventSinkHelper.m_dwCookie);
+                    }
+                    catch (Exception)
+                    {
+                    }
+                }
+                try
+                {
+                    Marshal.ReleaseComObject(m_ConnectionPoint);
+                }
+                catch (Exception)
+                {
+                }
+                m_ConnectionPoint = null;
+                m_aEventSinkHelpers = null;
+            }
+            finally
+            {
+                Monitor.Exit(this);
+            }
+        }
+
+        /// <summary>
+        /// Dispose unadvises the sinks and releases the connection point, then suppresses finalization.
         /// </summary>
         public void Dispose()
         {
+           Finalize();
            GC.SuppressFinalize(this);
         }
 
