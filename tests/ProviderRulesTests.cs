@@ -16,7 +16,7 @@ public class ProviderRulesTests
     [Fact]
     public void RemovingAHandlerThatIsNotThereDoesNothing()
     {
-        foreach (var (source, point, provider, events) in EveryProvider())
+        foreach (var (point, provider, events) in EveryProvider())
         {
             foreach (EventInfo e in events)
             {
@@ -26,26 +26,26 @@ public class ProviderRulesTests
                 e.RemoveEventHandler(provider, handler);
                 e.RemoveEventHandler(provider, handler);
             }
-            Assert.True(source.Point(point).Released, provider.GetType().Name);
+            Assert.True(point.Released, provider.GetType().Name);
         }
     }
 
     [Fact]
     public void DisposeUnadvisesAndReleases()
     {
-        foreach (var (source, point, provider, events) in EveryProvider())
+        foreach (var (point, provider, events) in EveryProvider())
         {
             foreach (EventInfo e in events)
             {
                 e.AddEventHandler(provider, DoNothing(e));
             }
             ((IDisposable)provider).Dispose();
-            Assert.Empty(source.Point(point).Sinks);
-            Assert.True(source.Point(point).Released, provider.GetType().Name);
+            Assert.Empty(point.Sinks);
+            Assert.True(point.Released, provider.GetType().Name);
         }
     }
 
-    static IEnumerable<(EventSource, Guid, object, EventInfo[])> EveryProvider()
+    static IEnumerable<(ConnectionPoint, object, EventInfo[])> EveryProvider()
     {
         var types = typeof(FREngine.IEngine).Assembly.GetTypes()
             .Concat(typeof(FineReaderVisualComponents.IDocumentViewer).Assembly.GetTypes());
@@ -53,9 +53,8 @@ public class ProviderRulesTests
         {
             var attribute = (ComEventInterfaceAttribute)Attribute.GetCustomAttribute(type, typeof(ComEventInterfaceAttribute));
             var source = new EventSource(attribute.SourceInterface.GUID);
-            object provider = Activator.CreateInstance(attribute.EventProvider,
-                BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new[] { source.ComObject }, null);
-            yield return (source, attribute.SourceInterface.GUID, provider, type.GetEvents());
+            object provider = typeof(EventJoin).GetMethod("For").MakeGenericMethod(type).Invoke(null, new[] { source.ComObject });
+            yield return (source.Point(attribute.SourceInterface.GUID), provider, type.GetEvents());
         }
     }
 
